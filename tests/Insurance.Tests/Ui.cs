@@ -1,0 +1,64 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Telerik.WinControls;
+using UI;
+
+namespace Insurance.Tests
+{
+    /// <summary>
+    /// Reaches the designer fields and event handlers of a screen the way its controls would.
+    /// </summary>
+    public static class Ui
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object o, string field)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, All);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, field);
+        }
+
+        public static object Call(object o, string method, params object[] args)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+                foreach (MethodInfo m in t.GetMethods(All))
+                    if (m.Name == method && m.GetParameters().Length == args.Length)
+                        try { return m.Invoke(o, args); }
+                        catch (TargetInvocationException ex) { throw ex.InnerException; }
+            throw new MissingMethodException(o.GetType().Name, method);
+        }
+
+        /// <summary>Clicks a handler of the (object, EventArgs) shape.</summary>
+        public static void Click(object o, string handler)
+        {
+            Call(o, handler, null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Logs in through the log-in dialog and makes the main window the status bar, as Program.Main does.
+        /// Returns null when the dialog refuses the pair.
+        /// </summary>
+        public static MainForm LogIn(string userName, string password)
+        {
+            User login = new User();
+            Get<TextBox>(login, "txtUserName").Text = userName;
+            Get<TextBox>(login, "txtPassword").Text = password;
+            RadMessageBox.Answer = DialogResult.OK;
+            Click(login, "btnOK_Click");
+            if (login.DialogResult != DialogResult.OK) return null;
+            GlobalClass.statusBar = new MainForm(login);
+            return GlobalClass.statusBar;
+        }
+
+        /// <summary>The text the main window's status bar shows now.</summary>
+        public static string Status()
+        {
+            return Get<ToolStripStatusLabel>(GlobalClass.statusBar, "lblStatus").Text;
+        }
+    }
+}
