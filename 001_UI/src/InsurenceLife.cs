@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using BIZ;
-using DataGridViewAutoFilter;
 using DAL;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;

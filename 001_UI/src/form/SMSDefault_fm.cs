@@ -9,8 +9,6 @@ using Telerik.WinControls.UI;
 using DATA;
 using BIZ;
 using DAL;
-using Telerik.WinControls.Primitives;
-using Telerik.WinControls.Layouts;
 using System.Xml.Linq;
 using System.Data.OleDb;
 

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using Telerik.WinControls.UI;
 using UI.form;
-using DataGridViewAutoFilter;
 using UI.Properties;
 using System.Windows.Forms;
 using BIZ;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 
 namespace UI.usercontrol

@@ -5,14 +5,11 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DataGridViewAutoFilter;
 using DATA;
 using BIZ;
 using Telerik.WinControls.UI.Localization;
-using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
-using ATCommand;
 using Microsoft.Office.Interop.Excel;
 using System.Runtime.Serialization.Json;
 

@@ -118,9 +118,9 @@ namespace UI.usercontrol
             {
                 switch (id)
                 {
-                    case Telerik.WinControls.UI.RadGridStringId.GroupingPanelDefaultMessage:
+                    case Telerik.WinControls.UI.Localization.RadGridStringId.GroupingPanelDefaultMessage:
                         return "برای گروه بندی ستون مورد نظر را اینجا رها کنید.";
-                    case Telerik.WinControls.UI.RadGridStringId.GroupingPanelHeader:
+                    case Telerik.WinControls.UI.Localization.RadGridStringId.GroupingPanelHeader:
                         return "گروه بندی بر اساس :";
                 }
                 return string.Empty;
