@@ -54,7 +54,7 @@ namespace UI
             this.gbGroups.HeaderText = "جستجو";
             this.gbGroups.Name = "gbGroups";
             this.gbGroups.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.gbGroups.Size = new System.Drawing.Size(1000, 80);
+            this.gbGroups.Size = new System.Drawing.Size(1000, 110);
             this.gbGroups.TabIndex = 0;
             // 
             // flowLayoutPanel2

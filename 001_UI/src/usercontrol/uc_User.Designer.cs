@@ -158,7 +158,7 @@ namespace UI.usercontrol
             this.panel1.Controls.Add(this.gbUserMain);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(1000, 280);
+            this.panel1.Size = new System.Drawing.Size(1000, 250);
             // 
             // gbUserMain
             // 
@@ -168,7 +168,7 @@ namespace UI.usercontrol
             this.gbUserMain.HeaderText = "کاربر اصلی";
             this.gbUserMain.Name = "gbUserMain";
             this.gbUserMain.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.gbUserMain.Size = new System.Drawing.Size(500, 280);
+            this.gbUserMain.Size = new System.Drawing.Size(380, 250);
             // 
             // flowLayoutPanel1
             // 
@@ -187,11 +187,11 @@ namespace UI.usercontrol
             this.panel2.Controls.Add(this.txtUserNameMain);
             this.panel2.Controls.Add(this.radLabel9);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(420, 40);
+            this.panel2.Size = new System.Drawing.Size(360, 40);
             // 
             // radLabel9
             // 
-            this.radLabel9.Location = new System.Drawing.Point(270, 8);
+            this.radLabel9.Location = new System.Drawing.Point(200, 8);
             this.radLabel9.Name = "radLabel9";
             this.radLabel9.Text = "نام کاربری :";
             // 
@@ -200,7 +200,7 @@ namespace UI.usercontrol
             this.txtUserNameMain.Location = new System.Drawing.Point(10, 4);
             this.txtUserNameMain.Name = "txtUserNameMain";
             this.txtUserNameMain.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.txtUserNameMain.Size = new System.Drawing.Size(250, 30);
+            this.txtUserNameMain.Size = new System.Drawing.Size(180, 30);
             this.txtUserNameMain.TabIndex = 0;
             // 
             // panel3
@@ -208,11 +208,11 @@ namespace UI.usercontrol
             this.panel3.Controls.Add(this.txtPassLastMain);
             this.panel3.Controls.Add(this.radLabel1);
             this.panel3.Name = "panel3";
-            this.panel3.Size = new System.Drawing.Size(420, 40);
+            this.panel3.Size = new System.Drawing.Size(360, 40);
             // 
             // radLabel1
             // 
-            this.radLabel1.Location = new System.Drawing.Point(270, 8);
+            this.radLabel1.Location = new System.Drawing.Point(200, 8);
             this.radLabel1.Name = "radLabel1";
             this.radLabel1.Text = "رمز عبور جاری :";
             // 
@@ -222,7 +222,7 @@ namespace UI.usercontrol
             this.txtPassLastMain.Name = "txtPassLastMain";
             this.txtPassLastMain.PasswordChar = '*';
             this.txtPassLastMain.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.txtPassLastMain.Size = new System.Drawing.Size(250, 30);
+            this.txtPassLastMain.Size = new System.Drawing.Size(180, 30);
             this.txtPassLastMain.TabIndex = 1;
             // 
             // panel4
@@ -230,11 +230,11 @@ namespace UI.usercontrol
             this.panel4.Controls.Add(this.txtPassNewMain);
             this.panel4.Controls.Add(this.radLabel11);
             this.panel4.Name = "panel4";
-            this.panel4.Size = new System.Drawing.Size(420, 40);
+            this.panel4.Size = new System.Drawing.Size(360, 40);
             // 
             // radLabel11
             // 
-            this.radLabel11.Location = new System.Drawing.Point(270, 8);
+            this.radLabel11.Location = new System.Drawing.Point(200, 8);
             this.radLabel11.Name = "radLabel11";
             this.radLabel11.Text = "رمز عبور جدید :";
             // 
@@ -244,7 +244,7 @@ namespace UI.usercontrol
             this.txtPassNewMain.Name = "txtPassNewMain";
             this.txtPassNewMain.PasswordChar = '*';
             this.txtPassNewMain.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.txtPassNewMain.Size = new System.Drawing.Size(250, 30);
+            this.txtPassNewMain.Size = new System.Drawing.Size(180, 30);
             this.txtPassNewMain.TabIndex = 2;
             // 
             // panel5
@@ -252,11 +252,11 @@ namespace UI.usercontrol
             this.panel5.Controls.Add(this.txtRePassMain);
             this.panel5.Controls.Add(this.radLabel2);
             this.panel5.Name = "panel5";
-            this.panel5.Size = new System.Drawing.Size(420, 40);
+            this.panel5.Size = new System.Drawing.Size(360, 40);
             // 
             // radLabel2
             // 
-            this.radLabel2.Location = new System.Drawing.Point(270, 8);
+            this.radLabel2.Location = new System.Drawing.Point(200, 8);
             this.radLabel2.Name = "radLabel2";
             this.radLabel2.Text = "تکرار رمز عبور جدید :";
             // 
@@ -266,7 +266,7 @@ namespace UI.usercontrol
             this.txtRePassMain.Name = "txtRePassMain";
             this.txtRePassMain.PasswordChar = '*';
             this.txtRePassMain.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.txtRePassMain.Size = new System.Drawing.Size(250, 30);
+            this.txtRePassMain.Size = new System.Drawing.Size(180, 30);
             this.txtRePassMain.TabIndex = 3;
             // 
             // btnSaveMain
@@ -283,7 +283,7 @@ namespace UI.usercontrol
             this.gbUserClient.HeaderText = "کاربر مشتری";
             this.gbUserClient.Name = "gbUserClient";
             this.gbUserClient.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.gbUserClient.Size = new System.Drawing.Size(500, 280);
+            this.gbUserClient.Size = new System.Drawing.Size(380, 250);
             // 
             // flowLayoutPanel2
             // 
@@ -302,11 +302,11 @@ namespace UI.usercontrol
             this.panel7.Controls.Add(this.txtUserNameClient);
             this.panel7.Controls.Add(this.radLabel12);
             this.panel7.Name = "panel7";
-            this.panel7.Size = new System.Drawing.Size(420, 40);
+            this.panel7.Size = new System.Drawing.Size(360, 40);
             // 
             // radLabel12
             // 
-            this.radLabel12.Location = new System.Drawing.Point(270, 8);
+            this.radLabel12.Location = new System.Drawing.Point(200, 8);
             this.radLabel12.Name = "radLabel12";
             this.radLabel12.Text = "نام کاربری :";
             // 
@@ -315,7 +315,7 @@ namespace UI.usercontrol
             this.txtUserNameClient.Location = new System.Drawing.Point(10, 4);
             this.txtUserNameClient.Name = "txtUserNameClient";
             this.txtUserNameClient.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.txtUserNameClient.Size = new System.Drawing.Size(250, 30);
+            this.txtUserNameClient.Size = new System.Drawing.Size(180, 30);
             this.txtUserNameClient.TabIndex = 0;
             // 
             // panel8
@@ -323,11 +323,11 @@ namespace UI.usercontrol
             this.panel8.Controls.Add(this.txtPassLastClient);
             this.panel8.Controls.Add(this.radLabel13);
             this.panel8.Name = "panel8";
-            this.panel8.Size = new System.Drawing.Size(420, 40);
+            this.panel8.Size = new System.Drawing.Size(360, 40);
             // 
             // radLabel13
             // 
-            this.radLabel13.Location = new System.Drawing.Point(270, 8);
+            this.radLabel13.Location = new System.Drawing.Point(200, 8);
             this.radLabel13.Name = "radLabel13";
             this.radLabel13.Text = "رمز عبور جاری :";
             // 
@@ -337,7 +337,7 @@ namespace UI.usercontrol
             this.txtPassLastClient.Name = "txtPassLastClient";
             this.txtPassLastClient.PasswordChar = '*';
             this.txtPassLastClient.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.txtPassLastClient.Size = new System.Drawing.Size(250, 30);
+            this.txtPassLastClient.Size = new System.Drawing.Size(180, 30);
             this.txtPassLastClient.TabIndex = 1;
             // 
             // panel9
@@ -345,11 +345,11 @@ namespace UI.usercontrol
             this.panel9.Controls.Add(this.txtPassNewClient);
             this.panel9.Controls.Add(this.radLabel14);
             this.panel9.Name = "panel9";
-            this.panel9.Size = new System.Drawing.Size(420, 40);
+            this.panel9.Size = new System.Drawing.Size(360, 40);
             // 
             // radLabel14
             // 
-            this.radLabel14.Location = new System.Drawing.Point(270, 8);
+            this.radLabel14.Location = new System.Drawing.Point(200, 8);
             this.radLabel14.Name = "radLabel14";
             this.radLabel14.Text = "رمز عبور جدید :";
             // 
@@ -359,7 +359,7 @@ namespace UI.usercontrol
             this.txtPassNewClient.Name = "txtPassNewClient";
             this.txtPassNewClient.PasswordChar = '*';
             this.txtPassNewClient.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.txtPassNewClient.Size = new System.Drawing.Size(250, 30);
+            this.txtPassNewClient.Size = new System.Drawing.Size(180, 30);
             this.txtPassNewClient.TabIndex = 2;
             // 
             // panel10
@@ -367,11 +367,11 @@ namespace UI.usercontrol
             this.panel10.Controls.Add(this.txtRePassClient);
             this.panel10.Controls.Add(this.radLabel15);
             this.panel10.Name = "panel10";
-            this.panel10.Size = new System.Drawing.Size(420, 40);
+            this.panel10.Size = new System.Drawing.Size(360, 40);
             // 
             // radLabel15
             // 
-            this.radLabel15.Location = new System.Drawing.Point(270, 8);
+            this.radLabel15.Location = new System.Drawing.Point(200, 8);
             this.radLabel15.Name = "radLabel15";
             this.radLabel15.Text = "تکرار رمز عبور جدید :";
             // 
@@ -381,7 +381,7 @@ namespace UI.usercontrol
             this.txtRePassClient.Name = "txtRePassClient";
             this.txtRePassClient.PasswordChar = '*';
             this.txtRePassClient.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.txtRePassClient.Size = new System.Drawing.Size(250, 30);
+            this.txtRePassClient.Size = new System.Drawing.Size(180, 30);
             this.txtRePassClient.TabIndex = 3;
             // 
             // btnSaveClient
@@ -417,8 +417,7 @@ namespace UI.usercontrol
             // 
             // btnSavelevelAccess
             // 
-            this.btnSavelevelAccess.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.btnSavelevelAccess.Location = new System.Drawing.Point(870, 5);
+            this.btnSavelevelAccess.Dock = System.Windows.Forms.DockStyle.Right;
             this.btnSavelevelAccess.Name = "btnSavelevelAccess";
             this.btnSavelevelAccess.Size = new System.Drawing.Size(120, 35);
             this.btnSavelevelAccess.Text = "ثبت دسترسی";
@@ -448,8 +447,7 @@ namespace UI.usercontrol
             this.flowLayoutPanel3.Controls.Add(this.radGroupBox1);
             this.flowLayoutPanel3.AutoScroll = true;
             this.flowLayoutPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.flowLayoutPanel3.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.flowLayoutPanel3.Name = "flowLayoutPanel3";
+                        this.flowLayoutPanel3.Name = "flowLayoutPanel3";
             this.flowLayoutPanel3.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             // 
             // tbInsorance
@@ -467,8 +465,7 @@ namespace UI.usercontrol
             this.flowLayoutPanel4.Controls.Add(this.radGroupBox7);
             this.flowLayoutPanel4.AutoScroll = true;
             this.flowLayoutPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.flowLayoutPanel4.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.flowLayoutPanel4.Name = "flowLayoutPanel4";
+                        this.flowLayoutPanel4.Name = "flowLayoutPanel4";
             this.flowLayoutPanel4.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             // 
             // tbSms
@@ -486,8 +483,7 @@ namespace UI.usercontrol
             this.flowLayoutPanel5.Controls.Add(this.radGroupBox18);
             this.flowLayoutPanel5.AutoScroll = true;
             this.flowLayoutPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.flowLayoutPanel5.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.flowLayoutPanel5.Name = "flowLayoutPanel5";
+                        this.flowLayoutPanel5.Name = "flowLayoutPanel5";
             this.flowLayoutPanel5.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             // 
             // tbSetting
@@ -506,8 +502,7 @@ namespace UI.usercontrol
             this.flowLayoutPanel6.Controls.Add(this.radGroupBox16);
             this.flowLayoutPanel6.AutoScroll = true;
             this.flowLayoutPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.flowLayoutPanel6.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.flowLayoutPanel6.Name = "flowLayoutPanel6";
+                        this.flowLayoutPanel6.Name = "flowLayoutPanel6";
             this.flowLayoutPanel6.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             // 
             // tbReminder
@@ -521,8 +516,7 @@ namespace UI.usercontrol
             this.flowLayoutPanel7.Controls.Add(this.radGroupBox17);
             this.flowLayoutPanel7.AutoScroll = true;
             this.flowLayoutPanel7.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.flowLayoutPanel7.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.flowLayoutPanel7.Name = "flowLayoutPanel7";
+                        this.flowLayoutPanel7.Name = "flowLayoutPanel7";
             this.flowLayoutPanel7.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             // 
             // gbTimerNow
@@ -534,26 +528,26 @@ namespace UI.usercontrol
             this.gbTimerNow.HeaderText = "";
             this.gbTimerNow.Name = "gbTimerNow";
             this.gbTimerNow.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.gbTimerNow.Size = new System.Drawing.Size(460, 50);
+            this.gbTimerNow.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel3
             // 
-            this.radLabel3.Location = new System.Drawing.Point(300, 16);
+            this.radLabel3.Location = new System.Drawing.Point(270, 16);
             this.radLabel3.Name = "radLabel3";
             this.radLabel3.Text = "مخاطبین";
             // 
             // rbShowContact
             // 
-            this.rbShowContact.Location = new System.Drawing.Point(190, 14);
+            this.rbShowContact.Location = new System.Drawing.Point(170, 14);
             this.rbShowContact.Name = "rbShowContact";
             this.rbShowContact.Size = new System.Drawing.Size(90, 28);
             this.rbShowContact.Text = "نمایش";
             // 
             // rbUpdateContact
             // 
-            this.rbUpdateContact.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateContact.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateContact.Name = "rbUpdateContact";
-            this.rbUpdateContact.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateContact.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateContact.Text = "نمایش و ویرایش";
             // 
             // radGroupBox1
@@ -565,26 +559,26 @@ namespace UI.usercontrol
             this.radGroupBox1.HeaderText = "";
             this.radGroupBox1.Name = "radGroupBox1";
             this.radGroupBox1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox1.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox1.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel4
             // 
-            this.radLabel4.Location = new System.Drawing.Point(300, 16);
+            this.radLabel4.Location = new System.Drawing.Point(270, 16);
             this.radLabel4.Name = "radLabel4";
             this.radLabel4.Text = "گروه بندی";
             // 
             // rbShowGroup
             // 
-            this.rbShowGroup.Location = new System.Drawing.Point(190, 14);
+            this.rbShowGroup.Location = new System.Drawing.Point(170, 14);
             this.rbShowGroup.Name = "rbShowGroup";
             this.rbShowGroup.Size = new System.Drawing.Size(90, 28);
             this.rbShowGroup.Text = "نمایش";
             // 
             // rbUpdateGroup
             // 
-            this.rbUpdateGroup.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateGroup.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateGroup.Name = "rbUpdateGroup";
-            this.rbUpdateGroup.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateGroup.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateGroup.Text = "نمایش و ویرایش";
             // 
             // radGroupBox3
@@ -596,26 +590,26 @@ namespace UI.usercontrol
             this.radGroupBox3.HeaderText = "";
             this.radGroupBox3.Name = "radGroupBox3";
             this.radGroupBox3.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox3.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox3.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel6
             // 
-            this.radLabel6.Location = new System.Drawing.Point(300, 16);
+            this.radLabel6.Location = new System.Drawing.Point(270, 16);
             this.radLabel6.Name = "radLabel6";
             this.radLabel6.Text = "بیمه اموال";
             // 
             // rbShowInsoranceType
             // 
-            this.rbShowInsoranceType.Location = new System.Drawing.Point(190, 14);
+            this.rbShowInsoranceType.Location = new System.Drawing.Point(170, 14);
             this.rbShowInsoranceType.Name = "rbShowInsoranceType";
             this.rbShowInsoranceType.Size = new System.Drawing.Size(90, 28);
             this.rbShowInsoranceType.Text = "نمایش";
             // 
             // rbUpdateInsoranceType
             // 
-            this.rbUpdateInsoranceType.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateInsoranceType.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateInsoranceType.Name = "rbUpdateInsoranceType";
-            this.rbUpdateInsoranceType.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateInsoranceType.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateInsoranceType.Text = "نمایش و ویرایش";
             // 
             // radGroupBox4
@@ -627,26 +621,26 @@ namespace UI.usercontrol
             this.radGroupBox4.HeaderText = "";
             this.radGroupBox4.Name = "radGroupBox4";
             this.radGroupBox4.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox4.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox4.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel7
             // 
-            this.radLabel7.Location = new System.Drawing.Point(300, 16);
+            this.radLabel7.Location = new System.Drawing.Point(270, 16);
             this.radLabel7.Name = "radLabel7";
             this.radLabel7.Text = "بیمه عمر";
             // 
             // rbShowInsoranceLife
             // 
-            this.rbShowInsoranceLife.Location = new System.Drawing.Point(190, 14);
+            this.rbShowInsoranceLife.Location = new System.Drawing.Point(170, 14);
             this.rbShowInsoranceLife.Name = "rbShowInsoranceLife";
             this.rbShowInsoranceLife.Size = new System.Drawing.Size(90, 28);
             this.rbShowInsoranceLife.Text = "نمایش";
             // 
             // rbUpdateInsoranceLife
             // 
-            this.rbUpdateInsoranceLife.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateInsoranceLife.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateInsoranceLife.Name = "rbUpdateInsoranceLife";
-            this.rbUpdateInsoranceLife.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateInsoranceLife.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateInsoranceLife.Text = "نمایش و ویرایش";
             // 
             // radGroupBox5
@@ -658,26 +652,26 @@ namespace UI.usercontrol
             this.radGroupBox5.HeaderText = "";
             this.radGroupBox5.Name = "radGroupBox5";
             this.radGroupBox5.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox5.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox5.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel8
             // 
-            this.radLabel8.Location = new System.Drawing.Point(300, 16);
+            this.radLabel8.Location = new System.Drawing.Point(270, 16);
             this.radLabel8.Name = "radLabel8";
             this.radLabel8.Text = "کارمزد بیمه عمر";
             // 
             // rbShowWage
             // 
-            this.rbShowWage.Location = new System.Drawing.Point(190, 14);
+            this.rbShowWage.Location = new System.Drawing.Point(170, 14);
             this.rbShowWage.Name = "rbShowWage";
             this.rbShowWage.Size = new System.Drawing.Size(90, 28);
             this.rbShowWage.Text = "نمایش";
             // 
             // rbUpdateWage
             // 
-            this.rbUpdateWage.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateWage.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateWage.Name = "rbUpdateWage";
-            this.rbUpdateWage.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateWage.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateWage.Text = "نمایش و ویرایش";
             // 
             // radGroupBox6
@@ -689,26 +683,26 @@ namespace UI.usercontrol
             this.radGroupBox6.HeaderText = "";
             this.radGroupBox6.Name = "radGroupBox6";
             this.radGroupBox6.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox6.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox6.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel16
             // 
-            this.radLabel16.Location = new System.Drawing.Point(300, 16);
+            this.radLabel16.Location = new System.Drawing.Point(270, 16);
             this.radLabel16.Name = "radLabel16";
             this.radLabel16.Text = "سوابق بروزرسانی";
             // 
             // rbShowArchive
             // 
-            this.rbShowArchive.Location = new System.Drawing.Point(190, 14);
+            this.rbShowArchive.Location = new System.Drawing.Point(170, 14);
             this.rbShowArchive.Name = "rbShowArchive";
             this.rbShowArchive.Size = new System.Drawing.Size(90, 28);
             this.rbShowArchive.Text = "نمایش";
             // 
             // rbUpdateArchive
             // 
-            this.rbUpdateArchive.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateArchive.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateArchive.Name = "rbUpdateArchive";
-            this.rbUpdateArchive.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateArchive.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateArchive.Text = "نمایش و ویرایش";
             // 
             // radGroupBox7
@@ -720,26 +714,26 @@ namespace UI.usercontrol
             this.radGroupBox7.HeaderText = "";
             this.radGroupBox7.Name = "radGroupBox7";
             this.radGroupBox7.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox7.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox7.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel17
             // 
-            this.radLabel17.Location = new System.Drawing.Point(300, 16);
+            this.radLabel17.Location = new System.Drawing.Point(270, 16);
             this.radLabel17.Name = "radLabel17";
             this.radLabel17.Text = "نمودار";
             // 
             // rbShowChart
             // 
-            this.rbShowChart.Location = new System.Drawing.Point(190, 14);
+            this.rbShowChart.Location = new System.Drawing.Point(170, 14);
             this.rbShowChart.Name = "rbShowChart";
             this.rbShowChart.Size = new System.Drawing.Size(90, 28);
             this.rbShowChart.Text = "نمایش";
             // 
             // rbUpdateChart
             // 
-            this.rbUpdateChart.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateChart.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateChart.Name = "rbUpdateChart";
-            this.rbUpdateChart.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateChart.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateChart.Text = "نمایش و ویرایش";
             // 
             // radGroupBox8
@@ -751,26 +745,26 @@ namespace UI.usercontrol
             this.radGroupBox8.HeaderText = "";
             this.radGroupBox8.Name = "radGroupBox8";
             this.radGroupBox8.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox8.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox8.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel18
             // 
-            this.radLabel18.Location = new System.Drawing.Point(300, 16);
+            this.radLabel18.Location = new System.Drawing.Point(270, 16);
             this.radLabel18.Name = "radLabel18";
             this.radLabel18.Text = "ارسال پیامک";
             // 
             // rbShowSend
             // 
-            this.rbShowSend.Location = new System.Drawing.Point(190, 14);
+            this.rbShowSend.Location = new System.Drawing.Point(170, 14);
             this.rbShowSend.Name = "rbShowSend";
             this.rbShowSend.Size = new System.Drawing.Size(90, 28);
             this.rbShowSend.Text = "نمایش";
             // 
             // rbUpdateSend
             // 
-            this.rbUpdateSend.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateSend.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateSend.Name = "rbUpdateSend";
-            this.rbUpdateSend.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateSend.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateSend.Text = "نمایش و ویرایش";
             // 
             // radGroupBox9
@@ -782,26 +776,26 @@ namespace UI.usercontrol
             this.radGroupBox9.HeaderText = "";
             this.radGroupBox9.Name = "radGroupBox9";
             this.radGroupBox9.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox9.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox9.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel19
             // 
-            this.radLabel19.Location = new System.Drawing.Point(300, 16);
+            this.radLabel19.Location = new System.Drawing.Point(270, 16);
             this.radLabel19.Name = "radLabel19";
             this.radLabel19.Text = "جزییات ارسال";
             // 
             // rbShowDetail
             // 
-            this.rbShowDetail.Location = new System.Drawing.Point(190, 14);
+            this.rbShowDetail.Location = new System.Drawing.Point(170, 14);
             this.rbShowDetail.Name = "rbShowDetail";
             this.rbShowDetail.Size = new System.Drawing.Size(90, 28);
             this.rbShowDetail.Text = "نمایش";
             // 
             // rbUpdatedateil
             // 
-            this.rbUpdatedateil.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdatedateil.Location = new System.Drawing.Point(10, 14);
             this.rbUpdatedateil.Name = "rbUpdatedateil";
-            this.rbUpdatedateil.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdatedateil.Size = new System.Drawing.Size(150, 28);
             this.rbUpdatedateil.Text = "نمایش و ویرایش";
             // 
             // radGroupBox10
@@ -813,26 +807,26 @@ namespace UI.usercontrol
             this.radGroupBox10.HeaderText = "";
             this.radGroupBox10.Name = "radGroupBox10";
             this.radGroupBox10.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox10.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox10.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel20
             // 
-            this.radLabel20.Location = new System.Drawing.Point(300, 16);
+            this.radLabel20.Location = new System.Drawing.Point(270, 16);
             this.radLabel20.Name = "radLabel20";
             this.radLabel20.Text = "دریافت پیامک";
             // 
             // rbShowRecive
             // 
-            this.rbShowRecive.Location = new System.Drawing.Point(190, 14);
+            this.rbShowRecive.Location = new System.Drawing.Point(170, 14);
             this.rbShowRecive.Name = "rbShowRecive";
             this.rbShowRecive.Size = new System.Drawing.Size(90, 28);
             this.rbShowRecive.Text = "نمایش";
             // 
             // rbUpdateRecive
             // 
-            this.rbUpdateRecive.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateRecive.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateRecive.Name = "rbUpdateRecive";
-            this.rbUpdateRecive.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateRecive.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateRecive.Text = "نمایش و ویرایش";
             // 
             // radGroupBox2
@@ -844,26 +838,26 @@ namespace UI.usercontrol
             this.radGroupBox2.HeaderText = "";
             this.radGroupBox2.Name = "radGroupBox2";
             this.radGroupBox2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox2.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox2.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel28
             // 
-            this.radLabel28.Location = new System.Drawing.Point(300, 16);
+            this.radLabel28.Location = new System.Drawing.Point(270, 16);
             this.radLabel28.Name = "radLabel28";
             this.radLabel28.Text = "نمودار پیامک";
             // 
             // rbShowchartSms
             // 
-            this.rbShowchartSms.Location = new System.Drawing.Point(190, 14);
+            this.rbShowchartSms.Location = new System.Drawing.Point(170, 14);
             this.rbShowchartSms.Name = "rbShowchartSms";
             this.rbShowchartSms.Size = new System.Drawing.Size(90, 28);
             this.rbShowchartSms.Text = "نمایش";
             // 
             // rbUpdatechartSms
             // 
-            this.rbUpdatechartSms.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdatechartSms.Location = new System.Drawing.Point(10, 14);
             this.rbUpdatechartSms.Name = "rbUpdatechartSms";
-            this.rbUpdatechartSms.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdatechartSms.Size = new System.Drawing.Size(150, 28);
             this.rbUpdatechartSms.Text = "نمایش و ویرایش";
             // 
             // radGroupBox18
@@ -875,26 +869,26 @@ namespace UI.usercontrol
             this.radGroupBox18.HeaderText = "";
             this.radGroupBox18.Name = "radGroupBox18";
             this.radGroupBox18.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox18.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox18.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel29
             // 
-            this.radLabel29.Location = new System.Drawing.Point(300, 16);
+            this.radLabel29.Location = new System.Drawing.Point(270, 16);
             this.radLabel29.Name = "radLabel29";
             this.radLabel29.Text = "پیامک مناسبتی";
             // 
             // rbShowSingleSms
             // 
-            this.rbShowSingleSms.Location = new System.Drawing.Point(190, 14);
+            this.rbShowSingleSms.Location = new System.Drawing.Point(170, 14);
             this.rbShowSingleSms.Name = "rbShowSingleSms";
             this.rbShowSingleSms.Size = new System.Drawing.Size(90, 28);
             this.rbShowSingleSms.Text = "نمایش";
             // 
             // rbUpdateSingleSms
             // 
-            this.rbUpdateSingleSms.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateSingleSms.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateSingleSms.Name = "rbUpdateSingleSms";
-            this.rbUpdateSingleSms.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateSingleSms.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateSingleSms.Text = "نمایش و ویرایش";
             // 
             // radGroupBox11
@@ -906,26 +900,26 @@ namespace UI.usercontrol
             this.radGroupBox11.HeaderText = "";
             this.radGroupBox11.Name = "radGroupBox11";
             this.radGroupBox11.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox11.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox11.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel21
             // 
-            this.radLabel21.Location = new System.Drawing.Point(300, 16);
+            this.radLabel21.Location = new System.Drawing.Point(270, 16);
             this.radLabel21.Name = "radLabel21";
             this.radLabel21.Text = "تنظیمات دستگاه";
             // 
             // rbShowDevice
             // 
-            this.rbShowDevice.Location = new System.Drawing.Point(190, 14);
+            this.rbShowDevice.Location = new System.Drawing.Point(170, 14);
             this.rbShowDevice.Name = "rbShowDevice";
             this.rbShowDevice.Size = new System.Drawing.Size(90, 28);
             this.rbShowDevice.Text = "نمایش";
             // 
             // rbUpdateDevice
             // 
-            this.rbUpdateDevice.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateDevice.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateDevice.Name = "rbUpdateDevice";
-            this.rbUpdateDevice.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateDevice.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateDevice.Text = "نمایش و ویرایش";
             // 
             // radGroupBox12
@@ -937,26 +931,26 @@ namespace UI.usercontrol
             this.radGroupBox12.HeaderText = "";
             this.radGroupBox12.Name = "radGroupBox12";
             this.radGroupBox12.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox12.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox12.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel22
             // 
-            this.radLabel22.Location = new System.Drawing.Point(300, 16);
+            this.radLabel22.Location = new System.Drawing.Point(270, 16);
             this.radLabel22.Name = "radLabel22";
             this.radLabel22.Text = "تنظیمات پیامک";
             // 
             // rbShowSetSms
             // 
-            this.rbShowSetSms.Location = new System.Drawing.Point(190, 14);
+            this.rbShowSetSms.Location = new System.Drawing.Point(170, 14);
             this.rbShowSetSms.Name = "rbShowSetSms";
             this.rbShowSetSms.Size = new System.Drawing.Size(90, 28);
             this.rbShowSetSms.Text = "نمایش";
             // 
             // rbUpdateSetSms
             // 
-            this.rbUpdateSetSms.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateSetSms.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateSetSms.Name = "rbUpdateSetSms";
-            this.rbUpdateSetSms.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateSetSms.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateSetSms.Text = "نمایش و ویرایش";
             // 
             // radGroupBox13
@@ -968,26 +962,26 @@ namespace UI.usercontrol
             this.radGroupBox13.HeaderText = "";
             this.radGroupBox13.Name = "radGroupBox13";
             this.radGroupBox13.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox13.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox13.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel23
             // 
-            this.radLabel23.Location = new System.Drawing.Point(300, 16);
+            this.radLabel23.Location = new System.Drawing.Point(270, 16);
             this.radLabel23.Name = "radLabel23";
             this.radLabel23.Text = "تنظیمات پایگاه داده";
             // 
             // rbShowdateBase
             // 
-            this.rbShowdateBase.Location = new System.Drawing.Point(190, 14);
+            this.rbShowdateBase.Location = new System.Drawing.Point(170, 14);
             this.rbShowdateBase.Name = "rbShowdateBase";
             this.rbShowdateBase.Size = new System.Drawing.Size(90, 28);
             this.rbShowdateBase.Text = "نمایش";
             // 
             // rbUpdatedateBase
             // 
-            this.rbUpdatedateBase.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdatedateBase.Location = new System.Drawing.Point(10, 14);
             this.rbUpdatedateBase.Name = "rbUpdatedateBase";
-            this.rbUpdatedateBase.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdatedateBase.Size = new System.Drawing.Size(150, 28);
             this.rbUpdatedateBase.Text = "نمایش و ویرایش";
             // 
             // radGroupBox14
@@ -999,26 +993,26 @@ namespace UI.usercontrol
             this.radGroupBox14.HeaderText = "";
             this.radGroupBox14.Name = "radGroupBox14";
             this.radGroupBox14.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox14.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox14.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel24
             // 
-            this.radLabel24.Location = new System.Drawing.Point(300, 16);
+            this.radLabel24.Location = new System.Drawing.Point(270, 16);
             this.radLabel24.Name = "radLabel24";
             this.radLabel24.Text = "تنظیمات نرم افزار";
             // 
             // rbShowSetSoft
             // 
-            this.rbShowSetSoft.Location = new System.Drawing.Point(190, 14);
+            this.rbShowSetSoft.Location = new System.Drawing.Point(170, 14);
             this.rbShowSetSoft.Name = "rbShowSetSoft";
             this.rbShowSetSoft.Size = new System.Drawing.Size(90, 28);
             this.rbShowSetSoft.Text = "نمایش";
             // 
             // rbUpdateSetSoft
             // 
-            this.rbUpdateSetSoft.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateSetSoft.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateSetSoft.Name = "rbUpdateSetSoft";
-            this.rbUpdateSetSoft.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateSetSoft.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateSetSoft.Text = "نمایش و ویرایش";
             // 
             // radGroupBox15
@@ -1030,26 +1024,26 @@ namespace UI.usercontrol
             this.radGroupBox15.HeaderText = "";
             this.radGroupBox15.Name = "radGroupBox15";
             this.radGroupBox15.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox15.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox15.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel25
             // 
-            this.radLabel25.Location = new System.Drawing.Point(300, 16);
+            this.radLabel25.Location = new System.Drawing.Point(270, 16);
             this.radLabel25.Name = "radLabel25";
             this.radLabel25.Text = "فعال سازی";
             // 
             // rbShowSoft
             // 
-            this.rbShowSoft.Location = new System.Drawing.Point(190, 14);
+            this.rbShowSoft.Location = new System.Drawing.Point(170, 14);
             this.rbShowSoft.Name = "rbShowSoft";
             this.rbShowSoft.Size = new System.Drawing.Size(90, 28);
             this.rbShowSoft.Text = "نمایش";
             // 
             // rbUpdateSoft
             // 
-            this.rbUpdateSoft.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateSoft.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateSoft.Name = "rbUpdateSoft";
-            this.rbUpdateSoft.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateSoft.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateSoft.Text = "نمایش و ویرایش";
             // 
             // radGroupBox16
@@ -1061,26 +1055,26 @@ namespace UI.usercontrol
             this.radGroupBox16.HeaderText = "";
             this.radGroupBox16.Name = "radGroupBox16";
             this.radGroupBox16.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox16.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox16.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel26
             // 
-            this.radLabel26.Location = new System.Drawing.Point(300, 16);
+            this.radLabel26.Location = new System.Drawing.Point(270, 16);
             this.radLabel26.Name = "radLabel26";
             this.radLabel26.Text = "کاربران";
             // 
             // rbShowUser
             // 
-            this.rbShowUser.Location = new System.Drawing.Point(190, 14);
+            this.rbShowUser.Location = new System.Drawing.Point(170, 14);
             this.rbShowUser.Name = "rbShowUser";
             this.rbShowUser.Size = new System.Drawing.Size(90, 28);
             this.rbShowUser.Text = "نمایش";
             // 
             // rbUpdateUser
             // 
-            this.rbUpdateUser.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateUser.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateUser.Name = "rbUpdateUser";
-            this.rbUpdateUser.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateUser.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateUser.Text = "نمایش و ویرایش";
             // 
             // radGroupBox17
@@ -1092,26 +1086,26 @@ namespace UI.usercontrol
             this.radGroupBox17.HeaderText = "";
             this.radGroupBox17.Name = "radGroupBox17";
             this.radGroupBox17.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.radGroupBox17.Size = new System.Drawing.Size(460, 50);
+            this.radGroupBox17.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel27
             // 
-            this.radLabel27.Location = new System.Drawing.Point(300, 16);
+            this.radLabel27.Location = new System.Drawing.Point(270, 16);
             this.radLabel27.Name = "radLabel27";
             this.radLabel27.Text = "یادآور";
             // 
             // rbShowReminder
             // 
-            this.rbShowReminder.Location = new System.Drawing.Point(190, 14);
+            this.rbShowReminder.Location = new System.Drawing.Point(170, 14);
             this.rbShowReminder.Name = "rbShowReminder";
             this.rbShowReminder.Size = new System.Drawing.Size(90, 28);
             this.rbShowReminder.Text = "نمایش";
             // 
             // rbUpdateReminder
             // 
-            this.rbUpdateReminder.Location = new System.Drawing.Point(20, 14);
+            this.rbUpdateReminder.Location = new System.Drawing.Point(10, 14);
             this.rbUpdateReminder.Name = "rbUpdateReminder";
-            this.rbUpdateReminder.Size = new System.Drawing.Size(160, 28);
+            this.rbUpdateReminder.Size = new System.Drawing.Size(150, 28);
             this.rbUpdateReminder.Text = "نمایش و ویرایش";
             // 
             // uc_User
