@@ -11,7 +11,6 @@ using System.Globalization;
 using System.Data;
 using UI.usercontrol;
 using Telerik.WinControls.UI;
-using UI.Classes;
 
 namespace UI
 {

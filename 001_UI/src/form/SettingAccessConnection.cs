@@ -6,7 +6,6 @@ using UI.Properties;
 using System.Windows.Forms;
 using BIZ;
 using DAL;
-using UI.Classes;
 using UI.usercontrol;
 using System.Data.OleDb;
 namespace UI.form
