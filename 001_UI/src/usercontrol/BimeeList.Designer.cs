@@ -12,9 +12,9 @@ namespace UI.usercontrol
         private DataGridView gvBimee;
         private DataGridViewTextBoxColumn colID;
         private DataGridViewTextBoxColumn colBimeeShodeID;
-        private DataGridViewComboBoxColumn colContact;
-        private DataGridViewComboBoxColumn colBimee;
-        private DataGridViewComboBoxColumn colStateCost;
+        private DataGridViewTextBoxColumn colContact;
+        private DataGridViewTextBoxColumn colBimee;
+        private DataGridViewTextBoxColumn colStateCost;
         private DataGridViewTextBoxColumn colMoneyCost;
         private DataGridViewTextBoxColumn colStartDate;
         private DataGridViewTextBoxColumn colEndDate;
@@ -44,9 +44,9 @@ namespace UI.usercontrol
             this.gvBimee = new DataGridView();
             this.colID = new DataGridViewTextBoxColumn();
             this.colBimeeShodeID = new DataGridViewTextBoxColumn();
-            this.colContact = new DataGridViewComboBoxColumn();
-            this.colBimee = new DataGridViewComboBoxColumn();
-            this.colStateCost = new DataGridViewComboBoxColumn();
+            this.colContact = new DataGridViewTextBoxColumn();
+            this.colBimee = new DataGridViewTextBoxColumn();
+            this.colStateCost = new DataGridViewTextBoxColumn();
             this.colMoneyCost = new DataGridViewTextBoxColumn();
             this.colStartDate = new DataGridViewTextBoxColumn();
             this.colEndDate = new DataGridViewTextBoxColumn();
@@ -92,8 +92,8 @@ namespace UI.usercontrol
             this.gvBimee.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.gvBimee.TabIndex = 0;
             this.gvBimee.CellDoubleClick += new DataGridViewCellEventHandler(this.gvBimee_CellDoubleClick);
+            this.gvBimee.CellFormatting += new DataGridViewCellFormattingEventHandler(this.gvBimee_CellFormatting);
             this.gvBimee.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(this.gvBimee_DataBindingComplete);
-            this.gvBimee.DataError += new DataGridViewDataErrorEventHandler(this.gvBimee_DataError);
             // 
             // colID
             // 
@@ -114,7 +114,6 @@ namespace UI.usercontrol
             // colContact
             // 
             this.colContact.DataPropertyName = "MokhatabID";
-            this.colContact.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
             this.colContact.FillWeight = 150F;
             this.colContact.HeaderText = "بیمه گذار";
             this.colContact.Name = "colContact";
@@ -123,7 +122,6 @@ namespace UI.usercontrol
             // colBimee
             // 
             this.colBimee.DataPropertyName = "BimeeID";
-            this.colBimee.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
             this.colBimee.FillWeight = 100F;
             this.colBimee.HeaderText = "نوع بیمه";
             this.colBimee.Name = "colBimee";
@@ -132,7 +130,6 @@ namespace UI.usercontrol
             // colStateCost
             // 
             this.colStateCost.DataPropertyName = "StateCostID";
-            this.colStateCost.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
             this.colStateCost.FillWeight = 100F;
             this.colStateCost.HeaderText = "روش پرداخت";
             this.colStateCost.Name = "colStateCost";

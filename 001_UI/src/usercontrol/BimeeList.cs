@@ -13,6 +13,12 @@ namespace UI.usercontrol
     public partial class BimeeList : UserControl
     {
         List<BimeeShodeDATA_tb> bimees = new List<BimeeShodeDATA_tb>();
+        /// <summary>
+        /// Names shown for the ids in the contact, type and payment-state columns.
+        /// </summary>
+        Dictionary<int, string> contactNames = new Dictionary<int, string>();
+        Dictionary<int, string> bimeeNames = new Dictionary<int, string>();
+        Dictionary<int, string> stateCostNames = new Dictionary<int, string>();
 
         public BimeeList()
         {
@@ -61,15 +67,9 @@ namespace UI.usercontrol
                 gvBimee.DefaultCellStyle.ForeColor = System.Drawing.Color.Black;
                 try
                 {
-                    colContact.DataSource = DAL.MokhatabDAL.GetAllMokhatab();
-                    colContact.DisplayMember = "fullName";
-                    colContact.ValueMember = "mokhatabID";
-                    colBimee.DataSource = DAL.BimeeDAL.GetAllBimee();
-                    colBimee.DisplayMember = "BimeeName";
-                    colBimee.ValueMember = "BimeeID";
-                    colStateCost.DataSource = DAL.StateCostDAL.GetAllStateCost();
-                    colStateCost.DisplayMember = "StateTitle";
-                    colStateCost.ValueMember = "StatecostID";
+                    contactNames = DAL.MokhatabDAL.GetAllMokhatab().ToDictionary(m => m.mokhatabID, m => m.fullName);
+                    bimeeNames = DAL.BimeeDAL.GetAllBimee().ToDictionary(b => b.BimeeID, b => b.BimeeName);
+                    stateCostNames = DAL.StateCostDAL.GetAllStateCost().ToDictionary(s => s.StatecostID, s => s.StateTitle);
                     bimees = DAL.BimeeShodeDAL.GetAllBimeeShode();
                 }
                 catch
@@ -169,11 +169,22 @@ namespace UI.usercontrol
         }
 
         /// <summary>
-        /// A row whose contact, type or payment state is no longer in its list shows that cell empty.
+        /// The contact, type and payment-state columns hold ids and show their names; an id with no
+        /// name stays as it is.
         /// </summary>
-        private void gvBimee_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        private void gvBimee_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            e.Cancel = true;
+            Dictionary<int, string> names = null;
+            if (gvBimee.Columns[e.ColumnIndex] == colContact) names = contactNames;
+            if (gvBimee.Columns[e.ColumnIndex] == colBimee) names = bimeeNames;
+            if (gvBimee.Columns[e.ColumnIndex] == colStateCost) names = stateCostNames;
+
+            string name;
+            if (names != null && e.Value is int && names.TryGetValue((int)e.Value, out name))
+            {
+                e.Value = name;
+                e.FormattingApplied = true;
+            }
         }
 
         #endregion
