@@ -920,9 +920,12 @@ namespace UI
             {
                 if (e.Page.Name == tbSmallSend.Name)
                 {
+                    smallTimeres.Clear();
+                    listDay.Clear();
+                    gvSmallSend.DataSource = null;
                     DateTime TimeSend = Convert.ToDateTime(tpSendtTime.Value);
                     DateTime TimeStart = Convert.ToDateTime(tpStartTime.Value);
-                    var D = new DateTime(StartDate.Value.Year, StartDate.Value.Month, StartDate.Value.Day, TimeStart.Hour, TimeStart.Minute, 0);
+                    var D = new DateTime(SendDate.Value.Year, SendDate.Value.Month, SendDate.Value.Day, TimeSend.Hour, TimeSend.Minute, 0);
                     if (sms == null)
                     {
                         if (oneSend.IsChecked)
