@@ -104,9 +104,13 @@ namespace System.Data.OleDb
             return new OleDbCommand(null, this);
         }
 
+        /// <summary>
+        /// A deferred transaction, as ACE's: it locks nothing until this connection itself writes,
+        /// so other connections may write meanwhile (TransactioninsoranceBIZ relies on it).
+        /// </summary>
         public OleDbTransaction BeginTransaction()
         {
-            return new OleDbTransaction(Sqlite.BeginTransaction());
+            return new OleDbTransaction(Sqlite.BeginTransaction(IsolationLevel.ReadCommitted));
         }
 
         /// <summary>Lists the worksheets of an Excel workbook as "Name$" in column 2 (TABLE_NAME).</summary>
