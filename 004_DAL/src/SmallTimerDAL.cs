@@ -212,7 +212,7 @@ namespace DAL
                        listData.Add(data);
 
                    }
-                   else if (dtDelay.CompareTo(smsDelay) <= 0)
+                   else if (double.TryParse(smsDelay, out double delay) && (dtNow - dtsend).TotalDays <= delay)
                    {
                        listData.Add(data);
                    }
@@ -245,7 +245,7 @@ namespace DAL
                    DateTime? dtSendreal = (dr["DateTimeSendreal"] == DBNull.Value) ? null : (DateTime?)dr["DateTimeSendreal"];
                    bool? stop = (dr["StopSms"] == DBNull.Value) ? false : (bool?)dr["StopSms"];
                    SmallTimerDATA data = new SmallTimerDATA(Convert.ToInt32(dr["SmsID"]), Convert.ToInt32(dr["ContactID"]), dr["FirstName"].ToString(), dr["LastName"].ToString(), dr["Mobile"].ToString(), dr["TextSms"].ToString(), Convert.ToDateTime(dtSend), dtSendreal, dr["MessengerTitle"].ToString(), state, dr["TitleSms"].ToString(), dr["TypeSend"].ToString(), stop, smsDelay);
-                   if (dtDelay.CompareTo(smsDelay) <= 0)
+                   if (double.TryParse(smsDelay, out double delay) && (dtNow - dtsend).TotalDays <= delay)
                    {
                        listData.Add(data);
                    }
