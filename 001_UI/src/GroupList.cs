@@ -334,7 +334,8 @@ namespace UI
         {
             try
             {
-                if (this.gvGroup1.Rows.Count == 0) return;
+                // A user without the edit right (its button disabled) may not edit by double-click either.
+                if (this.gvGroup1.Rows.Count == 0 || !this.myButton2.Enabled) return;
                 this.myButton2_Click(null, null);
             }
             catch (Exception ex)

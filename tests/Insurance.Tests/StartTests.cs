@@ -66,6 +66,8 @@ namespace Insurance.Tests
                 Assert.Equal("تنظیمات سرور با موفقیت ذخیره شد.", Ui.Status());
                 Assert.Contains("Data Source=" + db, SetAccessDAL.Default.cnnstring);
                 Assert.Equal(2, UserDAL.GetAllUser().Count);
+                // The saved string is the test's temporary copy: drop it from the user's settings.
+                SetAccessDAL.Default.Reset();
             }
         }
 
