@@ -98,14 +98,15 @@ namespace UI
 
         /// <summary>
         /// The screens keep their add, edit and delete buttons (and uc_User its boxes) in public
-        /// fields; without Update these are disabled.
+        /// fields; without Update these are disabled. Page views stay enabled, so that the pages
+        /// can still be looked at.
         /// </summary>
         void DisableUpdate(Control screen)
         {
             foreach (FieldInfo field in screen.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
             {
                 Control control = field.GetValue(screen) as Control;
-                if (control != null)
+                if (control != null && !(control is TabControl) && !(control is TabPage))
                     control.Enabled = false;
             }
         }

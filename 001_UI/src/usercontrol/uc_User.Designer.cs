@@ -49,7 +49,6 @@ namespace UI.usercontrol
             this.txtRePassClient = new MyTextBox();
             this.btnSaveMain = new MyButton();
             this.btnSaveClient = new MyButton();
-            this.panel12 = new System.Windows.Forms.Panel();
             this.radLabel10 = new Telerik.WinControls.UI.RadLabel();
             this.tbAccess = new Telerik.WinControls.UI.RadPageView();
             this.tbContact = new Telerik.WinControls.UI.RadPageViewPage();
@@ -389,14 +388,6 @@ namespace UI.usercontrol
             this.btnSaveClient.Name = "btnSaveClient";
             this.btnSaveClient.Text = "ذخیره";
             this.btnSaveClient.Click += new System.EventHandler(this.btnSaveClient_Click);
-            // 
-            // panel12
-            // 
-            this.panel12.Controls.Add(this.tbAccess);
-            this.panel12.Controls.Add(this.panel6);
-            this.panel12.Controls.Add(this.radLabel10);
-            this.panel12.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panel12.Name = "panel12";
             // 
             // radLabel10
             // 
@@ -1113,7 +1104,9 @@ namespace UI.usercontrol
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.LightSkyBlue;
-            this.Controls.Add(this.panel12);
+            this.Controls.Add(this.tbAccess);
+            this.Controls.Add(this.panel6);
+            this.Controls.Add(this.radLabel10);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.radLabel5);
             this.Font = new System.Drawing.Font("B Mitra", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
