@@ -15,11 +15,7 @@ namespace DAL {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("<?xml version=\"1.0\" encoding=\"utf-16\"?>\r\n<SerializableConnectionString xmln" +
-            "s:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001" +
-            "/XMLSchema\">\r\n  <ConnectionString>Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" +
-            "D:\\Access database\\Database1.accdb ;</ConnectionString>\r\n  <ProviderName />\r\n" +
-            "</SerializableConnectionString>")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=Nasim.mdb;")]
         public string cnnstring {
             get {
                 return ((string)(this["cnnstring"]));
