@@ -84,7 +84,7 @@ namespace UI
             this.chkContacts.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chkContacts.FormattingEnabled = true;
             this.chkContacts.Name = "chkContacts";
-            this.chkContacts.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.chkContacts.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.chkContacts.TabIndex = 0;
             // 
             // panel1

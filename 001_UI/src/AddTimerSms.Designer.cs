@@ -150,6 +150,7 @@ namespace UI
             // 
             // txtSmsID
             // 
+            this.txtSmsID.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
             this.txtSmsID.Location = new System.Drawing.Point(580, 8);
             this.txtSmsID.Name = "txtSmsID";
             this.txtSmsID.ReadOnly = true;
@@ -164,6 +165,7 @@ namespace UI
             // 
             // DateRegister
             // 
+            this.DateRegister.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.DateRegister.Location = new System.Drawing.Point(320, 8);
             this.DateRegister.Name = "DateRegister";
             this.DateRegister.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -191,6 +193,7 @@ namespace UI
             // 
             // txtTitleSms
             // 
+            this.txtTitleSms.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
             this.txtTitleSms.Location = new System.Drawing.Point(280, 46);
             this.txtTitleSms.Name = "txtTitleSms";
             this.txtTitleSms.Size = new System.Drawing.Size(400, 30);
@@ -214,6 +217,7 @@ namespace UI
             // 
             // txtMessage
             // 
+            this.txtMessage.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
             this.txtMessage.Location = new System.Drawing.Point(280, 84);
             this.txtMessage.Multiline = true;
             this.txtMessage.Name = "txtMessage";
@@ -258,6 +262,7 @@ namespace UI
             // 
             // txtCommentTimer
             // 
+            this.txtCommentTimer.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
             this.txtCommentTimer.Location = new System.Drawing.Point(280, 202);
             this.txtCommentTimer.Name = "txtCommentTimer";
             this.txtCommentTimer.Size = new System.Drawing.Size(400, 30);
@@ -271,6 +276,7 @@ namespace UI
             // 
             // txtDelayedSMS
             // 
+            this.txtDelayedSMS.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
             this.txtDelayedSMS.Location = new System.Drawing.Point(20, 202);
             this.txtDelayedSMS.Name = "txtDelayedSMS";
             this.txtDelayedSMS.Size = new System.Drawing.Size(60, 30);
@@ -302,13 +308,14 @@ namespace UI
             // 
             // radLabel4
             // 
-            this.radLabel4.Location = new System.Drawing.Point(270, 30);
+            this.radLabel4.Location = new System.Drawing.Point(250, 30);
             this.radLabel4.Name = "radLabel4";
             this.radLabel4.Text = "تاریخ ارسال:";
             // 
             // SendDate
             // 
-            this.SendDate.Location = new System.Drawing.Point(110, 26);
+            this.SendDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.SendDate.Location = new System.Drawing.Point(90, 26);
             this.SendDate.Name = "SendDate";
             this.SendDate.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.SendDate.Size = new System.Drawing.Size(150, 30);
@@ -316,13 +323,13 @@ namespace UI
             // 
             // radLabel5
             // 
-            this.radLabel5.Location = new System.Drawing.Point(270, 68);
+            this.radLabel5.Location = new System.Drawing.Point(250, 68);
             this.radLabel5.Name = "radLabel5";
             this.radLabel5.Text = "ساعت ارسال:";
             // 
             // tpSendtTime
             // 
-            this.tpSendtTime.Location = new System.Drawing.Point(155, 64);
+            this.tpSendtTime.Location = new System.Drawing.Point(135, 64);
             this.tpSendtTime.Name = "tpSendtTime";
             this.tpSendtTime.Size = new System.Drawing.Size(105, 30);
             this.tpSendtTime.TabIndex = 1;
@@ -368,6 +375,7 @@ namespace UI
             // 
             // txtEverytime
             // 
+            this.txtEverytime.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left;
             this.txtEverytime.Location = new System.Drawing.Point(295, 26);
             this.txtEverytime.Name = "txtEverytime";
             this.txtEverytime.Size = new System.Drawing.Size(50, 30);
@@ -400,6 +408,7 @@ namespace UI
             // 
             // StartDate
             // 
+            this.StartDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.StartDate.Location = new System.Drawing.Point(140, 64);
             this.StartDate.Name = "StartDate";
             this.StartDate.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -444,6 +453,7 @@ namespace UI
             // 
             // EndDate
             // 
+            this.EndDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.EndDate.Location = new System.Drawing.Point(140, 178);
             this.EndDate.Name = "EndDate";
             this.EndDate.RightToLeft = System.Windows.Forms.RightToLeft.Yes;

@@ -128,13 +128,13 @@ namespace UI
             this.panel3.Controls.Add(this.txtSmsID);
             this.panel3.Controls.Add(this.radLabel2);
             this.panel3.Name = "panel3";
-            this.panel3.Size = new System.Drawing.Size(200, 38);
+            this.panel3.Size = new System.Drawing.Size(220, 38);
             this.panel3.TabIndex = 0;
             // 
             // radLabel2
             // 
             this.radLabel2.AutoSize = true;
-            this.radLabel2.Location = new System.Drawing.Point(130, 8);
+            this.radLabel2.Location = new System.Drawing.Point(120, 8);
             this.radLabel2.Name = "radLabel2";
             this.radLabel2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.radLabel2.Text = "شماره پیامک:";
@@ -144,7 +144,7 @@ namespace UI
             this.txtSmsID.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.txtSmsID.Location = new System.Drawing.Point(5, 4);
             this.txtSmsID.Name = "txtSmsID";
-            this.txtSmsID.Size = new System.Drawing.Size(120, 30);
+            this.txtSmsID.Size = new System.Drawing.Size(110, 30);
             this.txtSmsID.TabIndex = 0;
             this.txtSmsID.TextChanged += new System.EventHandler(this.txtSmsID_TextChanged);
             this.txtSmsID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSmsID_KeyPress_1);
@@ -154,13 +154,13 @@ namespace UI
             this.panel2.Controls.Add(this.txttitleSms);
             this.panel2.Controls.Add(this.radLabel1);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(200, 38);
+            this.panel2.Size = new System.Drawing.Size(220, 38);
             this.panel2.TabIndex = 1;
             // 
             // radLabel1
             // 
             this.radLabel1.AutoSize = true;
-            this.radLabel1.Location = new System.Drawing.Point(130, 8);
+            this.radLabel1.Location = new System.Drawing.Point(120, 8);
             this.radLabel1.Name = "radLabel1";
             this.radLabel1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.radLabel1.Text = "عنوان:";
@@ -170,7 +170,7 @@ namespace UI
             this.txttitleSms.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.txttitleSms.Location = new System.Drawing.Point(5, 4);
             this.txttitleSms.Name = "txttitleSms";
-            this.txttitleSms.Size = new System.Drawing.Size(120, 30);
+            this.txttitleSms.Size = new System.Drawing.Size(110, 30);
             this.txttitleSms.TabIndex = 0;
             this.txttitleSms.TextChanged += new System.EventHandler(this.txttitleSms_TextChanged);
             this.txttitleSms.TextChanged += new System.EventHandler(this.txttitleSms_TextChanged_1);
@@ -180,13 +180,13 @@ namespace UI
             this.panel6.Controls.Add(this.txtTextSms);
             this.panel6.Controls.Add(this.radLabel6);
             this.panel6.Name = "panel6";
-            this.panel6.Size = new System.Drawing.Size(200, 38);
+            this.panel6.Size = new System.Drawing.Size(220, 38);
             this.panel6.TabIndex = 2;
             // 
             // radLabel6
             // 
             this.radLabel6.AutoSize = true;
-            this.radLabel6.Location = new System.Drawing.Point(130, 8);
+            this.radLabel6.Location = new System.Drawing.Point(120, 8);
             this.radLabel6.Name = "radLabel6";
             this.radLabel6.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.radLabel6.Text = "متن پیامک:";
@@ -196,7 +196,7 @@ namespace UI
             this.txtTextSms.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.txtTextSms.Location = new System.Drawing.Point(5, 4);
             this.txtTextSms.Name = "txtTextSms";
-            this.txtTextSms.Size = new System.Drawing.Size(120, 30);
+            this.txtTextSms.Size = new System.Drawing.Size(110, 30);
             this.txtTextSms.TabIndex = 0;
             this.txtTextSms.TextChanged += new System.EventHandler(this.txtTextSms_TextChanged);
             this.txtTextSms.TextChanged += new System.EventHandler(this.txtTextSms_TextChanged_1);
@@ -206,13 +206,13 @@ namespace UI
             this.panel5.Controls.Add(this.txtRegister);
             this.panel5.Controls.Add(this.radLabel4);
             this.panel5.Name = "panel5";
-            this.panel5.Size = new System.Drawing.Size(200, 38);
+            this.panel5.Size = new System.Drawing.Size(220, 38);
             this.panel5.TabIndex = 3;
             // 
             // radLabel4
             // 
             this.radLabel4.AutoSize = true;
-            this.radLabel4.Location = new System.Drawing.Point(130, 8);
+            this.radLabel4.Location = new System.Drawing.Point(120, 8);
             this.radLabel4.Name = "radLabel4";
             this.radLabel4.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.radLabel4.Text = "تاریخ ثبت:";
@@ -223,7 +223,7 @@ namespace UI
             this.txtRegister.Location = new System.Drawing.Point(5, 4);
             this.txtRegister.Mask = "0000/00/00";
             this.txtRegister.Name = "txtRegister";
-            this.txtRegister.Size = new System.Drawing.Size(120, 30);
+            this.txtRegister.Size = new System.Drawing.Size(110, 30);
             this.txtRegister.TabIndex = 0;
             this.txtRegister.TextChanged += new System.EventHandler(this.txtRegister_TextChanged);
             this.txtRegister.TextChanged += new System.EventHandler(this.txtRegister_TextChanged_1);
@@ -233,7 +233,7 @@ namespace UI
             this.panel8.Controls.Add(this.cboState);
             this.panel8.Controls.Add(this.radLabel7);
             this.panel8.Name = "panel8";
-            this.panel8.Size = new System.Drawing.Size(240, 38);
+            this.panel8.Size = new System.Drawing.Size(260, 38);
             this.panel8.TabIndex = 4;
             // 
             // radLabel7
@@ -264,13 +264,13 @@ namespace UI
             this.panel9.Controls.Add(this.txtCommand);
             this.panel9.Controls.Add(this.radLabel8);
             this.panel9.Name = "panel9";
-            this.panel9.Size = new System.Drawing.Size(200, 38);
+            this.panel9.Size = new System.Drawing.Size(220, 38);
             this.panel9.TabIndex = 5;
             // 
             // radLabel8
             // 
             this.radLabel8.AutoSize = true;
-            this.radLabel8.Location = new System.Drawing.Point(130, 8);
+            this.radLabel8.Location = new System.Drawing.Point(120, 8);
             this.radLabel8.Name = "radLabel8";
             this.radLabel8.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.radLabel8.Text = "توضیحات:";
@@ -280,7 +280,7 @@ namespace UI
             this.txtCommand.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.txtCommand.Location = new System.Drawing.Point(5, 4);
             this.txtCommand.Name = "txtCommand";
-            this.txtCommand.Size = new System.Drawing.Size(120, 30);
+            this.txtCommand.Size = new System.Drawing.Size(110, 30);
             this.txtCommand.TabIndex = 0;
             this.txtCommand.TextChanged += new System.EventHandler(this.txtCommand_TextChanged);
             this.txtCommand.TextChanged += new System.EventHandler(this.txtCommand_TextChanged_1);

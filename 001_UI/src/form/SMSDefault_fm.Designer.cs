@@ -81,7 +81,7 @@ namespace UI.form
             this.gbSmsDefault.HeaderText = "جستجو";
             this.gbSmsDefault.Name = "gbSmsDefault";
             this.gbSmsDefault.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.gbSmsDefault.Size = new System.Drawing.Size(880, 75);
+            this.gbSmsDefault.Size = new System.Drawing.Size(980, 75);
             this.gbSmsDefault.TabIndex = 0;
             // 
             // flowLayoutPanel2
@@ -100,12 +100,12 @@ namespace UI.form
             this.panel4.Controls.Add(this.txtSmsID);
             this.panel4.Controls.Add(this.radLabel2);
             this.panel4.Name = "panel4";
-            this.panel4.Size = new System.Drawing.Size(200, 38);
+            this.panel4.Size = new System.Drawing.Size(220, 38);
             this.panel4.TabIndex = 0;
             // 
             // radLabel2
             // 
-            this.radLabel2.Location = new System.Drawing.Point(130, 8);
+            this.radLabel2.Location = new System.Drawing.Point(120, 8);
             this.radLabel2.Name = "radLabel2";
             this.radLabel2.Text = "شماره پیامک:";
             // 
@@ -114,7 +114,7 @@ namespace UI.form
             this.txtSmsID.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.txtSmsID.Location = new System.Drawing.Point(5, 4);
             this.txtSmsID.Name = "txtSmsID";
-            this.txtSmsID.Size = new System.Drawing.Size(120, 30);
+            this.txtSmsID.Size = new System.Drawing.Size(110, 30);
             this.txtSmsID.TabIndex = 0;
             this.txtSmsID.TextChanged += new System.EventHandler(this.txtSmsID_TextChanged);
             this.txtSmsID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSmsID_KeyPress);
@@ -242,12 +242,12 @@ namespace UI.form
             this.panel3.Controls.Add(this.radLabel3);
             this.panel3.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel3.Name = "panel3";
-            this.panel3.Size = new System.Drawing.Size(880, 50);
+            this.panel3.Size = new System.Drawing.Size(980, 50);
             this.panel3.TabIndex = 2;
             // 
             // btnAddSms
             // 
-            this.btnAddSms.Location = new System.Drawing.Point(750, 8);
+            this.btnAddSms.Location = new System.Drawing.Point(850, 8);
             this.btnAddSms.Name = "btnAddSms";
             this.btnAddSms.TabIndex = 0;
             this.btnAddSms.Text = "افزودن";
@@ -255,7 +255,7 @@ namespace UI.form
             // 
             // btnEditSms
             // 
-            this.btnEditSms.Location = new System.Drawing.Point(634, 8);
+            this.btnEditSms.Location = new System.Drawing.Point(734, 8);
             this.btnEditSms.Name = "btnEditSms";
             this.btnEditSms.TabIndex = 1;
             this.btnEditSms.Text = "ویرایش";
@@ -263,7 +263,7 @@ namespace UI.form
             // 
             // btnDeleteSms
             // 
-            this.btnDeleteSms.Location = new System.Drawing.Point(518, 8);
+            this.btnDeleteSms.Location = new System.Drawing.Point(618, 8);
             this.btnDeleteSms.Name = "btnDeleteSms";
             this.btnDeleteSms.TabIndex = 2;
             this.btnDeleteSms.Text = "حذف";
@@ -271,7 +271,7 @@ namespace UI.form
             // 
             // btnselect
             // 
-            this.btnselect.Location = new System.Drawing.Point(402, 8);
+            this.btnselect.Location = new System.Drawing.Point(502, 8);
             this.btnselect.Name = "btnselect";
             this.btnselect.TabIndex = 3;
             this.btnselect.Text = "انتخاب";
@@ -291,7 +291,7 @@ namespace UI.form
             // SMSDefault_fm
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.ClientSize = new System.Drawing.Size(900, 560);
+            this.ClientSize = new System.Drawing.Size(1000, 600);
             this.Controls.Add(this.rpvDefaultSms);
             this.Font = new System.Drawing.Font("B Mitra", 12F);
             this.KeyPreview = true;
