@@ -136,9 +136,11 @@ namespace UI
 
         private void SetcboFullName()
         {
-            cboFullName.DataSource = MokhatabDAL.GetAllMokhatab();
+            // The members are set before the list is bound, so the SelectedIndexChanged that
+            // binding raises already copies the contact's name, not the type name.
             cboFullName.DisplayMember = "fullName";
             cboFullName.ValueMember = "mokhatabID";
+            cboFullName.DataSource = MokhatabDAL.GetAllMokhatab();
             // SelectedIndex = 0 throws when there are no contacts; Load reports that as the
             // name-loading failure.
             cboFullName.SelectedIndex = 0;
@@ -326,12 +328,15 @@ namespace UI
                 #region تعیین حداقل  تاریخ سررسید
                 try
                 {
-                    // This is the latest maturity already stored under the old insurance number.
-                    // With none stored, the schedule starts at StartTime.
+                    // This is the latest paid maturity stored under the old insurance number.
+                    // With none stored, the schedule starts at StartTime; otherwise it starts one
+                    // payment step after it, because the paid instalments are kept.
                     lastMatDay = WageDAL.maxMatDate(Item.InsID);
 
                     if (!lastMatDay.HasValue)
                         lastMatDay = StartTime.Value;
+                    else if (payType != 0)
+                        lastMatDay = new System.Globalization.PersianCalendar().AddMonths(lastMatDay.Value, payType);
 
                 }
                 catch
@@ -450,11 +455,12 @@ namespace UI
                 try
                 {
                     // btnResult starts as Yes, so every edit without a No answer deletes the
-                    // record by its old number and adds it again. DelInsPerson runs as its own
-                    // call before AddFullInsLife, so if the add throws, the delete has already
-                    // run.
+                    // record and its unpaid instalments by the old number and adds them again.
+                    // The deletes run as their own calls before AddFullInsLife, so if the add
+                    // throws, they have already run.
                     if (btnResult == DialogResult.Yes)
                     {
+                        WageDAL.DelWage(Item.InsID);
                         insurancePersonDAL.DelInsPerson(Item.InsID);
                         TransactioninsoranceBIZ.AddFullInsLife(insPerson, InsLife, lWage);
                     }
@@ -1180,6 +1186,8 @@ namespace UI
                         lastMatDay = WageDAL.maxMatDate(Item.InsID);
                         if (!lastMatDay.HasValue)
                             lastMatDay = StartTime.Value;
+                        else if (payType != 0)
+                            lastMatDay = new System.Globalization.PersianCalendar().AddMonths(lastMatDay.Value, payType);
                         #endregion
 
                         #region محاسبه تعداد قسط→تعدادروزقسط 
