@@ -359,9 +359,9 @@ namespace UI
             // 
             // txtTitleSms
             // 
-            this.txtTitleSms.Location = new Point(135, 28);
+            this.txtTitleSms.Location = new Point(150, 28);
             this.txtTitleSms.Name = "txtTitleSms";
-            this.txtTitleSms.Size = new Size(375, 30);
+            this.txtTitleSms.Size = new Size(360, 30);
             this.txtTitleSms.TabIndex = 16;
             // 
             // radLabel15
@@ -375,17 +375,18 @@ namespace UI
             // 
             // txtMessage
             // 
-            this.txtMessage.Location = new Point(135, 64);
+            this.txtMessage.Location = new Point(150, 64);
             this.txtMessage.Multiline = true;
             this.txtMessage.Name = "txtMessage";
-            this.txtMessage.Size = new Size(375, 85);
+            this.txtMessage.Size = new Size(360, 85);
             this.txtMessage.TabIndex = 17;
             // 
             // btnSmsDefault
             // 
             this.btnSmsDefault.Location = new Point(10, 28);
             this.btnSmsDefault.Name = "btnSmsDefault";
-            this.btnSmsDefault.Size = new Size(120, 35);
+            this.btnSmsDefault.Size = new Size(135, 35);
+            this.btnSmsDefault.TextAlignment = ContentAlignment.MiddleCenter;
             this.btnSmsDefault.TabIndex = 18;
             this.btnSmsDefault.Text = "پیامک مناسبتی";
             this.btnSmsDefault.Click += new EventHandler(this.btnSmsDefault_Click);
@@ -394,7 +395,8 @@ namespace UI
             // 
             this.btnSendSms.Location = new Point(10, 70);
             this.btnSendSms.Name = "btnSendSms";
-            this.btnSendSms.Size = new Size(120, 35);
+            this.btnSendSms.Size = new Size(135, 35);
+            this.btnSendSms.TextAlignment = ContentAlignment.MiddleCenter;
             this.btnSendSms.TabIndex = 19;
             this.btnSendSms.Text = "ارسال پیامک";
             this.btnSendSms.Click += new EventHandler(this.btnSendSms_Click);

@@ -68,7 +68,7 @@ namespace UI.usercontrol
             // radLabel1
             // 
             this.radLabel1.Font = new Font("B Mitra", 12F, FontStyle.Regular);
-            this.radLabel1.Location = new Point(300, 17);
+            this.radLabel1.Location = new Point(390, 17);
             this.radLabel1.Name = "radLabel1";
             this.radLabel1.RightToLeft = RightToLeft.Yes;
             this.radLabel1.Size = new Size(115, 26);
@@ -81,13 +81,13 @@ namespace UI.usercontrol
             this.cboFullName.RightToLeft = RightToLeft.Yes;
             this.cboFullName.Location = new Point(15, 15);
             this.cboFullName.Name = "cboFullName";
-            this.cboFullName.Size = new Size(280, 30);
+            this.cboFullName.Size = new Size(365, 30);
             this.cboFullName.TabIndex = 0;
             // 
             // radLabel2
             // 
             this.radLabel2.Font = new Font("B Mitra", 12F, FontStyle.Regular);
-            this.radLabel2.Location = new Point(300, 55);
+            this.radLabel2.Location = new Point(390, 55);
             this.radLabel2.Name = "radLabel2";
             this.radLabel2.RightToLeft = RightToLeft.Yes;
             this.radLabel2.Size = new Size(115, 26);
@@ -97,13 +97,13 @@ namespace UI.usercontrol
             // 
             this.txtBimeeShodeID.Location = new Point(15, 53);
             this.txtBimeeShodeID.Name = "txtBimeeShodeID";
-            this.txtBimeeShodeID.Size = new Size(280, 30);
+            this.txtBimeeShodeID.Size = new Size(365, 30);
             this.txtBimeeShodeID.TabIndex = 1;
             // 
             // radLabel3
             // 
             this.radLabel3.Font = new Font("B Mitra", 12F, FontStyle.Regular);
-            this.radLabel3.Location = new Point(300, 93);
+            this.radLabel3.Location = new Point(390, 93);
             this.radLabel3.Name = "radLabel3";
             this.radLabel3.RightToLeft = RightToLeft.Yes;
             this.radLabel3.Size = new Size(115, 26);
@@ -116,13 +116,13 @@ namespace UI.usercontrol
             this.cboBimee.RightToLeft = RightToLeft.Yes;
             this.cboBimee.Location = new Point(15, 91);
             this.cboBimee.Name = "cboBimee";
-            this.cboBimee.Size = new Size(280, 30);
+            this.cboBimee.Size = new Size(365, 30);
             this.cboBimee.TabIndex = 2;
             // 
             // radLabel4
             // 
             this.radLabel4.Font = new Font("B Mitra", 12F, FontStyle.Regular);
-            this.radLabel4.Location = new Point(300, 131);
+            this.radLabel4.Location = new Point(390, 131);
             this.radLabel4.Name = "radLabel4";
             this.radLabel4.RightToLeft = RightToLeft.Yes;
             this.radLabel4.Size = new Size(115, 26);
@@ -135,13 +135,13 @@ namespace UI.usercontrol
             this.cboStateCost.RightToLeft = RightToLeft.Yes;
             this.cboStateCost.Location = new Point(15, 129);
             this.cboStateCost.Name = "cboStateCost";
-            this.cboStateCost.Size = new Size(280, 30);
+            this.cboStateCost.Size = new Size(365, 30);
             this.cboStateCost.TabIndex = 3;
             // 
             // radLabel5
             // 
             this.radLabel5.Font = new Font("B Mitra", 12F, FontStyle.Regular);
-            this.radLabel5.Location = new Point(300, 169);
+            this.radLabel5.Location = new Point(390, 169);
             this.radLabel5.Name = "radLabel5";
             this.radLabel5.RightToLeft = RightToLeft.Yes;
             this.radLabel5.Size = new Size(115, 26);
@@ -151,14 +151,14 @@ namespace UI.usercontrol
             // 
             this.txtMoneyCost.Location = new Point(15, 167);
             this.txtMoneyCost.Name = "txtMoneyCost";
-            this.txtMoneyCost.Size = new Size(280, 30);
+            this.txtMoneyCost.Size = new Size(365, 30);
             this.txtMoneyCost.TabIndex = 4;
             this.txtMoneyCost.KeyPress += new KeyPressEventHandler(this.txtMoneyCost_KeyPress);
             // 
             // radLabel6
             // 
             this.radLabel6.Font = new Font("B Mitra", 12F, FontStyle.Regular);
-            this.radLabel6.Location = new Point(300, 207);
+            this.radLabel6.Location = new Point(390, 207);
             this.radLabel6.Name = "radLabel6";
             this.radLabel6.RightToLeft = RightToLeft.Yes;
             this.radLabel6.Size = new Size(115, 26);
@@ -170,13 +170,13 @@ namespace UI.usercontrol
             this.StartDate.Format = DateTimePickerFormat.Short;
             this.StartDate.Location = new Point(15, 205);
             this.StartDate.Name = "StartDate";
-            this.StartDate.Size = new Size(280, 30);
+            this.StartDate.Size = new Size(365, 30);
             this.StartDate.TabIndex = 5;
             // 
             // radLabel7
             // 
             this.radLabel7.Font = new Font("B Mitra", 12F, FontStyle.Regular);
-            this.radLabel7.Location = new Point(300, 245);
+            this.radLabel7.Location = new Point(390, 245);
             this.radLabel7.Name = "radLabel7";
             this.radLabel7.RightToLeft = RightToLeft.Yes;
             this.radLabel7.Size = new Size(115, 26);
@@ -188,13 +188,13 @@ namespace UI.usercontrol
             this.EndDate.Format = DateTimePickerFormat.Short;
             this.EndDate.Location = new Point(15, 243);
             this.EndDate.Name = "EndDate";
-            this.EndDate.Size = new Size(280, 30);
+            this.EndDate.Size = new Size(365, 30);
             this.EndDate.TabIndex = 6;
             // 
             // radLabel8
             // 
             this.radLabel8.Font = new Font("B Mitra", 12F, FontStyle.Regular);
-            this.radLabel8.Location = new Point(300, 283);
+            this.radLabel8.Location = new Point(390, 283);
             this.radLabel8.Name = "radLabel8";
             this.radLabel8.RightToLeft = RightToLeft.Yes;
             this.radLabel8.Size = new Size(115, 26);
@@ -204,13 +204,13 @@ namespace UI.usercontrol
             // 
             this.txtStateInstallments.Location = new Point(15, 281);
             this.txtStateInstallments.Name = "txtStateInstallments";
-            this.txtStateInstallments.Size = new Size(280, 30);
+            this.txtStateInstallments.Size = new Size(365, 30);
             this.txtStateInstallments.TabIndex = 7;
             // 
             // radLabel9
             // 
             this.radLabel9.Font = new Font("B Mitra", 12F, FontStyle.Regular);
-            this.radLabel9.Location = new Point(300, 321);
+            this.radLabel9.Location = new Point(390, 321);
             this.radLabel9.Name = "radLabel9";
             this.radLabel9.RightToLeft = RightToLeft.Yes;
             this.radLabel9.Size = new Size(115, 26);
@@ -220,12 +220,12 @@ namespace UI.usercontrol
             // 
             this.txtTozihat.Location = new Point(15, 319);
             this.txtTozihat.Name = "txtTozihat";
-            this.txtTozihat.Size = new Size(280, 30);
+            this.txtTozihat.Size = new Size(365, 30);
             this.txtTozihat.TabIndex = 8;
             // 
             // btnSave
             // 
-            this.btnSave.Location = new Point(305, 362);
+            this.btnSave.Location = new Point(395, 362);
             this.btnSave.Name = "btnSave";
             this.btnSave.TabIndex = 9;
             this.btnSave.Text = "ذخیره";
@@ -233,7 +233,7 @@ namespace UI.usercontrol
             // 
             // btnCancel
             // 
-            this.btnCancel.Location = new Point(189, 362);
+            this.btnCancel.Location = new Point(279, 362);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.TabIndex = 10;
             this.btnCancel.Text = "انصراف";
@@ -243,7 +243,7 @@ namespace UI.usercontrol
             // 
             this.AcceptButton = this.btnSave;
             this.CancelButton = this.btnCancel;
-            this.ClientSize = new Size(430, 410);
+            this.ClientSize = new Size(520, 410);
             this.Controls.Add(this.radLabel1);
             this.Controls.Add(this.cboFullName);
             this.Controls.Add(this.radLabel2);

@@ -222,6 +222,7 @@ namespace UI.usercontrol
             // btnSendSms
             // 
             this.btnSendSms.Name = "btnSendSms";
+            this.btnSendSms.Size = new Size(140, 35);
             this.btnSendSms.TabIndex = 5;
             this.btnSendSms.Text = "ارسال پیامک";
             this.btnSendSms.Click += new EventHandler(this.btnSendSms_Click);
