@@ -288,6 +288,7 @@ namespace UI.usercontrol
             this.panel11.Dock = DockStyle.Fill;
             this.panel11.Name = "panel11";
             this.panel11.RightToLeft = RightToLeft.Yes;
+            this.panel11.Size = new Size(742, 135);
             this.panel11.TabIndex = 0;
             // 
             // label19
@@ -295,16 +296,18 @@ namespace UI.usercontrol
             this.label19.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.label19.Location = new Point(620, 10);
             this.label19.Name = "label19";
-            this.label19.Size = new Size(110, 26);
+            this.label19.Size = new Size(118, 26);
             this.label19.Text = "شماره پیامک :";
+
+            this.label19.TextAlign = ContentAlignment.MiddleRight;
             // 
             // txtSmsID1
             // 
             this.txtSmsID1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtSmsID1.Location = new Point(470, 10);
+            this.txtSmsID1.Location = new Point(497, 10);
             this.txtSmsID1.Name = "txtSmsID1";
             this.txtSmsID1.ReadOnly = true;
-            this.txtSmsID1.Size = new Size(145, 30);
+            this.txtSmsID1.Size = new Size(118, 30);
             this.txtSmsID1.TabIndex = 1;
             // 
             // label1
@@ -312,84 +315,94 @@ namespace UI.usercontrol
             this.label1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.label1.Location = new Point(620, 50);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(110, 26);
+            this.label1.Size = new Size(118, 26);
             this.label1.Text = "گیرنده :";
+
+            this.label1.TextAlign = ContentAlignment.MiddleRight;
             // 
             // txtReciever
             // 
             this.txtReciever.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtReciever.Location = new Point(470, 50);
+            this.txtReciever.Location = new Point(497, 50);
             this.txtReciever.Name = "txtReciever";
             this.txtReciever.ReadOnly = true;
-            this.txtReciever.Size = new Size(145, 30);
+            this.txtReciever.Size = new Size(118, 30);
             this.txtReciever.TabIndex = 2;
             // 
             // label2
             // 
             this.label2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.label2.Location = new Point(360, 10);
+            this.label2.Location = new Point(374, 10);
             this.label2.Name = "label2";
-            this.label2.Size = new Size(100, 26);
+            this.label2.Size = new Size(118, 26);
             this.label2.Text = "عنوان پیامک :";
+
+            this.label2.TextAlign = ContentAlignment.MiddleRight;
             // 
             // txtSmsTitl
             // 
             this.txtSmsTitl.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtSmsTitl.Location = new Point(240, 10);
+            this.txtSmsTitl.Location = new Point(251, 10);
             this.txtSmsTitl.Name = "txtSmsTitl";
             this.txtSmsTitl.ReadOnly = true;
-            this.txtSmsTitl.Size = new Size(115, 30);
+            this.txtSmsTitl.Size = new Size(118, 30);
             this.txtSmsTitl.TabIndex = 3;
             // 
             // label3
             // 
             this.label3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.label3.Location = new Point(360, 50);
+            this.label3.Location = new Point(374, 50);
             this.label3.Name = "label3";
-            this.label3.Size = new Size(100, 26);
+            this.label3.Size = new Size(118, 26);
             this.label3.Text = "موبایل :";
+
+            this.label3.TextAlign = ContentAlignment.MiddleRight;
             // 
             // txtMobileRec
             // 
             this.txtMobileRec.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtMobileRec.Location = new Point(240, 50);
+            this.txtMobileRec.Location = new Point(251, 50);
             this.txtMobileRec.Name = "txtMobileRec";
             this.txtMobileRec.ReadOnly = true;
-            this.txtMobileRec.Size = new Size(115, 30);
+            this.txtMobileRec.Size = new Size(118, 30);
             this.txtMobileRec.TabIndex = 4;
             // 
             // label8
             // 
             this.label8.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.label8.Location = new Point(130, 10);
+            this.label8.Location = new Point(128, 10);
             this.label8.Name = "label8";
-            this.label8.Size = new Size(100, 26);
+            this.label8.Size = new Size(118, 26);
             this.label8.Text = "زمان ارسال :";
+
+            this.label8.TextAlign = ContentAlignment.MiddleRight;
             // 
             // txtTimeSend
             // 
             this.txtTimeSend.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtTimeSend.Location = new Point(10, 10);
+            this.txtTimeSend.Location = new Point(5, 10);
             this.txtTimeSend.Name = "txtTimeSend";
             this.txtTimeSend.ReadOnly = true;
-            this.txtTimeSend.Size = new Size(115, 30);
+            this.txtTimeSend.Size = new Size(118, 30);
             this.txtTimeSend.TabIndex = 5;
             // 
             // label4
             // 
             this.label4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.label4.Location = new Point(130, 50);
+            this.label4.Location = new Point(128, 50);
             this.label4.Name = "label4";
-            this.label4.Size = new Size(100, 26);
+            this.label4.Size = new Size(118, 26);
             this.label4.Text = "وضعیت ارسال :";
+
+            this.label4.TextAlign = ContentAlignment.MiddleRight;
             // 
             // txtstate
             // 
             this.txtstate.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtstate.Location = new Point(10, 50);
+            this.txtstate.Location = new Point(5, 50);
             this.txtstate.Name = "txtstate";
             this.txtstate.ReadOnly = true;
-            this.txtstate.Size = new Size(115, 30);
+            this.txtstate.Size = new Size(118, 30);
             this.txtstate.TabIndex = 6;
             // 
             // panel7
@@ -417,9 +430,9 @@ namespace UI.usercontrol
             // btnExitStopSms
             // 
             this.btnExitStopSms.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.btnExitStopSms.Location = new Point(450, 5);
+            this.btnExitStopSms.Location = new Point(430, 5);
             this.btnExitStopSms.Name = "btnExitStopSms";
-            this.btnExitStopSms.Size = new Size(145, 35);
+            this.btnExitStopSms.Size = new Size(165, 35);
             this.btnExitStopSms.TabIndex = 1;
             this.btnExitStopSms.Text = "خارج کردن از توقف";
             this.btnExitStopSms.Click += new System.EventHandler(this.btnExitStopSms_Click);
@@ -427,7 +440,7 @@ namespace UI.usercontrol
             // btnSendAgani
             // 
             this.btnSendAgani.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.btnSendAgani.Location = new Point(330, 5);
+            this.btnSendAgani.Location = new Point(310, 5);
             this.btnSendAgani.Name = "btnSendAgani";
             this.btnSendAgani.Size = new Size(115, 35);
             this.btnSendAgani.TabIndex = 2;
@@ -437,7 +450,7 @@ namespace UI.usercontrol
             // btnDelete
             // 
             this.btnDelete.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.btnDelete.Location = new Point(210, 5);
+            this.btnDelete.Location = new Point(190, 5);
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Size = new Size(115, 35);
             this.btnDelete.TabIndex = 3;
@@ -488,21 +501,24 @@ namespace UI.usercontrol
             this.panel8.Controls.Add(this.radLabel6);
             this.panel8.Controls.Add(this.txtSmsID);
             this.panel8.Name = "panel8";
-            this.panel8.Size = new Size(250, 70);
+            this.panel8.Size = new Size(235, 70);
             this.panel8.TabIndex = 0;
             // 
             // radLabel6
             // 
             this.radLabel6.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel6.Location = new Point(140, 3);
+            this.radLabel6.AutoSize = false;
+            this.radLabel6.Location = new Point(5, 3);
             this.radLabel6.Name = "radLabel6";
+            this.radLabel6.Size = new Size(225, 26);
+            this.radLabel6.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel6.Text = "شماره پیامک :";
             // 
             // txtSmsID
             // 
             this.txtSmsID.Location = new Point(5, 32);
             this.txtSmsID.Name = "txtSmsID";
-            this.txtSmsID.Size = new Size(240, 32);
+            this.txtSmsID.Size = new Size(225, 32);
             this.txtSmsID.TabIndex = 0;
             this.txtSmsID.TextChanged += new System.EventHandler(this.txtSmsID_TextChanged);
             this.txtSmsID.KeyPress += new KeyPressEventHandler(this.txtSmsID_KeyPress);
@@ -512,21 +528,24 @@ namespace UI.usercontrol
             this.panel12.Controls.Add(this.radLabel8);
             this.panel12.Controls.Add(this.txtTitleSms);
             this.panel12.Name = "panel12";
-            this.panel12.Size = new Size(250, 70);
+            this.panel12.Size = new Size(235, 70);
             this.panel12.TabIndex = 1;
             // 
             // radLabel8
             // 
             this.radLabel8.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel8.Location = new Point(140, 3);
+            this.radLabel8.AutoSize = false;
+            this.radLabel8.Location = new Point(5, 3);
             this.radLabel8.Name = "radLabel8";
+            this.radLabel8.Size = new Size(225, 26);
+            this.radLabel8.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel8.Text = "عنوان پیامک :";
             // 
             // txtTitleSms
             // 
             this.txtTitleSms.Location = new Point(5, 32);
             this.txtTitleSms.Name = "txtTitleSms";
-            this.txtTitleSms.Size = new Size(240, 32);
+            this.txtTitleSms.Size = new Size(225, 32);
             this.txtTitleSms.TabIndex = 0;
             this.txtTitleSms.TextChanged += new System.EventHandler(this.txtTitleSms_TextChanged);
             // 
@@ -535,21 +554,24 @@ namespace UI.usercontrol
             this.panel5.Controls.Add(this.radLabel1);
             this.panel5.Controls.Add(this.txtText);
             this.panel5.Name = "panel5";
-            this.panel5.Size = new Size(250, 70);
+            this.panel5.Size = new Size(235, 70);
             this.panel5.TabIndex = 2;
             // 
             // radLabel1
             // 
             this.radLabel1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel1.Location = new Point(140, 3);
+            this.radLabel1.AutoSize = false;
+            this.radLabel1.Location = new Point(5, 3);
             this.radLabel1.Name = "radLabel1";
+            this.radLabel1.Size = new Size(225, 26);
+            this.radLabel1.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel1.Text = "متن پیامک :";
             // 
             // txtText
             // 
             this.txtText.Location = new Point(5, 32);
             this.txtText.Name = "txtText";
-            this.txtText.Size = new Size(240, 32);
+            this.txtText.Size = new Size(225, 32);
             this.txtText.TabIndex = 0;
             this.txtText.TextChanged += new System.EventHandler(this.txtText_TextChanged);
             // 
@@ -558,21 +580,24 @@ namespace UI.usercontrol
             this.panel15.Controls.Add(this.radLabel13);
             this.panel15.Controls.Add(this.txtFirstName);
             this.panel15.Name = "panel15";
-            this.panel15.Size = new Size(250, 70);
+            this.panel15.Size = new Size(235, 70);
             this.panel15.TabIndex = 3;
             // 
             // radLabel13
             // 
             this.radLabel13.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel13.Location = new Point(140, 3);
+            this.radLabel13.AutoSize = false;
+            this.radLabel13.Location = new Point(5, 3);
             this.radLabel13.Name = "radLabel13";
+            this.radLabel13.Size = new Size(225, 26);
+            this.radLabel13.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel13.Text = "نام :";
             // 
             // txtFirstName
             // 
             this.txtFirstName.Location = new Point(5, 32);
             this.txtFirstName.Name = "txtFirstName";
-            this.txtFirstName.Size = new Size(240, 32);
+            this.txtFirstName.Size = new Size(225, 32);
             this.txtFirstName.TabIndex = 0;
             this.txtFirstName.TextChanged += new System.EventHandler(this.txtFirstName_TextChanged);
             // 
@@ -581,22 +606,25 @@ namespace UI.usercontrol
             this.panel16.Controls.Add(this.radLabel14);
             this.panel16.Controls.Add(this.txtLastName);
             this.panel16.Name = "panel16";
-            this.panel16.Size = new Size(250, 70);
+            this.panel16.Size = new Size(235, 70);
             this.panel16.TabIndex = 4;
             this.panel16.Paint += new PaintEventHandler(this.panel16_Paint);
             // 
             // radLabel14
             // 
             this.radLabel14.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel14.Location = new Point(140, 3);
+            this.radLabel14.AutoSize = false;
+            this.radLabel14.Location = new Point(5, 3);
             this.radLabel14.Name = "radLabel14";
+            this.radLabel14.Size = new Size(225, 26);
+            this.radLabel14.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel14.Text = "نام خانوادگی :";
             // 
             // txtLastName
             // 
             this.txtLastName.Location = new Point(5, 32);
             this.txtLastName.Name = "txtLastName";
-            this.txtLastName.Size = new Size(240, 32);
+            this.txtLastName.Size = new Size(225, 32);
             this.txtLastName.TabIndex = 0;
             this.txtLastName.TextChanged += new System.EventHandler(this.txtLastName_TextChanged);
             // 
@@ -605,14 +633,17 @@ namespace UI.usercontrol
             this.panel9.Controls.Add(this.radLabel7);
             this.panel9.Controls.Add(this.txtMobile);
             this.panel9.Name = "panel9";
-            this.panel9.Size = new Size(250, 70);
+            this.panel9.Size = new Size(235, 70);
             this.panel9.TabIndex = 5;
             // 
             // radLabel7
             // 
             this.radLabel7.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel7.Location = new Point(140, 3);
+            this.radLabel7.AutoSize = false;
+            this.radLabel7.Location = new Point(5, 3);
             this.radLabel7.Name = "radLabel7";
+            this.radLabel7.Size = new Size(225, 26);
+            this.radLabel7.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel7.Text = "موبایل :";
             // 
             // txtMobile
@@ -620,7 +651,7 @@ namespace UI.usercontrol
             this.txtMobile.Location = new Point(5, 32);
             this.txtMobile.Name = "txtMobile";
             this.txtMobile.RightToLeft = RightToLeft.No;
-            this.txtMobile.Size = new Size(240, 32);
+            this.txtMobile.Size = new Size(225, 32);
             this.txtMobile.TabIndex = 0;
             this.txtMobile.TextChanged += new System.EventHandler(this.txtMobile_TextChanged);
             this.txtMobile.KeyPress += new KeyPressEventHandler(this.txtMobile_KeyPress);
@@ -632,14 +663,17 @@ namespace UI.usercontrol
             this.panel4.Controls.Add(this.radLabel5);
             this.panel4.Controls.Add(this.txtTimeSend2);
             this.panel4.Name = "panel4";
-            this.panel4.Size = new Size(250, 75);
+            this.panel4.Size = new Size(235, 75);
             this.panel4.TabIndex = 6;
             // 
             // radLabel4
             // 
             this.radLabel4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel4.Location = new Point(140, 3);
+            this.radLabel4.AutoSize = false;
+            this.radLabel4.Location = new Point(122, 3);
             this.radLabel4.Name = "radLabel4";
+            this.radLabel4.Size = new Size(108, 26);
+            this.radLabel4.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel4.Text = "ارسال از تاریخ :";
             // 
             // txtTimeSend1
@@ -647,15 +681,18 @@ namespace UI.usercontrol
             this.txtTimeSend1.Location = new Point(5, 3);
             this.txtTimeSend1.Mask = "0000/00/00";
             this.txtTimeSend1.Name = "txtTimeSend1";
-            this.txtTimeSend1.Size = new Size(130, 32);
+            this.txtTimeSend1.Size = new Size(115, 32);
             this.txtTimeSend1.TabIndex = 0;
             this.txtTimeSend1.TextChanged += new System.EventHandler(this.txtTimeSend1_TextChanged);
             // 
             // radLabel5
             // 
             this.radLabel5.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel5.Location = new Point(140, 40);
+            this.radLabel5.AutoSize = false;
+            this.radLabel5.Location = new Point(122, 40);
             this.radLabel5.Name = "radLabel5";
+            this.radLabel5.Size = new Size(108, 26);
+            this.radLabel5.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel5.Text = "تا تاریخ :";
             // 
             // txtTimeSend2
@@ -663,7 +700,7 @@ namespace UI.usercontrol
             this.txtTimeSend2.Location = new Point(5, 40);
             this.txtTimeSend2.Mask = "0000/00/00";
             this.txtTimeSend2.Name = "txtTimeSend2";
-            this.txtTimeSend2.Size = new Size(130, 32);
+            this.txtTimeSend2.Size = new Size(115, 32);
             this.txtTimeSend2.TabIndex = 1;
             this.txtTimeSend2.TextChanged += new System.EventHandler(this.txtTimeSend2_TextChanged);
             // 
@@ -672,14 +709,17 @@ namespace UI.usercontrol
             this.panel3.Controls.Add(this.radLabel3);
             this.panel3.Controls.Add(this.cboTitle);
             this.panel3.Name = "panel3";
-            this.panel3.Size = new Size(250, 70);
+            this.panel3.Size = new Size(235, 70);
             this.panel3.TabIndex = 7;
             // 
             // radLabel3
             // 
             this.radLabel3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel3.Location = new Point(140, 3);
+            this.radLabel3.AutoSize = false;
+            this.radLabel3.Location = new Point(5, 3);
             this.radLabel3.Name = "radLabel3";
+            this.radLabel3.Size = new Size(225, 26);
+            this.radLabel3.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel3.Text = "وضعیت ارسال :";
             // 
             // cboTitle
@@ -688,7 +728,7 @@ namespace UI.usercontrol
             this.cboTitle.Location = new Point(5, 32);
             this.cboTitle.Name = "cboTitle";
             this.cboTitle.RightToLeft = RightToLeft.Yes;
-            this.cboTitle.Size = new Size(240, 32);
+            this.cboTitle.Size = new Size(225, 32);
             this.cboTitle.TabIndex = 0;
             this.cboTitle.SelectedIndexChanged += new System.EventHandler(this.cboTitle_SelectedIndexChanged_1);
             this.cboTitle.TextChanged += new System.EventHandler(this.cboTitle_TextChanged);
@@ -700,14 +740,17 @@ namespace UI.usercontrol
             this.panel13.Controls.Add(this.radLabel10);
             this.panel13.Controls.Add(this.cboTypeSend);
             this.panel13.Name = "panel13";
-            this.panel13.Size = new Size(250, 70);
+            this.panel13.Size = new Size(235, 70);
             this.panel13.TabIndex = 8;
             // 
             // radLabel10
             // 
             this.radLabel10.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel10.Location = new Point(140, 3);
+            this.radLabel10.AutoSize = false;
+            this.radLabel10.Location = new Point(5, 3);
             this.radLabel10.Name = "radLabel10";
+            this.radLabel10.Size = new Size(225, 26);
+            this.radLabel10.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel10.Text = "نوع ارسال :";
             // 
             // cboTypeSend
@@ -716,7 +759,7 @@ namespace UI.usercontrol
             this.cboTypeSend.Location = new Point(5, 32);
             this.cboTypeSend.Name = "cboTypeSend";
             this.cboTypeSend.RightToLeft = RightToLeft.Yes;
-            this.cboTypeSend.Size = new Size(240, 32);
+            this.cboTypeSend.Size = new Size(225, 32);
             this.cboTypeSend.TabIndex = 0;
             this.cboTypeSend.SelectedIndexChanged += new System.EventHandler(this.cboTypeSend_SelectedIndexChanged);
             // 
@@ -724,13 +767,13 @@ namespace UI.usercontrol
             // 
             this.panel14.Controls.Add(this.checkSelectColor);
             this.panel14.Name = "panel14";
-            this.panel14.Size = new Size(250, 32);
+            this.panel14.Size = new Size(235, 32);
             this.panel14.TabIndex = 9;
             // 
             // checkSelectColor
             // 
             this.checkSelectColor.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.checkSelectColor.Location = new Point(45, 3);
+            this.checkSelectColor.Location = new Point(30, 3);
             this.checkSelectColor.Name = "checkSelectColor";
             this.checkSelectColor.RightToLeft = RightToLeft.Yes;
             this.checkSelectColor.Size = new Size(200, 26);
@@ -748,8 +791,7 @@ namespace UI.usercontrol
             // 
             // DetailSms
             // 
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleMode = AutoScaleMode.None;
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.panel7);
             this.Controls.Add(this.panel1);

@@ -137,8 +137,7 @@ namespace UI.form
             // 
             // Calculatefees_fm
             // 
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleMode = AutoScaleMode.None;
             this.ClientSize = new Size(450, 300);
             this.Controls.Add(this.gvFees);
             this.Controls.Add(this.panel1);

@@ -154,12 +154,16 @@ namespace UI.Forms
             this.gbWage.HeaderText = "کارمزد";
             this.gbWage.Name = "gbWage";
             this.gbWage.RightToLeft = RightToLeft.Yes;
+            this.gbWage.Size = new Size(370, 320);
             this.gbWage.TabIndex = 0;
             // 
             // radLabel1
             // 
-            this.radLabel1.Location = new Point(250, 30);
+            this.radLabel1.AutoSize = false;
+            this.radLabel1.Location = new Point(240, 30);
             this.radLabel1.Name = "radLabel1";
+            this.radLabel1.Size = new Size(120, 26);
+            this.radLabel1.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel1.Text = "بیمه گذار :";
             // 
             // txtFullName
@@ -167,13 +171,16 @@ namespace UI.Forms
             this.txtFullName.Location = new Point(20, 30);
             this.txtFullName.Name = "txtFullName";
             this.txtFullName.ReadOnly = true;
-            this.txtFullName.Size = new Size(220, 30);
+            this.txtFullName.Size = new Size(215, 30);
             this.txtFullName.TabStop = false;
             // 
             // radLabel2
             // 
-            this.radLabel2.Location = new Point(250, 68);
+            this.radLabel2.AutoSize = false;
+            this.radLabel2.Location = new Point(240, 68);
             this.radLabel2.Name = "radLabel2";
+            this.radLabel2.Size = new Size(120, 26);
+            this.radLabel2.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel2.Text = "شماره بیمه نامه :";
             // 
             // txtInsID
@@ -181,13 +188,16 @@ namespace UI.Forms
             this.txtInsID.Location = new Point(20, 68);
             this.txtInsID.Name = "txtInsID";
             this.txtInsID.ReadOnly = true;
-            this.txtInsID.Size = new Size(220, 30);
+            this.txtInsID.Size = new Size(215, 30);
             this.txtInsID.TabStop = false;
             // 
             // radLabel3
             // 
-            this.radLabel3.Location = new Point(250, 106);
+            this.radLabel3.AutoSize = false;
+            this.radLabel3.Location = new Point(240, 106);
             this.radLabel3.Name = "radLabel3";
+            this.radLabel3.Size = new Size(120, 26);
+            this.radLabel3.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel3.Text = "تاریخ سررسید :";
             // 
             // txtMatDate
@@ -195,13 +205,16 @@ namespace UI.Forms
             this.txtMatDate.Location = new Point(20, 106);
             this.txtMatDate.Name = "txtMatDate";
             this.txtMatDate.ReadOnly = true;
-            this.txtMatDate.Size = new Size(220, 30);
+            this.txtMatDate.Size = new Size(215, 30);
             this.txtMatDate.TabStop = false;
             // 
             // radLabel4
             // 
-            this.radLabel4.Location = new Point(250, 144);
+            this.radLabel4.AutoSize = false;
+            this.radLabel4.Location = new Point(240, 144);
             this.radLabel4.Name = "radLabel4";
+            this.radLabel4.Size = new Size(120, 26);
+            this.radLabel4.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel4.Text = "کارمزد :";
             // 
             // txtWage
@@ -209,13 +222,16 @@ namespace UI.Forms
             this.txtWage.Location = new Point(20, 144);
             this.txtWage.Name = "txtWage";
             this.txtWage.ReadOnly = true;
-            this.txtWage.Size = new Size(220, 30);
+            this.txtWage.Size = new Size(215, 30);
             this.txtWage.TabStop = false;
             // 
             // radLabel5
             // 
-            this.radLabel5.Location = new Point(250, 182);
+            this.radLabel5.AutoSize = false;
+            this.radLabel5.Location = new Point(240, 182);
             this.radLabel5.Name = "radLabel5";
+            this.radLabel5.Size = new Size(120, 26);
+            this.radLabel5.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel5.Text = "نماینده فروش :";
             // 
             // txtAgentName
@@ -223,18 +239,21 @@ namespace UI.Forms
             this.txtAgentName.Location = new Point(20, 182);
             this.txtAgentName.Name = "txtAgentName";
             this.txtAgentName.ReadOnly = true;
-            this.txtAgentName.Size = new Size(220, 30);
+            this.txtAgentName.Size = new Size(215, 30);
             this.txtAgentName.TabStop = false;
             // 
             // radLabel6
             // 
-            this.radLabel6.Location = new Point(250, 220);
+            this.radLabel6.AutoSize = false;
+            this.radLabel6.Location = new Point(240, 220);
             this.radLabel6.Name = "radLabel6";
+            this.radLabel6.Size = new Size(120, 26);
+            this.radLabel6.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel6.Text = "تاریخ وصول :";
             // 
             // txtRecDate
             // 
-            this.txtRecDate.Location = new Point(110, 220);
+            this.txtRecDate.Location = new Point(105, 220);
             this.txtRecDate.Mask = "0000/00/00";
             this.txtRecDate.Name = "txtRecDate";
             this.txtRecDate.Size = new Size(130, 30);
@@ -242,25 +261,25 @@ namespace UI.Forms
             // 
             // btnSave
             // 
-            this.btnSave.Location = new Point(240, 265);
+            this.btnSave.Location = new Point(255, 265);
             this.btnSave.Name = "btnSave";
-            this.btnSave.Size = new Size(100, 30);
+            this.btnSave.Size = new Size(95, 30);
             this.btnSave.TabIndex = 1;
             this.btnSave.Text = "ذخیره";
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
             // 
             // btnClearRecDate
             // 
-            this.btnClearRecDate.Location = new Point(110, 265);
+            this.btnClearRecDate.Location = new Point(100, 265);
             this.btnClearRecDate.Name = "btnClearRecDate";
-            this.btnClearRecDate.Size = new Size(125, 30);
+            this.btnClearRecDate.Size = new Size(150, 30);
             this.btnClearRecDate.TabIndex = 2;
             this.btnClearRecDate.Text = "حذف تاریخ وصول";
             this.btnClearRecDate.Click += new EventHandler(this.btnClearRecDate_Click);
             // 
             // btnExit
             // 
-            this.btnExit.Location = new Point(20, 265);
+            this.btnExit.Location = new Point(10, 265);
             this.btnExit.Name = "btnExit";
             this.btnExit.Size = new Size(85, 30);
             this.btnExit.TabIndex = 3;
@@ -269,8 +288,7 @@ namespace UI.Forms
             // 
             // EditWage
             // 
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleMode = AutoScaleMode.None;
             this.ClientSize = new Size(370, 320);
             this.Controls.Add(this.gbWage);
             this.Font = new Font("B Mitra", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));

@@ -229,108 +229,121 @@ namespace insurance_UI.Forms
             this.panel12.Dock = DockStyle.Fill;
             this.panel12.Name = "panel12";
             this.panel12.RightToLeft = RightToLeft.Yes;
+            this.panel12.Size = new Size(742, 135);
             this.panel12.TabIndex = 0;
             // 
             // radLabel1
             // 
             this.radLabel1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.radLabel1.AutoSize = false;
             this.radLabel1.Location = new Point(620, 10);
             this.radLabel1.Name = "radLabel1";
-            this.radLabel1.Size = new Size(110, 26);
+            this.radLabel1.Size = new Size(118, 26);
+            this.radLabel1.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel1.Text = "شماره بیمه نامه :";
             // 
             // txtInsuranceID
             // 
             this.txtInsuranceID.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtInsuranceID.Location = new Point(470, 10);
+            this.txtInsuranceID.Location = new Point(497, 10);
             this.txtInsuranceID.Name = "txtInsuranceID";
             this.txtInsuranceID.ReadOnly = true;
-            this.txtInsuranceID.Size = new Size(145, 30);
+            this.txtInsuranceID.Size = new Size(118, 30);
             this.txtInsuranceID.TabIndex = 1;
             // 
             // radLabel2
             // 
             this.radLabel2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.radLabel2.AutoSize = false;
             this.radLabel2.Location = new Point(620, 50);
             this.radLabel2.Name = "radLabel2";
-            this.radLabel2.Size = new Size(110, 26);
+            this.radLabel2.Size = new Size(118, 26);
+            this.radLabel2.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel2.Text = "بیمه گذار :";
             // 
             // txtFullName
             // 
             this.txtFullName.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtFullName.Location = new Point(470, 50);
+            this.txtFullName.Location = new Point(497, 50);
             this.txtFullName.Name = "txtFullName";
             this.txtFullName.ReadOnly = true;
-            this.txtFullName.Size = new Size(145, 30);
+            this.txtFullName.Size = new Size(118, 30);
             this.txtFullName.TabIndex = 2;
             // 
             // radLabel3
             // 
             this.radLabel3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel3.Location = new Point(360, 10);
+            this.radLabel3.AutoSize = false;
+            this.radLabel3.Location = new Point(374, 10);
             this.radLabel3.Name = "radLabel3";
-            this.radLabel3.Size = new Size(100, 26);
+            this.radLabel3.Size = new Size(118, 26);
+            this.radLabel3.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel3.Text = "مدت بیمه نامه :";
             // 
             // txtTermInsurance
             // 
             this.txtTermInsurance.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtTermInsurance.Location = new Point(240, 10);
+            this.txtTermInsurance.Location = new Point(251, 10);
             this.txtTermInsurance.Name = "txtTermInsurance";
             this.txtTermInsurance.ReadOnly = true;
-            this.txtTermInsurance.Size = new Size(115, 30);
+            this.txtTermInsurance.Size = new Size(118, 30);
             this.txtTermInsurance.TabIndex = 3;
             // 
             // radLabel4
             // 
             this.radLabel4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel4.Location = new Point(360, 50);
+            this.radLabel4.AutoSize = false;
+            this.radLabel4.Location = new Point(374, 50);
             this.radLabel4.Name = "radLabel4";
-            this.radLabel4.Size = new Size(100, 26);
+            this.radLabel4.Size = new Size(118, 26);
+            this.radLabel4.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel4.Text = "روش پرداخت :";
             // 
             // txtPaymentMethod
             // 
             this.txtPaymentMethod.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtPaymentMethod.Location = new Point(240, 50);
+            this.txtPaymentMethod.Location = new Point(251, 50);
             this.txtPaymentMethod.Name = "txtPaymentMethod";
             this.txtPaymentMethod.ReadOnly = true;
-            this.txtPaymentMethod.Size = new Size(115, 30);
+            this.txtPaymentMethod.Size = new Size(118, 30);
             this.txtPaymentMethod.TabIndex = 4;
             // 
             // radLabel5
             // 
             this.radLabel5.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel5.Location = new Point(130, 10);
+            this.radLabel5.AutoSize = false;
+            this.radLabel5.Location = new Point(128, 10);
             this.radLabel5.Name = "radLabel5";
-            this.radLabel5.Size = new Size(100, 26);
+            this.radLabel5.Size = new Size(118, 26);
+            this.radLabel5.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel5.Text = "تاریخ شروع :";
             // 
             // txtStartTime
             // 
             this.txtStartTime.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtStartTime.Location = new Point(10, 10);
+            this.txtStartTime.Location = new Point(5, 10);
             this.txtStartTime.Name = "txtStartTime";
             this.txtStartTime.ReadOnly = true;
-            this.txtStartTime.Size = new Size(115, 30);
+            this.txtStartTime.Size = new Size(118, 30);
             this.txtStartTime.TabIndex = 5;
             // 
             // radLabel11
             // 
             this.radLabel11.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel11.Location = new Point(130, 50);
+            this.radLabel11.AutoSize = false;
+            this.radLabel11.Location = new Point(128, 50);
             this.radLabel11.Name = "radLabel11";
-            this.radLabel11.Size = new Size(100, 26);
+            this.radLabel11.Size = new Size(118, 26);
+            this.radLabel11.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel11.Text = "تاریخ پایان :";
             // 
             // txtEndTime
             // 
             this.txtEndTime.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtEndTime.Location = new Point(10, 50);
+            this.txtEndTime.Location = new Point(5, 50);
             this.txtEndTime.Name = "txtEndTime";
             this.txtEndTime.ReadOnly = true;
-            this.txtEndTime.Size = new Size(115, 30);
+            this.txtEndTime.Size = new Size(118, 30);
             this.txtEndTime.TabIndex = 6;
             // 
             // panel2
@@ -349,9 +362,9 @@ namespace insurance_UI.Forms
             // btnUpdateWage
             // 
             this.btnUpdateWage.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.btnUpdateWage.Location = new Point(580, 5);
+            this.btnUpdateWage.Location = new Point(560, 5);
             this.btnUpdateWage.Name = "btnUpdateWage";
-            this.btnUpdateWage.Size = new Size(165, 35);
+            this.btnUpdateWage.Size = new Size(185, 35);
             this.btnUpdateWage.TabIndex = 0;
             this.btnUpdateWage.Text = "بروز رسانی از اکسل";
             this.btnUpdateWage.Click += new System.EventHandler(this.btnUpdateWage_Click_1);
@@ -359,7 +372,7 @@ namespace insurance_UI.Forms
             // btnEdit
             // 
             this.btnEdit.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.btnEdit.Location = new Point(465, 5);
+            this.btnEdit.Location = new Point(445, 5);
             this.btnEdit.Name = "btnEdit";
             this.btnEdit.Size = new Size(110, 35);
             this.btnEdit.TabIndex = 1;
@@ -369,9 +382,9 @@ namespace insurance_UI.Forms
             // btnCalculatefees
             // 
             this.btnCalculatefees.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.btnCalculatefees.Location = new Point(300, 5);
+            this.btnCalculatefees.Location = new Point(275, 5);
             this.btnCalculatefees.Name = "btnCalculatefees";
-            this.btnCalculatefees.Size = new Size(160, 35);
+            this.btnCalculatefees.Size = new Size(165, 35);
             this.btnCalculatefees.TabIndex = 2;
             this.btnCalculatefees.Text = "محاسبه کارمزد نماینده";
             this.btnCalculatefees.Click += new System.EventHandler(this.btnCalculatefees_Click);
@@ -379,9 +392,9 @@ namespace insurance_UI.Forms
             // btnSetSendSms
             // 
             this.btnSetSendSms.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.btnSetSendSms.Location = new Point(135, 5);
+            this.btnSetSendSms.Location = new Point(100, 5);
             this.btnSetSendSms.Name = "btnSetSendSms";
-            this.btnSetSendSms.Size = new Size(160, 35);
+            this.btnSetSendSms.Size = new Size(170, 35);
             this.btnSetSendSms.TabIndex = 3;
             this.btnSetSendSms.Text = "تنظیم پیامک تاخیر";
             this.btnSetSendSms.Click += new System.EventHandler(this.btnSetSendSms_Click);
@@ -430,15 +443,17 @@ namespace insurance_UI.Forms
             this.panel8.Controls.Add(this.radLabel8);
             this.panel8.Controls.Add(this.txtInsID);
             this.panel8.Name = "panel8";
-            this.panel8.Size = new Size(250, 70);
+            this.panel8.Size = new Size(235, 70);
             this.panel8.TabIndex = 0;
             // 
             // radLabel8
             // 
             this.radLabel8.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel8.Location = new Point(120, 3);
+            this.radLabel8.AutoSize = false;
+            this.radLabel8.Location = new Point(5, 3);
             this.radLabel8.Name = "radLabel8";
-            this.radLabel8.Size = new Size(125, 26);
+            this.radLabel8.Size = new Size(225, 26);
+            this.radLabel8.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel8.Text = "شماره بیمه نامه :";
             // 
             // txtInsID
@@ -446,7 +461,7 @@ namespace insurance_UI.Forms
             this.txtInsID.Location = new Point(5, 32);
             this.txtInsID.Name = "txtInsID";
             this.txtInsID.RightToLeft = RightToLeft.No;
-            this.txtInsID.Size = new Size(240, 32);
+            this.txtInsID.Size = new Size(225, 32);
             this.txtInsID.TabIndex = 0;
             this.txtInsID.TextChanged += new System.EventHandler(this.txtInsID_TextChanged_1);
             // 
@@ -455,15 +470,17 @@ namespace insurance_UI.Forms
             this.panel9.Controls.Add(this.radLabel7);
             this.panel9.Controls.Add(this.cboFullName);
             this.panel9.Name = "panel9";
-            this.panel9.Size = new Size(250, 70);
+            this.panel9.Size = new Size(235, 70);
             this.panel9.TabIndex = 1;
             // 
             // radLabel7
             // 
             this.radLabel7.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel7.Location = new Point(120, 3);
+            this.radLabel7.AutoSize = false;
+            this.radLabel7.Location = new Point(5, 3);
             this.radLabel7.Name = "radLabel7";
-            this.radLabel7.Size = new Size(125, 26);
+            this.radLabel7.Size = new Size(225, 26);
+            this.radLabel7.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel7.Text = "نام و نام خانوادگی :";
             // 
             // cboFullName
@@ -474,7 +491,7 @@ namespace insurance_UI.Forms
             this.cboFullName.Location = new Point(5, 32);
             this.cboFullName.Name = "cboFullName";
             this.cboFullName.RightToLeft = RightToLeft.Yes;
-            this.cboFullName.Size = new Size(240, 32);
+            this.cboFullName.Size = new Size(225, 32);
             this.cboFullName.TabIndex = 0;
             this.cboFullName.SelectedIndexChanged += new System.EventHandler(this.cboFullName_SelectedIndexChanged);
             // 
@@ -483,22 +500,24 @@ namespace insurance_UI.Forms
             this.panel3.Controls.Add(this.radLabel12);
             this.panel3.Controls.Add(this.txtMarketer);
             this.panel3.Name = "panel3";
-            this.panel3.Size = new Size(250, 70);
+            this.panel3.Size = new Size(235, 70);
             this.panel3.TabIndex = 2;
             // 
             // radLabel12
             // 
             this.radLabel12.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel12.Location = new Point(120, 3);
+            this.radLabel12.AutoSize = false;
+            this.radLabel12.Location = new Point(5, 3);
             this.radLabel12.Name = "radLabel12";
-            this.radLabel12.Size = new Size(125, 26);
+            this.radLabel12.Size = new Size(225, 26);
+            this.radLabel12.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel12.Text = "نماینده فروش :";
             // 
             // txtMarketer
             // 
             this.txtMarketer.Location = new Point(5, 32);
             this.txtMarketer.Name = "txtMarketer";
-            this.txtMarketer.Size = new Size(240, 32);
+            this.txtMarketer.Size = new Size(225, 32);
             this.txtMarketer.TabIndex = 0;
             this.txtMarketer.TextChanged += new System.EventHandler(this.txtMarketer_TextChanged);
             // 
@@ -509,15 +528,17 @@ namespace insurance_UI.Forms
             this.panel11.Controls.Add(this.radLabel10);
             this.panel11.Controls.Add(this.txtMatDate2);
             this.panel11.Name = "panel11";
-            this.panel11.Size = new Size(250, 75);
+            this.panel11.Size = new Size(235, 75);
             this.panel11.TabIndex = 3;
             // 
             // radLabel9
             // 
             this.radLabel9.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel9.Location = new Point(140, 3);
+            this.radLabel9.AutoSize = false;
+            this.radLabel9.Location = new Point(122, 3);
             this.radLabel9.Name = "radLabel9";
-            this.radLabel9.Size = new Size(105, 26);
+            this.radLabel9.Size = new Size(108, 26);
+            this.radLabel9.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel9.Text = "سررسید از :";
             // 
             // txtMatDate1
@@ -525,16 +546,18 @@ namespace insurance_UI.Forms
             this.txtMatDate1.Location = new Point(5, 3);
             this.txtMatDate1.Mask = "0000/00/00";
             this.txtMatDate1.Name = "txtMatDate1";
-            this.txtMatDate1.Size = new Size(130, 32);
+            this.txtMatDate1.Size = new Size(115, 32);
             this.txtMatDate1.TabIndex = 0;
             this.txtMatDate1.TextChanged += new System.EventHandler(this.txtMatDate1_TextChanged);
             // 
             // radLabel10
             // 
             this.radLabel10.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel10.Location = new Point(140, 40);
+            this.radLabel10.AutoSize = false;
+            this.radLabel10.Location = new Point(122, 40);
             this.radLabel10.Name = "radLabel10";
-            this.radLabel10.Size = new Size(105, 26);
+            this.radLabel10.Size = new Size(108, 26);
+            this.radLabel10.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel10.Text = "تا :";
             // 
             // txtMatDate2
@@ -542,7 +565,7 @@ namespace insurance_UI.Forms
             this.txtMatDate2.Location = new Point(5, 40);
             this.txtMatDate2.Mask = "0000/00/00";
             this.txtMatDate2.Name = "txtMatDate2";
-            this.txtMatDate2.Size = new Size(130, 32);
+            this.txtMatDate2.Size = new Size(115, 32);
             this.txtMatDate2.TabIndex = 1;
             this.txtMatDate2.TextChanged += new System.EventHandler(this.txtMatDate2_TextChanged);
             // 
@@ -550,14 +573,14 @@ namespace insurance_UI.Forms
             // 
             this.panel16.Controls.Add(this.checkPaid);
             this.panel16.Name = "panel16";
-            this.panel16.Size = new Size(250, 32);
+            this.panel16.Size = new Size(235, 32);
             this.panel16.TabIndex = 4;
             // 
             // checkPaid
             // 
             this.checkPaid.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.checkPaid.Checked = true;
-            this.checkPaid.Location = new Point(45, 3);
+            this.checkPaid.Location = new Point(30, 3);
             this.checkPaid.Name = "checkPaid";
             this.checkPaid.RightToLeft = RightToLeft.Yes;
             this.checkPaid.Size = new Size(200, 26);
@@ -569,14 +592,14 @@ namespace insurance_UI.Forms
             // 
             this.panel18.Controls.Add(this.checkWaitPaid);
             this.panel18.Name = "panel18";
-            this.panel18.Size = new Size(250, 32);
+            this.panel18.Size = new Size(235, 32);
             this.panel18.TabIndex = 5;
             // 
             // checkWaitPaid
             // 
             this.checkWaitPaid.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.checkWaitPaid.Checked = true;
-            this.checkWaitPaid.Location = new Point(45, 3);
+            this.checkWaitPaid.Location = new Point(30, 3);
             this.checkWaitPaid.Name = "checkWaitPaid";
             this.checkWaitPaid.RightToLeft = RightToLeft.Yes;
             this.checkWaitPaid.Size = new Size(200, 26);
@@ -588,14 +611,14 @@ namespace insurance_UI.Forms
             // 
             this.panel17.Controls.Add(this.checkArrears);
             this.panel17.Name = "panel17";
-            this.panel17.Size = new Size(250, 32);
+            this.panel17.Size = new Size(235, 32);
             this.panel17.TabIndex = 6;
             // 
             // checkArrears
             // 
             this.checkArrears.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.checkArrears.Checked = true;
-            this.checkArrears.Location = new Point(45, 3);
+            this.checkArrears.Location = new Point(30, 3);
             this.checkArrears.Name = "checkArrears";
             this.checkArrears.RightToLeft = RightToLeft.Yes;
             this.checkArrears.Size = new Size(200, 26);
@@ -607,13 +630,13 @@ namespace insurance_UI.Forms
             // 
             this.panel10.Controls.Add(this.checkPayFuture);
             this.panel10.Name = "panel10";
-            this.panel10.Size = new Size(250, 32);
+            this.panel10.Size = new Size(235, 32);
             this.panel10.TabIndex = 7;
             // 
             // checkPayFuture
             // 
             this.checkPayFuture.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.checkPayFuture.Location = new Point(45, 3);
+            this.checkPayFuture.Location = new Point(30, 3);
             this.checkPayFuture.Name = "checkPayFuture";
             this.checkPayFuture.RightToLeft = RightToLeft.Yes;
             this.checkPayFuture.Size = new Size(200, 26);
@@ -625,13 +648,13 @@ namespace insurance_UI.Forms
             // 
             this.panel14.Controls.Add(this.checkSelectColor);
             this.panel14.Name = "panel14";
-            this.panel14.Size = new Size(250, 32);
+            this.panel14.Size = new Size(235, 32);
             this.panel14.TabIndex = 8;
             // 
             // checkSelectColor
             // 
             this.checkSelectColor.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.checkSelectColor.Location = new Point(45, 3);
+            this.checkSelectColor.Location = new Point(30, 3);
             this.checkSelectColor.Name = "checkSelectColor";
             this.checkSelectColor.RightToLeft = RightToLeft.Yes;
             this.checkSelectColor.Size = new Size(200, 26);
@@ -649,8 +672,7 @@ namespace insurance_UI.Forms
             // 
             // MyUserControl
             // 
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleMode = AutoScaleMode.None;
             this.Controls.Add(this.LeftPanel);
             this.Controls.Add(this.panel1);
             this.Font = new Font("B Mitra", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));

@@ -140,18 +140,22 @@ namespace UI.Forms
             this.gbSmsPayDelay.HeaderText = "پیامک تاخیر پرداخت";
             this.gbSmsPayDelay.Name = "gbSmsPayDelay";
             this.gbSmsPayDelay.RightToLeft = RightToLeft.Yes;
+            this.gbSmsPayDelay.Size = new Size(400, 310);
             this.gbSmsPayDelay.TabIndex = 0;
             // 
             // radLabel1
             // 
-            this.radLabel1.Location = new Point(300, 30);
+            this.radLabel1.AutoSize = false;
+            this.radLabel1.Location = new Point(245, 30);
             this.radLabel1.Name = "radLabel1";
+            this.radLabel1.Size = new Size(145, 26);
+            this.radLabel1.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel1.Text = "روش پرداخت :";
             // 
             // cboPayMethod
             // 
             this.cboPayMethod.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cboPayMethod.Location = new Point(90, 30);
+            this.cboPayMethod.Location = new Point(40, 30);
             this.cboPayMethod.Name = "cboPayMethod";
             this.cboPayMethod.RightToLeft = RightToLeft.Yes;
             this.cboPayMethod.Size = new Size(200, 30);
@@ -169,8 +173,11 @@ namespace UI.Forms
             // 
             // radLabel2
             // 
-            this.radLabel2.Location = new Point(300, 108);
+            this.radLabel2.AutoSize = false;
+            this.radLabel2.Location = new Point(295, 108);
             this.radLabel2.Name = "radLabel2";
+            this.radLabel2.Size = new Size(95, 26);
+            this.radLabel2.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel2.Text = "روز تاخیر :";
             // 
             // spnDayDelayed
@@ -178,13 +185,17 @@ namespace UI.Forms
             this.spnDayDelayed.Location = new Point(190, 108);
             this.spnDayDelayed.Maximum = new decimal(new int[] { 365, 0, 0, 0 });
             this.spnDayDelayed.Name = "spnDayDelayed";
+            this.spnDayDelayed.RightToLeft = RightToLeft.No;
             this.spnDayDelayed.Size = new Size(100, 30);
             this.spnDayDelayed.TabIndex = 2;
             // 
             // radLabel3
             // 
-            this.radLabel3.Location = new Point(300, 146);
+            this.radLabel3.AutoSize = false;
+            this.radLabel3.Location = new Point(295, 146);
             this.radLabel3.Name = "radLabel3";
+            this.radLabel3.Size = new Size(95, 26);
+            this.radLabel3.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel3.Text = "متن پیامک :";
             // 
             // txtTextSms
@@ -216,8 +227,7 @@ namespace UI.Forms
             // 
             // SetSmsPayDelay_fm
             // 
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleMode = AutoScaleMode.None;
             this.ClientSize = new Size(400, 310);
             this.Controls.Add(this.gbSmsPayDelay);
             this.Font = new Font("B Mitra", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(178)));
