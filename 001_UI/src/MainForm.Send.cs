@@ -18,7 +18,7 @@ namespace UI
         clsSMS sendSms = new clsSMS();
 
         /// <summary>
-        /// The timer starts when the window shows.
+        /// The timer runs from when the window shows until it is disposed.
         /// </summary>
         partial void StartSending()
         {
@@ -26,6 +26,7 @@ namespace UI
             sendTimer.Interval = 30000;
             sendTimer.Tick += sendTimer_Tick;
             Load += (s, e) => sendTimer.Start();
+            Disposed += (s, e) => sendTimer.Dispose();
         }
 
         /// <summary>

@@ -14,7 +14,9 @@ namespace ATCommand
 
         public CommandMessage(string portName, int baudRate, int timeout)
         {
-            port = new SerialPort(portName, baudRate, Parity.None, 8, StopBits.One);
+            port = new SerialPort();
+            port.PortName = portName;
+            port.BaudRate = baudRate;
             port.ReadTimeout = timeout;
             port.WriteTimeout = timeout;
             this.timeout = timeout;
@@ -33,7 +35,8 @@ namespace ATCommand
             while (DateTime.Now < until && !response.Contains("OK\r\n"))
             {
                 Thread.Sleep(20);
-                response += port.ReadExisting();
+                if (port.BytesToRead > 0)
+                    response += port.ReadExisting();
             }
             if (!response.Contains("OK\r\n"))
             {

@@ -89,7 +89,8 @@ namespace GsmComm.GsmCommunication
                 DateTime until = DateTime.Now.AddMilliseconds(5000);
                 while (DateTime.Now < until)
                 {
-                    input.Append(comm.port.ReadExisting());
+                    if (comm.port.BytesToRead > 0)
+                        input.Append(comm.port.ReadExisting());
                     string text = input.ToString();
                     if (text.EndsWith("\r\nOK\r\n"))
                     {
@@ -109,7 +110,7 @@ namespace GsmComm.GsmCommunication
                 DateTime until = DateTime.Now.AddMilliseconds(comm.timeout);
                 while (DateTime.Now < until)
                 {
-                    string part = comm.port.ReadExisting();
+                    string part = comm.port.BytesToRead > 0 ? comm.port.ReadExisting() : "";
                     received.Append(part);
                     // Once something came, read on until the line is quiet.
                     if (part.Length > 0)

@@ -120,7 +120,8 @@ namespace UI.usercontrol
             DateTime until = DateTime.Now.AddMilliseconds(timeout);
             while (DateTime.Now < until)
             {
-                response.Append(port.ReadExisting());
+                if (port.BytesToRead > 0)
+                    response.Append(port.ReadExisting());
                 string text = response.ToString();
                 if (text.Contains(expect))
                     return text;

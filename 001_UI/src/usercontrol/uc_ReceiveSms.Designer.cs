@@ -492,7 +492,6 @@ namespace UI.usercontrol
             // 
             // cboFullname
             // 
-            this.cboFullname.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cboFullname.Location = new Point(5, 32);
             this.cboFullname.Name = "cboFullname";
             this.cboFullname.RightToLeft = RightToLeft.Yes;

@@ -272,7 +272,7 @@ namespace UI.usercontrol
                         w.dtRecieve.CompareTo(txtTimeSend2.Text).Equals(0));
 
                 if (!cboFullname.SelectedIndex.Equals(-1))
-                    if (!cboFullname.SelectedValue.Equals(0))
+                    if (cboFullname.SelectedValue != null && !cboFullname.SelectedValue.Equals(0))
                         dataFilter = dataFilter.Where(w => w.Mobile.Equals(cboFullname.SelectedValue));
 
                 if (dataFilter == null)
@@ -347,15 +347,16 @@ namespace UI.usercontrol
                         int recieveId = DAL.RecieveSmsDAL.GetMaxId();
                         recieveId++;
 
-                        // Replace swaps every occurrence of "98" in the sender for "0". After
-                        // that, a value longer than 11 characters is stored under the fixed
-                        // unknown label, but the listContact key below still uses the replaced
-                        // number. For example, "989121234567" becomes "09121234567", which is 11
-                        // characters and is kept.
-                        string mobile = sms.Sender.Replace("98", "0");
+                        // The country code at the start of the sender ("+98" or "98") becomes
+                        // "0". After that, a value longer than 11 characters is stored under the
+                        // fixed unknown label, but the listContact key below still uses the
+                        // replaced number. For example, "+989121234567" becomes "09121234567",
+                        // which is 11 characters and is kept.
+                        string mobile = System.Text.RegularExpressions.Regex.Replace(sms.Sender, "^\\+?98", "0");
 
                         recieveSmsData.RecieveID = recieveId;
                         recieveSmsData.RecieveTime = Convert.ToDateTime(sms.Sent);
+                        recieveSmsData.dtRecieve = recieveSmsData.ConvertToPersian(recieveSmsData.RecieveTime);
                         if (mobile.Count() > 11)
                         {
                             recieveSmsData.Mobile = "ناشناس";
@@ -368,12 +369,11 @@ namespace UI.usercontrol
                         int contactId = MokhatabDAL.GetAllMokhatabForSms(recieveSmsData);
                         try
                         {
-                            // The mobile is added before the insert. A sender already seen in this
-                            // batch therefore throws here, and that message is neither stored nor
-                            // listed. The catch then drops the mobile, so that sender gets no
-                            // automatic reply this round. A failed insert also removes the mobile,
-                            // so only stored messages are answered.
-                            listContact.Add(mobile, contactId);
+                            // The mobile is added before the insert, once per sender in this batch,
+                            // so a sender gets one automatic reply however many messages it sent. A
+                            // failed insert removes the mobile, so only stored messages are answered.
+                            if (!listContact.ContainsKey(mobile))
+                                listContact.Add(mobile, contactId);
                             DAL.RecieveSmsDAL.AddRecieveSMS(recieveSmsData);
                             recieveSmses.Add(recieveSmsData);
                         }
