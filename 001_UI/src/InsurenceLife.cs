@@ -1152,7 +1152,9 @@ namespace UI
                         }
 
                         // The grid is bound to the lWage list itself, which AddInsLife and
-                        // UpdateInsLife later clear and refill.
+                        // UpdateInsLife later clear and refill. A list raises no change events, so
+                        // the grid is unbound first to show the rows of this preview.
+                        gvWage.DataSource = null;
                         gvWage.DataSource = lWage;
                     }
                         #endregion
@@ -1251,6 +1253,7 @@ namespace UI
                         }
                         #endregion
 
+                        gvWage.DataSource = null;
                         gvWage.DataSource = lWage;
                     }
                 }

@@ -202,7 +202,6 @@ namespace UI.usercontrol
             // 
             // cboFullName
             // 
-            this.cboFullName.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboFullName.Font = new System.Drawing.Font("B Mitra", 12F);
             this.cboFullName.FormattingEnabled = true;
             this.cboFullName.Location = new System.Drawing.Point(5, 3);
@@ -295,7 +294,6 @@ namespace UI.usercontrol
             // 
             // cboPayMethod
             // 
-            this.cboPayMethod.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboPayMethod.Font = new System.Drawing.Font("B Mitra", 12F);
             this.cboPayMethod.FormattingEnabled = true;
             this.cboPayMethod.Location = new System.Drawing.Point(5, 3);
