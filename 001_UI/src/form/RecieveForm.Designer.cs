@@ -41,9 +41,10 @@ namespace UI.form
             // 
             // label1
             // 
-            this.label1.Location = new Point(330, 15);
+            this.label1.Location = new Point(328, 15);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(90, 26);
+            this.label1.Size = new Size(100, 26);
+            this.label1.TextAlign = ContentAlignment.MiddleRight;
             this.label1.Text = "فرستنده :";
             // 
             // txtMobile
@@ -57,9 +58,10 @@ namespace UI.form
             // 
             // label2
             // 
-            this.label2.Location = new Point(330, 55);
+            this.label2.Location = new Point(328, 55);
             this.label2.Name = "label2";
-            this.label2.Size = new Size(90, 26);
+            this.label2.Size = new Size(100, 26);
+            this.label2.TextAlign = ContentAlignment.MiddleRight;
             this.label2.Text = "نام مخاطب :";
             // 
             // txtName
@@ -72,9 +74,10 @@ namespace UI.form
             // 
             // label3
             // 
-            this.label3.Location = new Point(330, 95);
+            this.label3.Location = new Point(328, 95);
             this.label3.Name = "label3";
-            this.label3.Size = new Size(90, 26);
+            this.label3.Size = new Size(100, 26);
+            this.label3.TextAlign = ContentAlignment.MiddleRight;
             this.label3.Text = "زمان دریافت :";
             // 
             // txtTime
@@ -88,9 +91,10 @@ namespace UI.form
             // 
             // label4
             // 
-            this.label4.Location = new Point(330, 135);
+            this.label4.Location = new Point(328, 135);
             this.label4.Name = "label4";
-            this.label4.Size = new Size(90, 26);
+            this.label4.Size = new Size(100, 26);
+            this.label4.TextAlign = ContentAlignment.MiddleRight;
             this.label4.Text = "متن پیامک :";
             // 
             // txtMessage
@@ -114,8 +118,7 @@ namespace UI.form
             // 
             // RecieveForm
             // 
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleMode = AutoScaleMode.None;
             this.ClientSize = new Size(435, 320);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.txtMobile);

@@ -193,12 +193,14 @@ namespace UI.usercontrol
             this.radPageView1.Dock = DockStyle.Fill;
             this.radPageView1.Name = "radPageView1";
             this.radPageView1.RightToLeft = RightToLeft.Yes;
+            this.radPageView1.Size = new Size(750, 191);
             this.radPageView1.TabIndex = 0;
             // 
             // radPageViewPage1
             // 
             this.radPageViewPage1.Controls.Add(this.panel6);
             this.radPageViewPage1.Name = "radPageViewPage1";
+            this.radPageViewPage1.Size = new Size(742, 160);
             this.radPageViewPage1.Text = "جزییات پیامک";
             // 
             // panel6
@@ -216,44 +218,54 @@ namespace UI.usercontrol
             this.panel6.Dock = DockStyle.Fill;
             this.panel6.Name = "panel6";
             this.panel6.RightToLeft = RightToLeft.Yes;
+            this.panel6.Size = new Size(742, 160);
             this.panel6.TabIndex = 0;
             // 
             // radLabel6
             // 
             this.radLabel6.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel6.Location = new Point(640, 10);
+            this.radLabel6.AutoSize = false;
+            this.radLabel6.Location = new Point(635, 10);
+            this.radLabel6.Size = new Size(100, 26);
+            this.radLabel6.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel6.Name = "radLabel6";
             this.radLabel6.Text = "شماره :";
             // 
             // txtSmsIDDetail
             // 
             this.txtSmsIDDetail.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtSmsIDDetail.Location = new Point(520, 10);
+            this.txtSmsIDDetail.Location = new Point(500, 10);
             this.txtSmsIDDetail.Name = "txtSmsIDDetail";
             this.txtSmsIDDetail.ReadOnly = true;
-            this.txtSmsIDDetail.Size = new Size(115, 30);
+            this.txtSmsIDDetail.Size = new Size(130, 30);
             this.txtSmsIDDetail.TabIndex = 1;
             // 
             // radLabel8
             // 
             this.radLabel8.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel8.Location = new Point(640, 50);
+            this.radLabel8.AutoSize = false;
+            this.radLabel8.Location = new Point(635, 50);
+            this.radLabel8.Size = new Size(100, 26);
+            this.radLabel8.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel8.Name = "radLabel8";
             this.radLabel8.Text = "فرستنده :";
             // 
             // txtRecieverDetail
             // 
             this.txtRecieverDetail.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.txtRecieverDetail.Location = new Point(440, 50);
+            this.txtRecieverDetail.Location = new Point(500, 50);
             this.txtRecieverDetail.Name = "txtRecieverDetail";
             this.txtRecieverDetail.ReadOnly = true;
-            this.txtRecieverDetail.Size = new Size(195, 30);
+            this.txtRecieverDetail.Size = new Size(130, 30);
             this.txtRecieverDetail.TabIndex = 2;
             // 
             // radLabel3
             // 
             this.radLabel3.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel3.Location = new Point(380, 10);
+            this.radLabel3.AutoSize = false;
+            this.radLabel3.Location = new Point(390, 10);
+            this.radLabel3.Size = new Size(100, 26);
+            this.radLabel3.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel3.Name = "radLabel3";
             this.radLabel3.Text = "موبایل :";
             // 
@@ -263,13 +275,16 @@ namespace UI.usercontrol
             this.txtMobileDetail.Location = new Point(240, 10);
             this.txtMobileDetail.Name = "txtMobileDetail";
             this.txtMobileDetail.ReadOnly = true;
-            this.txtMobileDetail.Size = new Size(135, 30);
+            this.txtMobileDetail.Size = new Size(145, 30);
             this.txtMobileDetail.TabIndex = 3;
             // 
             // radLabel12
             // 
             this.radLabel12.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel12.Location = new Point(380, 50);
+            this.radLabel12.AutoSize = false;
+            this.radLabel12.Location = new Point(390, 50);
+            this.radLabel12.Size = new Size(100, 26);
+            this.radLabel12.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel12.Name = "radLabel12";
             this.radLabel12.Text = "زمان دریافت :";
             // 
@@ -279,13 +294,16 @@ namespace UI.usercontrol
             this.txtTimeDetail.Location = new Point(240, 50);
             this.txtTimeDetail.Name = "txtTimeDetail";
             this.txtTimeDetail.ReadOnly = true;
-            this.txtTimeDetail.Size = new Size(135, 30);
+            this.txtTimeDetail.Size = new Size(145, 30);
             this.txtTimeDetail.TabIndex = 4;
             // 
             // radLabel14
             // 
             this.radLabel14.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel14.Location = new Point(640, 90);
+            this.radLabel14.AutoSize = false;
+            this.radLabel14.Location = new Point(635, 90);
+            this.radLabel14.Size = new Size(100, 26);
+            this.radLabel14.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel14.Name = "radLabel14";
             this.radLabel14.Text = "متن پیامک :";
             // 
@@ -297,7 +315,7 @@ namespace UI.usercontrol
             this.txtTExtDetail.Name = "txtTExtDetail";
             this.txtTExtDetail.ReadOnly = true;
             this.txtTExtDetail.ScrollBars = ScrollBars.Vertical;
-            this.txtTExtDetail.Size = new Size(395, 70);
+            this.txtTExtDetail.Size = new Size(390, 65);
             this.txtTExtDetail.TabIndex = 5;
             // 
             // panel7
@@ -368,6 +386,7 @@ namespace UI.usercontrol
             this.radGroupBox1.HeaderText = "جستجو";
             this.radGroupBox1.Name = "radGroupBox1";
             this.radGroupBox1.RightToLeft = RightToLeft.Yes;
+            this.radGroupBox1.Size = new Size(270, 600);
             this.radGroupBox1.TabIndex = 0;
             // 
             // flowLayoutPanel1
@@ -382,6 +401,7 @@ namespace UI.usercontrol
             this.flowLayoutPanel1.FlowDirection = FlowDirection.TopDown;
             this.flowLayoutPanel1.Name = "flowLayoutPanel1";
             this.flowLayoutPanel1.RightToLeft = RightToLeft.Yes;
+            this.flowLayoutPanel1.Size = new Size(264, 570);
             this.flowLayoutPanel1.TabIndex = 0;
             this.flowLayoutPanel1.WrapContents = false;
             // 
@@ -396,7 +416,10 @@ namespace UI.usercontrol
             // radLabel1
             // 
             this.radLabel1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel1.Location = new Point(140, 3);
+            this.radLabel1.AutoSize = false;
+            this.radLabel1.Location = new Point(118, 3);
+            this.radLabel1.Size = new Size(127, 26);
+            this.radLabel1.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel1.Name = "radLabel1";
             this.radLabel1.Text = "متن پیامک :";
             // 
@@ -419,7 +442,10 @@ namespace UI.usercontrol
             // radLabel7
             // 
             this.radLabel7.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel7.Location = new Point(140, 3);
+            this.radLabel7.AutoSize = false;
+            this.radLabel7.Location = new Point(118, 3);
+            this.radLabel7.Size = new Size(127, 26);
+            this.radLabel7.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel7.Name = "radLabel7";
             this.radLabel7.Text = "موبایل :";
             // 
@@ -446,23 +472,29 @@ namespace UI.usercontrol
             // radLabel4
             // 
             this.radLabel4.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel4.Location = new Point(140, 3);
+            this.radLabel4.AutoSize = false;
+            this.radLabel4.Location = new Point(118, 3);
+            this.radLabel4.Size = new Size(127, 26);
+            this.radLabel4.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel4.Name = "radLabel4";
-            this.radLabel4.Text = "دریافت از تاریخ :";
+            this.radLabel4.Text = "از تاریخ :";
             // 
             // txtTimeSend1
             // 
             this.txtTimeSend1.Location = new Point(5, 3);
             this.txtTimeSend1.Mask = "0000/00/00";
             this.txtTimeSend1.Name = "txtTimeSend1";
-            this.txtTimeSend1.Size = new Size(130, 32);
+            this.txtTimeSend1.Size = new Size(110, 32);
             this.txtTimeSend1.TabIndex = 0;
             this.txtTimeSend1.TextChanged += new System.EventHandler(this.txtTimeSend1_TextChanged);
             // 
             // radLabel5
             // 
             this.radLabel5.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel5.Location = new Point(140, 40);
+            this.radLabel5.AutoSize = false;
+            this.radLabel5.Location = new Point(118, 40);
+            this.radLabel5.Size = new Size(127, 26);
+            this.radLabel5.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel5.Name = "radLabel5";
             this.radLabel5.Text = "تا تاریخ :";
             // 
@@ -471,7 +503,7 @@ namespace UI.usercontrol
             this.txtTimeSend2.Location = new Point(5, 40);
             this.txtTimeSend2.Mask = "0000/00/00";
             this.txtTimeSend2.Name = "txtTimeSend2";
-            this.txtTimeSend2.Size = new Size(130, 32);
+            this.txtTimeSend2.Size = new Size(110, 32);
             this.txtTimeSend2.TabIndex = 1;
             this.txtTimeSend2.TextChanged += new System.EventHandler(this.txtTimeSend2_TextChanged);
             // 
@@ -486,7 +518,10 @@ namespace UI.usercontrol
             // radLabel2
             // 
             this.radLabel2.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.radLabel2.Location = new Point(140, 3);
+            this.radLabel2.AutoSize = false;
+            this.radLabel2.Location = new Point(118, 3);
+            this.radLabel2.Size = new Size(127, 26);
+            this.radLabel2.TextAlignment = ContentAlignment.MiddleRight;
             this.radLabel2.Name = "radLabel2";
             this.radLabel2.Text = "مخاطب :";
             // 
@@ -509,8 +544,7 @@ namespace UI.usercontrol
             // 
             // uc_ReceiveSms
             // 
-            this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleMode = AutoScaleMode.None;
             this.Controls.Add(this.splitContainer1);
             this.Controls.Add(this.panel7);
             this.Controls.Add(this.panel1);
