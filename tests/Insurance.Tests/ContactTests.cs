@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DAL;
@@ -44,10 +45,18 @@ namespace Insurance.Tests
         {
             Exception error = null;
             bool seen = false;
+            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+            DateTime giveUp = DateTime.Now.AddSeconds(20);
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault();
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => !before.Contains(f));
+                if (form == null && DateTime.Now > giveUp)
+                {
+                    timer.Stop();
+                    error = new TimeoutException(typeof(T).Name);
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Except(before).ToList()) open.Close();
+                }
                 if (form == null || !form.Visible) return;
                 timer.Stop();
                 seen = true;
