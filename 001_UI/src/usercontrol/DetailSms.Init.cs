@@ -25,7 +25,7 @@ namespace UI.usercontrol
             this.Column6 = new DataGridViewTextBoxColumn();
             this.Column7 = new DataGridViewTextBoxColumn();
             this.Column8 = new DataGridViewTextBoxColumn();
-            this.colState = new DataGridViewComboBoxColumn();
+            this.colState = new DataGridViewComboBoxColumn { CellTemplate = new DataGridViewLookupCell() };
             this.Column5 = new DataGridViewTextBoxColumn();
             this.contextMenuStrip1 = new ContextMenuStrip(this.components);
             this.توقفارسالپیامکToolStripMenuItem = new ToolStripMenuItem();

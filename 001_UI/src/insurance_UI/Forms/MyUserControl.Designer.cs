@@ -19,7 +19,7 @@ namespace insurance_UI.Forms
             this.splitContainer1 = new SplitContainer();
             this.GVWage = new DataGridView();
             this.ID = new DataGridViewTextBoxColumn();
-            this.Col = new DataGridViewComboBoxColumn();
+            this.Col = new DataGridViewComboBoxColumn { CellTemplate = new DataGridViewLookupCell() };
             this.Agent_Name = new DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn2 = new DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn3 = new DataGridViewTextBoxColumn();
