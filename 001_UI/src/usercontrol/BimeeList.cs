@@ -159,7 +159,7 @@ namespace UI.usercontrol
 
         private void gvBimee_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0) return;
+            if (e.RowIndex < 0 || !btnEditBimee.Enabled) return;
             btnEditBimee_Click(null, null);
         }
 

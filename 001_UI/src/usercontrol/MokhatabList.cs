@@ -213,7 +213,7 @@ namespace UI.usercontrol
 
         private void gvMokhatab_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0) return;
+            if (e.RowIndex < 0 || !btnEditMokhatab.Enabled) return;
             btnEditMokhatab_Click(null, null);
         }
 
