@@ -384,9 +384,8 @@ namespace UI.usercontrol
                     }
                     // Index 1 with flag 4 deletes every message held by the modem, not only those
                     // read above. Anything that arrives between the list command and this line is
-                    // removed without being stored. An exception that escapes the loop, such as an
-                    // unparsable Sent value, skips this delete and leaves the messages on the
-                    // modem.
+                    // removed without being stored. An exception that escapes the loop skips this
+                    // delete and leaves the messages on the modem.
                     string deleteSmsFormat = "AT+CMGD=1,4";
                     objclsSMS.DeleteMsg(port, deleteSmsFormat);
 
