@@ -572,8 +572,7 @@ namespace UI
             // 
             // InsurenceLife
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(760, 470);
             this.Controls.Add(this.rpvInsoranceLife);
             this.Controls.Add(this.panel1);

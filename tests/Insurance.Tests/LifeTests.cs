@@ -22,8 +22,17 @@ namespace Insurance.Tests
     /// they rest on.
     /// </summary>
     [Collection("db")]
-    public class LifeTests
+    public class LifeTests : IDisposable
     {
+        readonly int license = Setting.Default.License;
+        readonly DialogResult? answer = RadMessageBox.Answer;
+
+        public void Dispose()
+        {
+            Setting.Default.License = license;
+            RadMessageBox.Answer = answer;
+        }
+
         const string Duplicate = "در رابطه با این شماره بیمه قبلا اطلاعاتی در پایگاه داده ثبت شده است \n لطفا از درج موارد تکراری خودداری کنید";
 
         /// <summary>A fresh database, the main user with the given capacity, one contact, the life screen shown.</summary>

@@ -142,7 +142,7 @@ namespace UI.usercontrol
             this.gbSearch.Location = new System.Drawing.Point(0, 0);
             this.gbSearch.Name = "gbSearch";
             this.gbSearch.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.gbSearch.Size = new System.Drawing.Size(300, 310);
+            this.gbSearch.Size = new System.Drawing.Size(300, 320);
             this.gbSearch.TabIndex = 0;
             // 
             // flowLayoutPanel2
@@ -158,7 +158,7 @@ namespace UI.usercontrol
             this.flowLayoutPanel2.Location = new System.Drawing.Point(3, 25);
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";
             this.flowLayoutPanel2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.flowLayoutPanel2.Size = new System.Drawing.Size(294, 282);
+            this.flowLayoutPanel2.Size = new System.Drawing.Size(294, 292);
             this.flowLayoutPanel2.TabIndex = 0;
             this.flowLayoutPanel2.WrapContents = false;
             // 
@@ -166,13 +166,14 @@ namespace UI.usercontrol
             // 
             this.panel2.Controls.Add(this.radLabel2);
             this.panel2.Controls.Add(this.txtInsID);
+            this.panel2.Location = new System.Drawing.Point(6, 3);
             this.panel2.Name = "panel2";
             this.panel2.Size = new System.Drawing.Size(285, 36);
             this.panel2.TabIndex = 0;
             // 
             // radLabel2
             // 
-            this.radLabel2.Location = new System.Drawing.Point(190, 6);
+            this.radLabel2.Location = new System.Drawing.Point(180, 6);
             this.radLabel2.Name = "radLabel2";
             this.radLabel2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.radLabel2.Text = "شماره بیمه:";
@@ -181,7 +182,7 @@ namespace UI.usercontrol
             // 
             this.txtInsID.Location = new System.Drawing.Point(5, 3);
             this.txtInsID.Name = "txtInsID";
-            this.txtInsID.Size = new System.Drawing.Size(180, 30);
+            this.txtInsID.Size = new System.Drawing.Size(170, 30);
             this.txtInsID.TabIndex = 0;
             this.txtInsID.TextChanged += new System.EventHandler(this.txtInsID_TextChanged_1);
             // 
@@ -189,13 +190,14 @@ namespace UI.usercontrol
             // 
             this.panel11.Controls.Add(this.radLabel5);
             this.panel11.Controls.Add(this.cboFullName);
+            this.panel11.Location = new System.Drawing.Point(6, 42);
             this.panel11.Name = "panel11";
             this.panel11.Size = new System.Drawing.Size(285, 36);
             this.panel11.TabIndex = 1;
             // 
             // radLabel5
             // 
-            this.radLabel5.Location = new System.Drawing.Point(190, 6);
+            this.radLabel5.Location = new System.Drawing.Point(180, 6);
             this.radLabel5.Name = "radLabel5";
             this.radLabel5.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.radLabel5.Text = "بیمه گذار:";
@@ -207,7 +209,7 @@ namespace UI.usercontrol
             this.cboFullName.Location = new System.Drawing.Point(5, 3);
             this.cboFullName.Name = "cboFullName";
             this.cboFullName.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.cboFullName.Size = new System.Drawing.Size(180, 30);
+            this.cboFullName.Size = new System.Drawing.Size(170, 30);
             this.cboFullName.TabIndex = 0;
             this.cboFullName.TextChanged += new System.EventHandler(this.cboFullName_TextChanged);
             // 
@@ -217,13 +219,14 @@ namespace UI.usercontrol
             this.panel3.Controls.Add(this.txtDateReg1);
             this.panel3.Controls.Add(this.radLabel9);
             this.panel3.Controls.Add(this.txtDateReg2);
+            this.panel3.Location = new System.Drawing.Point(6, 81);
             this.panel3.Name = "panel3";
             this.panel3.Size = new System.Drawing.Size(285, 72);
             this.panel3.TabIndex = 2;
             // 
             // radLabel8
             // 
-            this.radLabel8.Location = new System.Drawing.Point(190, 6);
+            this.radLabel8.Location = new System.Drawing.Point(180, 6);
             this.radLabel8.Name = "radLabel8";
             this.radLabel8.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.radLabel8.Text = "ثبت از تاریخ:";
@@ -233,13 +236,13 @@ namespace UI.usercontrol
             this.txtDateReg1.Location = new System.Drawing.Point(5, 3);
             this.txtDateReg1.Mask = "0000/00/00";
             this.txtDateReg1.Name = "txtDateReg1";
-            this.txtDateReg1.Size = new System.Drawing.Size(180, 30);
+            this.txtDateReg1.Size = new System.Drawing.Size(170, 30);
             this.txtDateReg1.TabIndex = 0;
             this.txtDateReg1.TextChanged += new System.EventHandler(this.txtDateReg1_TextChanged_1);
             // 
             // radLabel9
             // 
-            this.radLabel9.Location = new System.Drawing.Point(190, 42);
+            this.radLabel9.Location = new System.Drawing.Point(180, 42);
             this.radLabel9.Name = "radLabel9";
             this.radLabel9.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.radLabel9.Text = "تا تاریخ:";
@@ -249,7 +252,7 @@ namespace UI.usercontrol
             this.txtDateReg2.Location = new System.Drawing.Point(5, 39);
             this.txtDateReg2.Mask = "0000/00/00";
             this.txtDateReg2.Name = "txtDateReg2";
-            this.txtDateReg2.Size = new System.Drawing.Size(180, 30);
+            this.txtDateReg2.Size = new System.Drawing.Size(170, 30);
             this.txtDateReg2.TabIndex = 1;
             this.txtDateReg2.TextChanged += new System.EventHandler(this.txtDateReg2_TextChanged_1);
             // 
@@ -257,13 +260,14 @@ namespace UI.usercontrol
             // 
             this.panel4.Controls.Add(this.radLabel7);
             this.panel4.Controls.Add(this.txtTermIns);
+            this.panel4.Location = new System.Drawing.Point(6, 156);
             this.panel4.Name = "panel4";
             this.panel4.Size = new System.Drawing.Size(285, 36);
             this.panel4.TabIndex = 3;
             // 
             // radLabel7
             // 
-            this.radLabel7.Location = new System.Drawing.Point(190, 6);
+            this.radLabel7.Location = new System.Drawing.Point(180, 6);
             this.radLabel7.Name = "radLabel7";
             this.radLabel7.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.radLabel7.Text = "مدت بیمه:";
@@ -272,7 +276,7 @@ namespace UI.usercontrol
             // 
             this.txtTermIns.Location = new System.Drawing.Point(5, 3);
             this.txtTermIns.Name = "txtTermIns";
-            this.txtTermIns.Size = new System.Drawing.Size(180, 30);
+            this.txtTermIns.Size = new System.Drawing.Size(170, 30);
             this.txtTermIns.TabIndex = 0;
             this.txtTermIns.TextChanged += new System.EventHandler(this.txtTermIns_TextChanged_1);
             this.txtTermIns.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTermIns_KeyPress);
@@ -281,13 +285,14 @@ namespace UI.usercontrol
             // 
             this.panel14.Controls.Add(this.radLabel6);
             this.panel14.Controls.Add(this.cboPayMethod);
+            this.panel14.Location = new System.Drawing.Point(6, 195);
             this.panel14.Name = "panel14";
             this.panel14.Size = new System.Drawing.Size(285, 36);
             this.panel14.TabIndex = 4;
             // 
             // radLabel6
             // 
-            this.radLabel6.Location = new System.Drawing.Point(190, 6);
+            this.radLabel6.Location = new System.Drawing.Point(180, 6);
             this.radLabel6.Name = "radLabel6";
             this.radLabel6.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.radLabel6.Text = "روش پرداخت:";
@@ -299,12 +304,13 @@ namespace UI.usercontrol
             this.cboPayMethod.Location = new System.Drawing.Point(5, 3);
             this.cboPayMethod.Name = "cboPayMethod";
             this.cboPayMethod.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.cboPayMethod.Size = new System.Drawing.Size(180, 30);
+            this.cboPayMethod.Size = new System.Drawing.Size(170, 30);
             this.cboPayMethod.TabIndex = 0;
             this.cboPayMethod.TextChanged += new System.EventHandler(this.cboPayMethod_TextChanged);
             // 
             // btnResetField
             // 
+            this.btnResetField.Location = new System.Drawing.Point(181, 234);
             this.btnResetField.Name = "btnResetField";
             this.btnResetField.TabIndex = 5;
             this.btnResetField.Text = "پاک کردن";
@@ -315,11 +321,11 @@ namespace UI.usercontrol
             this.radPageView1.Controls.Add(this.radPageViewPage1);
             this.radPageView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.radPageView1.Font = new System.Drawing.Font("B Mitra", 12F);
-            this.radPageView1.Location = new System.Drawing.Point(0, 310);
+            this.radPageView1.Location = new System.Drawing.Point(0, 320);
             this.radPageView1.Name = "radPageView1";
             this.radPageView1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.radPageView1.SelectedIndex = 0;
-            this.radPageView1.Size = new System.Drawing.Size(300, 290);
+            this.radPageView1.Size = new System.Drawing.Size(300, 280);
             this.radPageView1.TabIndex = 1;
             // 
             // radPageViewPage1
@@ -664,8 +670,9 @@ namespace UI.usercontrol
             // btnExportExcel
             // 
             this.btnExportExcel.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.btnExportExcel.Location = new System.Drawing.Point(232, 5);
+            this.btnExportExcel.Location = new System.Drawing.Point(212, 5);
             this.btnExportExcel.Name = "btnExportExcel";
+            this.btnExportExcel.Size = new System.Drawing.Size(130, 35);
             this.btnExportExcel.TabIndex = 3;
             this.btnExportExcel.Text = "خروجی اکسل";
             this.btnExportExcel.Click += new System.EventHandler(this.btnExportExcel_Click);
@@ -698,8 +705,7 @@ namespace UI.usercontrol
             // 
             // PersonUC
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.splitContainer1);
             this.Name = "PersonUC";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -711,6 +717,7 @@ namespace UI.usercontrol
             this.panel1.ResumeLayout(false);
             this.gbSearch.ResumeLayout(false);
             this.flowLayoutPanel2.ResumeLayout(false);
+            this.flowLayoutPanel2.PerformLayout();
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             this.panel11.ResumeLayout(false);
