@@ -47,7 +47,7 @@ namespace UI
             this.radGroupBox1 = new Telerik.WinControls.UI.RadGroupBox();
             this.gvWage = new System.Windows.Forms.DataGridView();
             this.dataGridViewTextBoxColumn5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Col = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.Col = new System.Windows.Forms.DataGridViewComboBoxColumn { CellTemplate = new System.Windows.Forms.DataGridViewLookupCell() };
             this.dataGridViewTextBoxColumn7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn9 = new System.Windows.Forms.DataGridViewTextBoxColumn();

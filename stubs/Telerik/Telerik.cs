@@ -182,7 +182,15 @@ namespace Telerik.WinControls.UI
         void ISupportInitialize.EndInit() { }
     }
 
-    public class RadSpinEditor : NumericUpDown { }
+    public class RadSpinEditor : NumericUpDown
+    {
+        // Mono raises ValueChanged before the text shows the new value; Telerik's editor shows it first.
+        protected override void OnValueChanged(EventArgs e)
+        {
+            UpdateEditText();
+            base.OnValueChanged(e);
+        }
+    }
 
     public class RadDateTimePicker : DateTimePicker, ISupportInitialize
     {

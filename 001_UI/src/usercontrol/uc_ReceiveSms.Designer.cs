@@ -18,8 +18,8 @@ namespace UI.usercontrol
             this.splitContainer1 = new SplitContainer();
             this.gvRecieveSms = new DataGridView();
             this.InsID = new DataGridViewTextBoxColumn();
-            this.ColFirstName = new DataGridViewComboBoxColumn();
-            this.ColLastName = new DataGridViewComboBoxColumn();
+            this.ColFirstName = new DataGridViewComboBoxColumn { CellTemplate = new DataGridViewLookupCell() };
+            this.ColLastName = new DataGridViewComboBoxColumn { CellTemplate = new DataGridViewLookupCell() };
             this.Column2 = new DataGridViewTextBoxColumn();
             this.Column3 = new DataGridViewTextBoxColumn();
             this.Column5 = new DataGridViewTextBoxColumn();
