@@ -19,26 +19,33 @@ namespace Insurance.Tests
     /// templates (SMSDefault_fm, SmsOccasion_fm).
     /// </summary>
     [Collection("db")]
-    public class CampaignTests
+    public class CampaignTests : IDisposable
     {
         /// <summary>A fresh database, the main user logged in, three contacts (ids 1 to 3).</summary>
+        readonly MainForm main;
+
         public CampaignTests()
         {
             TestDb.Fresh();
-            Ui.LogIn("admin", "admin");
+            main = Ui.LogIn("admin", "admin");
             RadMessageBox.Answer = DialogResult.Yes;
             for (int i = 1; i <= 3; i++)
                 MokhatabDAL.AddMokhatab(new MokhatabDATA(i, "نام" + i, "فامیل" + i, "", "", null, "", "", "", "", "0912000000" + i, "", "", "", "", DateTime.Now, true));
         }
 
-        /// <summary>The campaigns screen, hosted and shown as the main window shows it.</summary>
-        static TimerSms OpenCampaigns()
+        /// <summary>Closes every window a test left open, so that later tests find only their own.</summary>
+        public void Dispose()
         {
-            Form host = new Form();
-            TimerSms timer = new TimerSms();
-            host.Controls.Add(timer);
-            host.Show();
-            return timer;
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+            main.Dispose();
+        }
+
+        /// <summary>The campaigns screen, opened from the main window's menu row 8.</summary>
+        TimerSms OpenCampaigns()
+        {
+            main.Show();
+            return (TimerSms)main.OpenScreen(8);
         }
 
         /// <summary>The recipient picker as AddTimerSms opens it; checks the given contacts and confirms.</summary>
