@@ -83,7 +83,7 @@ namespace UI
             this.dataGridViewTextBoxColumn7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn8 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn9 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.State = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.State = new System.Windows.Forms.DataGridViewComboBoxColumn { CellTemplate = new System.Windows.Forms.DataGridViewLookupCell() };
             this.panel5 = new System.Windows.Forms.Panel();
             this.btnSaveTimer = new UI.usercontrol.MyButton();
             this.btnExit = new UI.usercontrol.MyButton();
