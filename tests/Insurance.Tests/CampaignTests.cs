@@ -228,6 +228,25 @@ namespace Insurance.Tests
         }
 
         [Fact]
+        public void EarlierSmsIsCopiedIntoANewOne()
+        {
+            TimerSms timer = OpenCampaigns();
+            SaveOneTime(timer, "قبلی", 1);
+            AddTimerSms sms = new AddTimerSms(timer);
+            sms.Show();
+            SMSDefault_fm pick = new SMSDefault_fm(sms);
+            pick.Show();
+            Ui.Get<RadPageView>(pick, "rpvDefaultSms").SelectedTab = pick.tbSendSms;
+            TimerSms earlier = pick.tbSendSms.Controls.OfType<TimerSms>().Single();
+            Assert.False(earlier.btnAddSmsTimer.Visible);
+
+            Ui.Click(earlier, "btnselect_Click");
+            Assert.True(pick.IsDisposed);
+            Assert.Equal("قبلی", Ui.Get<TextBox>(sms, "txtTitleSms").Text);
+            Assert.Equal("متن قبلی", Ui.Get<TextBox>(sms, "txtMessage").Text);
+        }
+
+        [Fact]
         public void TemplateWithoutTextIsRefused()
         {
             SMSDefault_fm templates = new SMSDefault_fm();
