@@ -210,7 +210,8 @@ namespace Telerik.WinControls.UI
         public new DateTime? Value
         {
             get { return base.Value; }
-            set { if (value.HasValue) base.Value = value.Value; }
+            // A time before the picker's range (DateTime.MinValue for an empty time) shows that time of day.
+            set { if (value.HasValue) base.Value = value.Value < MinimumDateTime ? DateTime.Today.Add(value.Value.TimeOfDay) : value.Value; }
         }
 
         void ISupportInitialize.BeginInit() { }
