@@ -446,7 +446,10 @@ namespace UI
                 // Which action runs is decided by btnselect.Visible, which the constructor sets
                 // according to the mode.
                 if (!btnselect.Visible)
-                    btnEditSmsTimer_Click_1(null, null);
+                {
+                    // A user without the edit right (its button disabled) may not edit by double-click either.
+                    if (btnEditSmsTimer.Enabled) btnEditSmsTimer_Click_1(null, null);
+                }
                 else
                     btnselect_Click(null, null);
             }

@@ -410,6 +410,8 @@ namespace UI.usercontrol
         }
         private void grdInsLife_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A user without the edit right (its button disabled) may not edit by double-click either.
+            if (!btneditInsLife1.Enabled) return;
             btneditInsLife1_Click(sender, e);
         }
         /// <summary>

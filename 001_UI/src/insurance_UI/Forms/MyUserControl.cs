@@ -562,7 +562,8 @@ namespace insurance_UI.Forms
         //double Click
         private void GVWage_CellDoubleClick_1(object sender, DataGridViewCellEventArgs e)
         {
-            // A double click opens the same edit flow as the Edit button.
+            // A double click opens the same edit flow as the Edit button, if the user may use it.
+            if (!btnEdit.Enabled) return;
             btnEdit_Click_1(sender, e);
         }
 
