@@ -37,41 +37,6 @@ namespace Insurance.Tests
             return contact;
         }
 
-        /// <summary>
-        /// Runs click, which may open a T modally; while it runs, a timer hands the dialog to fill.
-        /// The dialog is closed if fill leaves it open. Returns whether a dialog opened.
-        /// </summary>
-        static bool WithDialog<T>(Action click, Action<T> fill) where T : Form
-        {
-            Exception error = null;
-            bool seen = false;
-            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
-            DateTime giveUp = DateTime.Now.AddSeconds(20);
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => !before.Contains(f));
-                if (form == null && DateTime.Now > giveUp)
-                {
-                    timer.Stop();
-                    error = new TimeoutException(typeof(T).Name);
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Except(before).ToList()) open.Close();
-                }
-                if (form == null || !form.Visible) return;
-                timer.Stop();
-                seen = true;
-                try { fill(form); }
-                catch (Exception ex) { error = ex; }
-                if (!form.IsDisposed && form.Visible) form.Close();
-            };
-            timer.Start();
-            click();
-            timer.Stop();
-            timer.Dispose();
-            if (error != null) throw error;
-            return seen;
-        }
-
         static void FillContact(Mokhatab form, string first, string last, string mobile)
         {
             Ui.Get<MyTextBox>(form, "txtFirstName").Text = first;
@@ -89,7 +54,7 @@ namespace Insurance.Tests
                 Application.DoEvents();
                 DataGridView grid = Ui.Get<DataGridView>(list, "gvMokhatab");
 
-                Assert.True(WithDialog<Mokhatab>(() => list.btnAddMokhatab_Click(null, EventArgs.Empty), form =>
+                Assert.True(Ui.WithDialog<Mokhatab>(() => list.btnAddMokhatab_Click(null, EventArgs.Empty), form =>
                 {
                     FillContact(form, "زهرا", "کریمی", "09121112233");
                     Ui.Get<MyTextBox>(form, "txtCity").Text = "تهران";
@@ -114,7 +79,7 @@ namespace Insurance.Tests
                 Assert.Equal(added.mokhatabID, ((MokhatabDATA)grid.Rows[0].DataBoundItem).mokhatabID);
                 grid.Rows[0].Selected = true;
 
-                Assert.True(WithDialog<Mokhatab>(() => list.btnEditMokhatab_Click(null, EventArgs.Empty), form =>
+                Assert.True(Ui.WithDialog<Mokhatab>(() => list.btnEditMokhatab_Click(null, EventArgs.Empty), form =>
                 {
                     Assert.Equal("زهرا", Ui.Get<MyTextBox>(form, "txtFirstName").Text);
                     Ui.Get<MyTextBox>(form, "txtCity").Text = "شیراز";
@@ -138,7 +103,7 @@ namespace Insurance.Tests
             {
                 MokhatabList list = (MokhatabList)main.OpenScreen(1);
                 Application.DoEvents();
-                WithDialog<Mokhatab>(() => list.btnAddMokhatab_Click(null, EventArgs.Empty), form =>
+                Ui.WithDialog<Mokhatab>(() => list.btnAddMokhatab_Click(null, EventArgs.Empty), form =>
                 {
                     FillContact(form, "زهرا", "", "09121112233");
                     Ui.Click(form, "btnSave_Click");
@@ -162,7 +127,7 @@ namespace Insurance.Tests
 
                 // A dialog opened under the capacity is checked again when it saves.
                 Mokhatab late = new Mokhatab(list);
-                Assert.True(WithDialog<Mokhatab>(() => list.btnAddMokhatab_Click(null, EventArgs.Empty), form =>
+                Assert.True(Ui.WithDialog<Mokhatab>(() => list.btnAddMokhatab_Click(null, EventArgs.Empty), form =>
                 {
                     FillContact(form, "زهرا", "کریمی", "09121112233");
                     Ui.Click(form, "btnSave_Click");
@@ -175,7 +140,7 @@ namespace Insurance.Tests
 
                 // At the capacity the dialog does not open.
                 main.SetWarningMessage("");
-                Assert.False(WithDialog<Mokhatab>(() => list.btnAddMokhatab_Click(null, EventArgs.Empty), form => { }));
+                Assert.False(Ui.WithDialog<Mokhatab>(() => list.btnAddMokhatab_Click(null, EventArgs.Empty), form => { }));
                 Assert.Equal(warning, Ui.Status());
                 Assert.Equal(2, MokhatabDAL.GetAllMokhatab().Count);
             }
@@ -189,7 +154,7 @@ namespace Insurance.Tests
             {
                 life.Show();
                 Application.DoEvents();
-                Assert.True(WithDialog<Mokhatab>(() => Ui.Click(life, "btnSelect_Click"), form =>
+                Assert.True(Ui.WithDialog<Mokhatab>(() => Ui.Click(life, "btnSelect_Click"), form =>
                 {
                     FillContact(form, "زهرا", "کریمی", "09121112233");
                     Ui.Click(form, "btnSave_Click");
@@ -210,9 +175,9 @@ namespace Insurance.Tests
                 MokhatabList list = (MokhatabList)main.OpenScreen(1);
                 Application.DoEvents();
 
-                Assert.True(WithDialog<Mokhatab>(() => list.btnEditMokhatab_Click(null, EventArgs.Empty), form =>
+                Assert.True(Ui.WithDialog<Mokhatab>(() => list.btnEditMokhatab_Click(null, EventArgs.Empty), form =>
                 {
-                    Assert.True(WithDialog<SMSDefault_fm>(() => Ui.Click(form, "btnSmsDefault_Click"), occasions =>
+                    Assert.True(Ui.WithDialog<SMSDefault_fm>(() => Ui.Click(form, "btnSmsDefault_Click"), occasions =>
                     {
                         Application.DoEvents();
                         Ui.Click(occasions, "btnselect_Click");
@@ -255,7 +220,7 @@ namespace Insurance.Tests
                 Application.DoEvents();
                 DataGridView grid = Ui.Get<DataGridView>(list, "gvBimee");
 
-                Assert.True(WithDialog<BimeeForm>(() => list.btnAddBimee_Click(null, EventArgs.Empty), form =>
+                Assert.True(Ui.WithDialog<BimeeForm>(() => list.btnAddBimee_Click(null, EventArgs.Empty), form =>
                 {
                     FillPolicy(form, contact.mokhatabID, "P-100", 2, 1);
                     Ui.Click(form, "btnSave_Click");
@@ -270,7 +235,7 @@ namespace Insurance.Tests
                 Assert.Equal("نقدی", grid.Rows[0].Cells["colStateCost"].FormattedValue);
 
                 grid.Rows[0].Selected = true;
-                Assert.True(WithDialog<BimeeForm>(() => list.btnEditBimee_Click(null, EventArgs.Empty), form =>
+                Assert.True(Ui.WithDialog<BimeeForm>(() => list.btnEditBimee_Click(null, EventArgs.Empty), form =>
                 {
                     Assert.Equal("P-100", Ui.Get<MyTextBox>(form, "txtBimeeShodeID").Text);
                     Ui.Get<ComboBox>(form, "cboBimee").SelectedValue = 3;
@@ -293,7 +258,7 @@ namespace Insurance.Tests
             {
                 BimeeList list = (BimeeList)main.OpenScreen(3);
                 Application.DoEvents();
-                WithDialog<BimeeForm>(() => list.btnAddBimee_Click(null, EventArgs.Empty), form =>
+                Ui.WithDialog<BimeeForm>(() => list.btnAddBimee_Click(null, EventArgs.Empty), form =>
                 {
                     Ui.Get<MyTextBox>(form, "txtBimeeShodeID").Text = "P-100";
                     Ui.Click(form, "btnSave_Click");

@@ -56,37 +56,9 @@ namespace Insurance.Tests
             return id;
         }
 
-        /// <summary>
-        /// Clicks a button whose handler opens a modal window; while that window runs, a timer hands
-        /// the first open form matching which to act and closes it if act left it open.
-        /// Returns whether such a window opened.
-        /// </summary>
-        static bool WhileModal(Action click, Func<Form, bool> which, Action<Form> act)
-        {
-            Exception error = null;
-            bool seen = false;
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && which(f));
-                    if (form == null) return;
-                    timer.Stop();
-                    seen = true;
-                    try { act(form); }
-                    catch (Exception ex) { error = ex; }
-                    if (!form.IsDisposed && form.Visible) form.Close();
-                };
-                timer.Start();
-                click();
-            }
-            if (error != null) throw error;
-            return seen;
-        }
-
         static void PolicyDialog(Action click, Action<InsurenceLife> act)
         {
-            Assert.True(WhileModal(click, f => f is InsurenceLife, f => act((InsurenceLife)f)), "the policy dialog did not open");
+            Assert.True(Ui.WithDialog(click, act), "the policy dialog did not open");
         }
 
         /// <summary>Fills the dialog as a user would and saves it (payment method 2 = every 3 months).</summary>
@@ -249,7 +221,7 @@ namespace Insurance.Tests
 
                 AddPolicy(list, "1001", contactId);
                 string file = Path.Combine(Path.GetTempPath(), "life-" + Guid.NewGuid().ToString("N") + ".xlsx");
-                bool asked = WhileModal(() => Ui.Click(list, "btnExportExcel_Click"), f => !(f is MainForm), dialog =>
+                bool asked = Ui.WithDialog<Form>(() => Ui.Click(list, "btnExportExcel_Click"), dialog =>
                 {
                     // The save dialog: type the file name and press Save.
                     List<Control> all = new List<Control>();
@@ -317,7 +289,7 @@ namespace Insurance.Tests
             {
                 AddPolicy(list, "1001", contactId);
 
-                bool opened = WhileModal(() => list.btnAddIns1_Click(null, EventArgs.Empty), f => f is InsurenceLife, f => { });
+                bool opened = Ui.WithDialog<InsurenceLife>(() => list.btnAddIns1_Click(null, EventArgs.Empty), f => { });
                 Assert.False(opened);
                 Assert.Equal("ظرفیت افزودن بیمه شونده تا '1' نفر فعال سازی شده است.", Ui.Status());
                 Assert.Single(InsLife_DAL.getAllInsLife());

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Telerik.WinControls;
@@ -37,6 +39,42 @@ namespace Insurance.Tests
         public static void Click(object o, string handler)
         {
             Call(o, handler, null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Runs click, which may open a T modally; while it runs, a timer hands that dialog (a form the
+        /// click opened) to fill, and closes it if fill leaves it open. Returns whether it opened; gives
+        /// up after 20 s.
+        /// </summary>
+        public static bool WithDialog<T>(Action click, Action<T> fill) where T : Form
+        {
+            Exception error = null;
+            bool seen = false;
+            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+            DateTime giveUp = DateTime.Now.AddSeconds(20);
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => !before.Contains(f));
+                    if (form == null && DateTime.Now > giveUp)
+                    {
+                        timer.Stop();
+                        error = new TimeoutException(typeof(T).Name);
+                        foreach (Form open in Application.OpenForms.Cast<Form>().Except(before).ToList()) open.Close();
+                    }
+                    if (form == null || !form.Visible) return;
+                    timer.Stop();
+                    seen = true;
+                    try { fill(form); }
+                    catch (Exception ex) { error = ex; }
+                    if (!form.IsDisposed && form.Visible) form.Close();
+                };
+                timer.Start();
+                click();
+            }
+            if (error != null) throw error;
+            return seen;
         }
 
         /// <summary>

@@ -68,31 +68,9 @@ namespace Insurance.Tests
             row.Selected = true;
         }
 
-        /// <summary>
-        /// Runs click, which opens a modal window; while it runs, a timer hands the window to fill.
-        /// The window is closed if fill leaves it open.
-        /// </summary>
-        static void WhileModal(Func<Form, bool> which, Action click, Action<Form> fill)
+        static void WhileModal<T>(Action click, Action<T> fill) where T : Form
         {
-            Exception error = null;
-            bool seen = false;
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => which(f) && f.Visible);
-                if (form == null) return;
-                timer.Stop();
-                seen = true;
-                try { fill(form); }
-                catch (Exception ex) { error = ex; }
-                if (!form.IsDisposed && form.Visible) form.Close();
-            };
-            timer.Start();
-            click();
-            timer.Stop();
-            timer.Dispose();
-            if (error != null) throw error;
-            Assert.True(seen, "the dialog did not open");
+            Assert.True(Ui.WithDialog(click, fill), "the dialog did not open");
         }
 
         static IEnumerable<Control> All(Control parent)
@@ -188,7 +166,7 @@ namespace Insurance.Tests
                 }
 
                 MyUserControl screen = (MyUserControl)main.OpenScreen(5);
-                WhileModal(f => f.GetType().Name == "DialogForm", () => screen.btnUpdateWage.PerformClick(), f => PickFile(f, file));
+                WhileModal<Form>(() => screen.btnUpdateWage.PerformClick(), f => PickFile(f, file));
                 Assert.Equal("بروز رسانی با موفقیت انجام شد.", Ui.Status());
 
                 // The two matched instalments are paid, with the workbook's commission and agent.
@@ -226,7 +204,7 @@ namespace Insurance.Tests
 
                 string received = DateTime.Today.ConvertToPersian();
                 SelectRow(screen, w => w.Maturity_Date == maturity);
-                WhileModal(f => f is EditWage, () => Ui.Click(screen, "btnEdit_Click_1"), f =>
+                WhileModal<EditWage>(() => Ui.Click(screen, "btnEdit_Click_1"), f =>
                 {
                     Assert.Equal("علی رضایی", Ui.Get<TextBox>(f, "txtFullName").Text);
                     Assert.Equal(maturity.ConvertToPersian(), Ui.Get<TextBox>(f, "txtMatDate").Text);
@@ -238,7 +216,7 @@ namespace Insurance.Tests
                 Assert.Equal(received, Rows(screen).Single(w => w.Maturity_Date == maturity).RecDate);
 
                 SelectRow(screen, w => w.Maturity_Date == maturity);
-                WhileModal(f => f is EditWage, () => Ui.Click(screen, "btnEdit_Click_1"), f =>
+                WhileModal<EditWage>(() => Ui.Click(screen, "btnEdit_Click_1"), f =>
                 {
                     Assert.Equal(received, Ui.Get<MyMaskedTextBox>(f, "txtRecDate").Text);
                     Ui.Click(f, "btnClearRecDate_Click");
@@ -270,7 +248,7 @@ namespace Insurance.Tests
                 Assert.Equal("نام نماینده نظر شما وجود ندارد .", Ui.Status());
 
                 Ui.Get<MyTextBox>(screen, "txtMarketer").Text = "احمدی";
-                WhileModal(f => f is Calculatefees_fm, () => screen.btnCalculatefees.PerformClick(), f =>
+                WhileModal<Calculatefees_fm>(() => screen.btnCalculatefees.PerformClick(), f =>
                 {
                     DataGridViewRow row = Ui.Get<DataGridView>(f, "gvFees").Rows.Cast<DataGridViewRow>().Single();
                     Assert.Equal("احمدی", row.Cells["colAgentName"].Value);
@@ -294,7 +272,7 @@ namespace Insurance.Tests
                 AddPolicy("1001", contactId, "احمدی", DateTime.Today.AddMonths(-3));
                 screen = (MyUserControl)main.OpenScreen(5);
                 DialogResult result = DialogResult.None;
-                WhileModal(f => f is SetSmsPayDelay_fm, () => screen.btnSetSendSms.PerformClick(), f =>
+                WhileModal<SetSmsPayDelay_fm>(() => screen.btnSetSendSms.PerformClick(), f =>
                 {
                     ComboBox method = Ui.Get<ComboBox>(f, "cboPayMethod");
                     Assert.Equal(new[] { "ماهانه", "سه ماهه", "شش ماهه", "سالانه" },
