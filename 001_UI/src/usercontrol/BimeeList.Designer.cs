@@ -12,9 +12,9 @@ namespace UI.usercontrol
         private DataGridView gvBimee;
         private DataGridViewTextBoxColumn colID;
         private DataGridViewTextBoxColumn colBimeeShodeID;
-        private DataGridViewTextBoxColumn colContact;
-        private DataGridViewTextBoxColumn colBimee;
-        private DataGridViewTextBoxColumn colStateCost;
+        private DataGridViewComboBoxColumn colContact;
+        private DataGridViewComboBoxColumn colBimee;
+        private DataGridViewComboBoxColumn colStateCost;
         private DataGridViewTextBoxColumn colMoneyCost;
         private DataGridViewTextBoxColumn colStartDate;
         private DataGridViewTextBoxColumn colEndDate;
@@ -44,9 +44,9 @@ namespace UI.usercontrol
             this.gvBimee = new DataGridView();
             this.colID = new DataGridViewTextBoxColumn();
             this.colBimeeShodeID = new DataGridViewTextBoxColumn();
-            this.colContact = new DataGridViewTextBoxColumn();
-            this.colBimee = new DataGridViewTextBoxColumn();
-            this.colStateCost = new DataGridViewTextBoxColumn();
+            this.colContact = new DataGridViewComboBoxColumn { CellTemplate = new DataGridViewLookupCell() };
+            this.colBimee = new DataGridViewComboBoxColumn { CellTemplate = new DataGridViewLookupCell() };
+            this.colStateCost = new DataGridViewComboBoxColumn { CellTemplate = new DataGridViewLookupCell() };
             this.colMoneyCost = new DataGridViewTextBoxColumn();
             this.colStartDate = new DataGridViewTextBoxColumn();
             this.colEndDate = new DataGridViewTextBoxColumn();
@@ -92,7 +92,6 @@ namespace UI.usercontrol
             this.gvBimee.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.gvBimee.TabIndex = 0;
             this.gvBimee.CellDoubleClick += new DataGridViewCellEventHandler(this.gvBimee_CellDoubleClick);
-            this.gvBimee.CellFormatting += new DataGridViewCellFormattingEventHandler(this.gvBimee_CellFormatting);
             this.gvBimee.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(this.gvBimee_DataBindingComplete);
             // 
             // colID
@@ -117,6 +116,9 @@ namespace UI.usercontrol
             this.colContact.FillWeight = 150F;
             this.colContact.HeaderText = "بیمه گذار";
             this.colContact.Name = "colContact";
+            this.colContact.DisplayMember = "fullName";
+            this.colContact.ValueMember = "mokhatabID";
+            this.colContact.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
             this.colContact.ReadOnly = true;
             // 
             // colBimee
@@ -125,6 +127,9 @@ namespace UI.usercontrol
             this.colBimee.FillWeight = 100F;
             this.colBimee.HeaderText = "نوع بیمه";
             this.colBimee.Name = "colBimee";
+            this.colBimee.DisplayMember = "BimeeName";
+            this.colBimee.ValueMember = "BimeeID";
+            this.colBimee.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
             this.colBimee.ReadOnly = true;
             // 
             // colStateCost
@@ -133,6 +138,9 @@ namespace UI.usercontrol
             this.colStateCost.FillWeight = 100F;
             this.colStateCost.HeaderText = "روش پرداخت";
             this.colStateCost.Name = "colStateCost";
+            this.colStateCost.DisplayMember = "StateTitle";
+            this.colStateCost.ValueMember = "StatecostID";
+            this.colStateCost.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
             this.colStateCost.ReadOnly = true;
             // 
             // colMoneyCost

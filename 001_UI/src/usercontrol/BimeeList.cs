@@ -13,13 +13,6 @@ namespace UI.usercontrol
     public partial class BimeeList : UserControl
     {
         List<BimeeShodeDATA_tb> bimees = new List<BimeeShodeDATA_tb>();
-        /// <summary>
-        /// Names shown for the ids in the contact, type and payment-state columns.
-        /// </summary>
-        Dictionary<int, string> contactNames = new Dictionary<int, string>();
-        Dictionary<int, string> bimeeNames = new Dictionary<int, string>();
-        Dictionary<int, string> stateCostNames = new Dictionary<int, string>();
-
         public BimeeList()
         {
             InitializeComponent();
@@ -67,9 +60,9 @@ namespace UI.usercontrol
                 gvBimee.DefaultCellStyle.ForeColor = System.Drawing.Color.Black;
                 try
                 {
-                    contactNames = DAL.MokhatabDAL.GetAllMokhatab().ToDictionary(m => m.mokhatabID, m => m.fullName);
-                    bimeeNames = DAL.BimeeDAL.GetAllBimee().ToDictionary(b => b.BimeeID, b => b.BimeeName);
-                    stateCostNames = DAL.StateCostDAL.GetAllStateCost().ToDictionary(s => s.StatecostID, s => s.StateTitle);
+                    colContact.DataSource = DAL.MokhatabDAL.GetAllMokhatab();
+                    colBimee.DataSource = DAL.BimeeDAL.GetAllBimee();
+                    colStateCost.DataSource = DAL.StateCostDAL.GetAllStateCost();
                     bimees = DAL.BimeeShodeDAL.GetAllBimeeShode();
                 }
                 catch
@@ -166,25 +159,6 @@ namespace UI.usercontrol
         private void gvBimee_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
             lblCount.Text = "تعداد سطرها :" + gvBimee.RowCount;
-        }
-
-        /// <summary>
-        /// The contact, type and payment-state columns hold ids and show their names; an id with no
-        /// name stays as it is.
-        /// </summary>
-        private void gvBimee_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            Dictionary<int, string> names = null;
-            if (gvBimee.Columns[e.ColumnIndex] == colContact) names = contactNames;
-            if (gvBimee.Columns[e.ColumnIndex] == colBimee) names = bimeeNames;
-            if (gvBimee.Columns[e.ColumnIndex] == colStateCost) names = stateCostNames;
-
-            string name;
-            if (names != null && e.Value is int && names.TryGetValue((int)e.Value, out name))
-            {
-                e.Value = name;
-                e.FormattingApplied = true;
-            }
         }
 
         #endregion
