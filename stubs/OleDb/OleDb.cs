@@ -50,9 +50,7 @@ namespace System.Data.OleDb
         internal XLWorkbook Workbook;
 
         public string ConnectionString { get; set; }
-        public ConnectionState State { get; private set; }
 
-        public OleDbConnection() { }
         public OleDbConnection(string connectionString) { ConnectionString = connectionString; }
 
         public void Open()
@@ -78,7 +76,6 @@ namespace System.Data.OleDb
                         check.ExecuteScalar();
                     }
                 }
-                State = ConnectionState.Open;
             }
             catch (OleDbException) { throw; }
             catch (Exception ex)
@@ -94,7 +91,6 @@ namespace System.Data.OleDb
             if (Workbook != null) Workbook.Dispose();
             Sqlite = null;
             Workbook = null;
-            State = ConnectionState.Closed;
         }
 
         public void Dispose() { Close(); }
@@ -134,7 +130,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public sealed class OleDbTransaction : IDisposable
+    public sealed class OleDbTransaction
     {
         internal readonly SqliteTransaction Sqlite;
 
@@ -142,7 +138,6 @@ namespace System.Data.OleDb
 
         public void Commit() { Sqlite.Commit(); }
         public void Rollback() { Sqlite.Rollback(); }
-        public void Dispose() { Sqlite.Dispose(); }
     }
 
     public sealed class OleDbParameter
@@ -161,7 +156,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public sealed class OleDbCommand : IDisposable
+    public sealed class OleDbCommand
     {
         const string DateFormat = "yyyy-MM-dd HH:mm:ss";
         static readonly Regex Placeholder = new Regex(@"@\w+");
@@ -177,15 +172,12 @@ namespace System.Data.OleDb
         public OleDbTransaction Transaction { get; set; }
         public OleDbParameterCollection Parameters { get; private set; }
 
-        public OleDbCommand() : this(null, null) { }
         public OleDbCommand(string commandText, OleDbConnection connection)
         {
             CommandText = commandText;
             Connection = connection;
             Parameters = new OleDbParameterCollection();
         }
-
-        public void Dispose() { }
 
         public int ExecuteNonQuery()
         {
@@ -382,7 +374,7 @@ namespace System.Data.OleDb
     }
 
     /// <summary>A forward-only reader over the rows a command returned.</summary>
-    public sealed class OleDbDataReader : IDisposable
+    public sealed class OleDbDataReader
     {
         readonly string[] names;
         readonly List<object[]> rows;
@@ -414,8 +406,5 @@ namespace System.Data.OleDb
                 throw new IndexOutOfRangeException(name);
             }
         }
-
-        public void Close() { }
-        public void Dispose() { }
     }
 }
