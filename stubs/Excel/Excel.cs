@@ -6,6 +6,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using ClosedXML.Excel;
+using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Spreadsheet;
 
 namespace Microsoft.Office.Interop.Excel
 {
@@ -83,7 +85,19 @@ namespace Microsoft.Office.Interop.Excel
             object Converter = null, object AddToMru = null, object Local = null, object CorruptLoad = null)
         {
             string path = Path.GetFullPath(Filename);
-            Workbook workbook = new Workbook(new XLWorkbook(path), path);
+            // A <patternFill/> without patternType is valid (openpyxl writes one) and means no fill,
+            // but ClosedXML 0.95.4 cannot save a workbook that holds one: it is given "none" here.
+            MemoryStream stream = new MemoryStream();
+            using (FileStream file = File.OpenRead(path))
+                file.CopyTo(stream);
+            using (SpreadsheetDocument document = SpreadsheetDocument.Open(stream, true))
+            {
+                WorkbookStylesPart styles = document.WorkbookPart.WorkbookStylesPart;
+                if (styles != null)
+                    foreach (PatternFill fill in styles.Stylesheet.Descendants<PatternFill>())
+                        if (fill.PatternType == null) fill.PatternType = PatternValues.None;
+            }
+            Workbook workbook = new Workbook(new XLWorkbook(stream), path);
             items.Add(workbook);
             return workbook;
         }

@@ -8,6 +8,8 @@ using BIZ;
 using ClosedXML.Excel;
 using DAL;
 using DATA;
+using DocumentFormat.OpenXml.Packaging;
+using PatternFill = DocumentFormat.OpenXml.Spreadsheet.PatternFill;
 using insurance_UI.Forms;
 using Telerik.WinControls.UI;
 using UI;
@@ -164,6 +166,9 @@ namespace Insurance.Tests
                             sheet.Cell(r + 1, c + 1).SetValue(cells[r][c]);
                     book.SaveAs(file);
                 }
+                // As openpyxl writes it: the first fill is a <patternFill/> without patternType.
+                using (SpreadsheetDocument document = SpreadsheetDocument.Open(file, true))
+                    document.WorkbookPart.WorkbookStylesPart.Stylesheet.Descendants<PatternFill>().First().PatternType = null;
 
                 MyUserControl screen = (MyUserControl)main.OpenScreen(5);
                 WhileModal<Form>(() => screen.btnUpdateWage.PerformClick(), f => PickFile(f, file));
