@@ -455,12 +455,14 @@ namespace UI
                 try
                 {
                     // btnResult starts as Yes, so every edit without a No answer deletes the
-                    // record and its unpaid instalments by the old number and adds them again.
+                    // record and its unpaid instalments by the old number and adds them again; a
+                    // changed number takes the paid ones with it too.
                     // The deletes run as their own calls before AddFullInsLife, so if the add
                     // throws, they have already run.
                     if (btnResult == DialogResult.Yes)
                     {
-                        WageDAL.DelWage(Item.InsID);
+                        if (Item.InsID == insPerson.InsID) WageDAL.DelWage(Item.InsID);
+                        else WageDAL.DelAllWage(Item.InsID);
                         insurancePersonDAL.DelInsPerson(Item.InsID);
                         TransactioninsoranceBIZ.AddFullInsLife(insPerson, InsLife, lWage);
                     }

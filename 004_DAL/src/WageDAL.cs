@@ -145,6 +145,22 @@ namespace DAL
             }
         }
         /// <summary>
+        /// Removes every instalment of a policy, paid or not.
+        /// </summary>
+        public static void DelAllWage(string InsID)
+        {
+            using (OleDbConnection con = new OleDbConnection(SetAccessDAL.Default.cnnstring))
+            {
+                OleDbCommand com = con.CreateCommand();
+                com.CommandText = "delete from Wage where InsID=@InsID";
+                com.CommandType = CommandType.Text;
+                com.Parameters.AddWithValue("@InsID", InsID ?? "");
+                con.Open();
+                com.ExecuteNonQuery();
+                con.Close();
+            }
+        }
+        /// <summary>
         /// Applies imported receipt rows. A row whose policy and maturity date match no record goes
         /// to fail, and any other goes to succeed, by its RowID. Both lists start empty and are
         /// always set, even when the input is empty.

@@ -167,6 +167,15 @@ namespace Insurance.Tests
                 Assert.Equal(wages.Count, wages.Select(w => w.Maturity_Date).Distinct().Count());
                 Assert.All(wages.Skip(1), w => Assert.Equal(60000, w.Wage));
                 Assert.Equal(Persian(new PersianCalendar().AddMonths(paid.Maturity_Date, 3)), wages[1].MtDate);
+
+                // A new number, with Yes to the prompt, takes the paid instalment of the old one too.
+                PolicyDialog(() => list.btneditInsLife1_Click(null, EventArgs.Empty), form =>
+                {
+                    Ui.Get<MyTextBox>(form, "txtID").Text = "2002";
+                    Ui.Click(form, "btnAdd_Click");
+                });
+                Assert.Empty(WageDAL.GetAWage("1001"));
+                Assert.NotEmpty(WageDAL.GetAWage("2002"));
             }
         }
 
@@ -262,6 +271,9 @@ namespace Insurance.Tests
             using (main)
             {
                 AddPolicy(list, "1001", contactId);
+                WageDATA paid = WageDAL.GetAWage("1001")[0];
+                paid.Receipt_Date = DateTime.Today;
+                WageDAL.UpdateWage(paid);
 
                 RadMessageBox.Answer = DialogResult.No;
                 list.btnInsLife1_Click(null, EventArgs.Empty);
@@ -273,6 +285,7 @@ namespace Insurance.Tests
                 Assert.Equal(0, Grid(list).RowCount);
                 Assert.Empty(InsLife_DAL.getAllInsLife());
                 Assert.Empty(insurancePersonDAL.AllInsurancePerson());
+                Assert.Empty(WageDAL.GetAllWage());
 
                 list.btnInsLife1_Click(null, EventArgs.Empty);
                 Assert.Equal("سطری برای حذف وجود ندارد.", Ui.Status());

@@ -359,9 +359,10 @@ namespace UI.usercontrol
                     {
                         try
                         {
-                            // The database delete runs first. If it fails, the list is left
-                            // unchanged and the error shows in the status bar.
+                            // The database delete runs first, the policy's instalments with it. If
+                            // it fails, the list is left unchanged and the error shows in the status bar.
                             DAL.insurancePersonDAL.DelInsPerson(lInsLife.InsID);
+                            DAL.WageDAL.DelAllWage(lInsLife.InsID);
                         }
                         catch
                         {
