@@ -489,16 +489,16 @@ namespace Insurance.Tests
         {
             List<SettingUserDATA> all = SettingUserDAL.GetAllSettingUser();
             Assert.Equal(Enumerable.Range(1, 19), all.Select(s => s.SetID).OrderBy(i => i));
-            Assert.All(all, s => Assert.True(s.ShowPermission && s.UpdatePermission));
+            Assert.All(all, s => Assert.False(s.ShowPermission || s.UpdatePermission));
 
             List<SettingUserDATA> edit = all.Where(s => s.SetID == 3 || s.SetID == 16).OrderBy(s => s.SetID).ToList();
-            edit[0].ShowPermission = false;
-            edit[0].UpdatePermission = false;
-            edit[1].UpdatePermission = false;
+            edit[0].ShowPermission = true;
+            edit[0].UpdatePermission = true;
+            edit[1].ShowPermission = true;
             SettingUserDAL.EditSettingUser(edit);
             all = SettingUserDAL.GetAllSettingUser();
-            Assert.Equal(new[] { 3, 16 }, all.Where(s => !s.UpdatePermission).Select(s => s.SetID).OrderBy(i => i));
-            Assert.Equal(new[] { 3 }, all.Where(s => !s.ShowPermission).Select(s => s.SetID));
+            Assert.Equal(new[] { 3, 16 }, all.Where(s => s.ShowPermission).Select(s => s.SetID).OrderBy(i => i));
+            Assert.Equal(new[] { 3 }, all.Where(s => s.UpdatePermission).Select(s => s.SetID));
             Assert.Equal("کاربران", all.Single(s => s.SetID == 16).NameForm);
         }
 

@@ -1,8 +1,12 @@
 using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DAL;
 using DATA;
+using Microsoft.CSharp;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using UI;
@@ -71,38 +75,78 @@ namespace Insurance.Tests
             }
         }
 
+        /// <summary>
+        /// A start of the program with its own config file: a small program beside a copy of
+        /// Insurance.exe, run in a new process, prints the settings it starts with, then runs the code.
+        /// </summary>
+        static string[] Restart(string code)
+        {
+            string bin = AppDomain.CurrentDomain.BaseDirectory, dir = Path.Combine(Path.GetTempPath(), "ins-restart");
+            Directory.CreateDirectory(dir);
+            File.Copy(Path.Combine(bin, "Insurance.exe"), Path.Combine(dir, "Insurance.exe"), true);
+            File.Copy(Path.Combine(bin, "Insurance.exe.config"), Path.Combine(dir, "restart.exe.config"), true);
+            CompilerParameters options = new CompilerParameters(new[] { Path.Combine(dir, "Insurance.exe"), "System.dll", "System.Configuration.dll" }, Path.Combine(dir, "restart.exe")) { GenerateExecutable = true };
+            CompilerResults compiled = new CSharpCodeProvider().CompileAssemblyFromSource(options, "class Restart { static void Main() { System.Console.Write(" +
+                "DAL.SetAccessDAL.Default.cnnstring + \"|\" + UI.Setting.Default.Port + \"|\" + UI.Setting.Default.License); " + code + " } }");
+            Assert.Empty(compiled.Errors);
+            using (Process process = Process.Start(new ProcessStartInfo("mono", "restart.exe") { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return output.Split('|');
+            }
+        }
+
+        [Fact]
+        public void SavedSettingsSurviveARestart()
+        {
+            // A raised capacity, then the database file and the modem port saved as their forms save them.
+            Restart("UI.Setting.Default.License = 7; UI.Setting.Default.Save();");
+            Restart("DAL.SetAccessDAL.Default.cnnstring = \"Data Source=other.mdb;\"; DAL.SetAccessDAL.Default.Save(); UI.Setting.Default.Port = \"/dev/ttyUSB0\"; UI.Setting.Default.Save();");
+            string[] saved = Restart("DAL.SetAccessDAL.Default.Reset(); UI.Setting.Default.Reset();");
+            Assert.Equal(new[] { "Data Source=other.mdb;", "/dev/ttyUSB0", "7" }, saved);
+        }
+
         [Fact]
         public void MainUserChangesClientRightsAndClientSeesOnlyGrantedScreens()
         {
             TestDb.Fresh();
+            // The shipped database grants the client no screen.
+            using (MainForm client = Shown(Ui.LogIn("client", "client")))
+            {
+                ToolStripItem[] screens = Ui.Get<MenuStrip>(client, "menuStrip1").Items.Cast<ToolStripMenuItem>()
+                    .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Where(i => i.Tag is int).ToArray();
+                Assert.NotEmpty(screens);
+                Assert.All(screens, i => Assert.False(i.Enabled));
+                Assert.Null(client.OpenScreen(1));
+                Assert.Equal("دسترسی به این بخش برای کاربر تعریف نشده است.", Ui.Status());
+            }
+
             using (MainForm main = Shown(Ui.LogIn("admin", "admin")))
             {
                 uc_User users = (uc_User)main.OpenScreen(16);
-                RadRadioButton[] all = new[] { "Contact", "Group", "InsoranceType", "InsoranceLife", "Wage", "Archive", "Chart", "Send", "Recive", "Device", "SetSms", "dateBase", "SetSoft", "Soft", "User", "Reminder", "chartSms", "SingleSms" }
-                    .SelectMany(n => new[] { "rbShow" + n, "rbUpdate" + n }).Concat(new[] { "rbShowDetail", "rbUpdatedateil" })
-                    .Select(n => Ui.Get<RadRadioButton>(users, n)).ToArray();
-                foreach (RadRadioButton rb in all) rb.IsChecked = false;
-                // Groups: show only; users: show and update; the rest: nothing.
-                Ui.Get<RadRadioButton>(users, "rbShowGroup").IsChecked = true;
-                Ui.Get<RadRadioButton>(users, "rbUpdateUser").IsChecked = true;
+                Assert.False(Ui.Get<RadRadioButton>(users, "rbShowContact").IsChecked || Ui.Get<RadRadioButton>(users, "rbUpdateContact").IsChecked);
+                // Contacts: show only; groups: show and update; the rest: nothing.
+                Ui.Get<RadRadioButton>(users, "rbShowContact").IsChecked = true;
+                Ui.Get<RadRadioButton>(users, "rbUpdateGroup").IsChecked = true;
                 Ui.Click(users, "btnSavelevelAccess_Click");
                 Assert.Equal("تنطیمات دسترسی برای کاربر با موفقیت انجام شد.", Ui.Status());
             }
 
             using (MainForm client = Shown(Ui.LogIn("client", "client")))
             {
+                MokhatabList contacts = (MokhatabList)client.OpenScreen(1);
+                Assert.False(contacts.btnAddMokhatab.Enabled);
+                Assert.False(contacts.btnEditMokhatab.Enabled);
+                Assert.False(contacts.btnDeleteMokhatab.Enabled);
+
                 GroupList groups = (GroupList)client.OpenScreen(2);
-                Assert.NotNull(groups);
-                Assert.False(groups.btnAddGroup1.Enabled);
-                Assert.False(groups.myButton2.Enabled);
-                Assert.False(groups.DeleteGroup1.Enabled);
+                Assert.True(groups.btnAddGroup1.Enabled);
+                Assert.True(groups.myButton2.Enabled);
+                Assert.True(groups.DeleteGroup1.Enabled);
 
-                uc_User users = (uc_User)client.OpenScreen(16);
-                Assert.True(users.btnSaveClient.Enabled);
-
-                Assert.Null(client.OpenScreen(13));
-                Assert.Null(client.OpenScreen(1));
-                Assert.Equal("دسترسی به این بخش برای کاربر تعریف نشده است.", Ui.Status());
+                Assert.Null(client.OpenScreen(16));
+                Assert.Null(client.OpenScreen(4));
             }
         }
 
