@@ -26,10 +26,10 @@ namespace BIZ.Classes
                     try { GroupDAL.AddGroup(group, cnn, command); }
                     catch (OleDbException ex)
                     {
-                        // Other OLE DB errors are swallowed here and the code moves on to the next
-                        // step.
+                        // Other OLE DB errors go on to the outer handler, which rolls back.
                         if (ex.ErrorCode == unchecked((int)0x80004005))
                             throw new Exception("از وارد کردن گروه تکراری خودداری کنید.");
+                        throw;
                     }
                     catch (Exception)
                     {
@@ -43,6 +43,7 @@ namespace BIZ.Classes
                     {
                         if (ex.ErrorCode == unchecked((int)0x80004005))
                             throw new Exception("از وارد کردن مخاطب تکراری خودداری کنید.");
+                        throw;
                     }
                     catch (Exception)
                     {
@@ -89,6 +90,7 @@ namespace BIZ.Classes
                     {
                         if (ex.ErrorCode == unchecked((int)0x80004005))
                             throw new Exception("از وارد کردن گروه تکراری خودداری کنید.");
+                        throw;
                     }
                     catch (Exception)
                     {
@@ -102,6 +104,7 @@ namespace BIZ.Classes
                     {
                         if (ex.ErrorCode == unchecked((int)0x80004005))
                             throw new Exception("از وارد کردن مخاطب تکراری خودداری کنید.");
+                        throw;
                     }
                     catch (Exception)
                     {

@@ -28,6 +28,7 @@ namespace BIZ.Classes
                     {
                         if (ex.ErrorCode == unchecked((int)0x80004005))
                             throw new Exception("از درج پیامک تکراری خودداری کنید.");
+                        throw;
                     }
                     catch (Exception)
                     {
@@ -41,6 +42,7 @@ namespace BIZ.Classes
                     {
                         if (ex.ErrorCode == unchecked((int)0x80004005))
                             throw new Exception("از وارد کردن مخاطب تکراری خودداری کنید.");
+                        throw;
                     }
                     catch (Exception)
                     {
@@ -95,6 +97,7 @@ namespace BIZ.Classes
                     {
                         if (ex.ErrorCode == unchecked((int)0x80004005))
                             throw new Exception("از درج پیامک تکراری خودداری کنید.");
+                        throw;
                     }
                     catch (Exception)
                     {
@@ -107,6 +110,7 @@ namespace BIZ.Classes
                     {
                         if (ex.ErrorCode == unchecked((int)0x80004005))
                             throw new Exception("از وارد کردن مخاطب تکراری خودداری کنید.");
+                        throw;
                     }
                     catch (Exception)
                     {
