@@ -457,14 +457,11 @@ namespace UI
                     // btnResult starts as Yes, so every edit without a No answer deletes the
                     // record and its unpaid instalments by the old number and adds them again; a
                     // changed number takes the paid ones with it too.
-                    // The deletes run as their own calls before AddFullInsLife, so if the add
-                    // throws, they have already run.
+                    // The deletes run inside AddFullInsLife's transaction, so a failed add keeps
+                    // the old record.
                     if (btnResult == DialogResult.Yes)
                     {
-                        if (Item.InsID == insPerson.InsID) WageDAL.DelWage(Item.InsID);
-                        else WageDAL.DelAllWage(Item.InsID);
-                        insurancePersonDAL.DelInsPerson(Item.InsID);
-                        TransactioninsoranceBIZ.AddFullInsLife(insPerson, InsLife, lWage);
+                        TransactioninsoranceBIZ.AddFullInsLife(insPerson, InsLife, lWage, Item.InsID);
                     }
                     else { TransactioninsoranceBIZ.editFullInsLife(insPerson, InsLife, lWage, Item.InsID); }
                 }

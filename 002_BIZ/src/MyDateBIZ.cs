@@ -45,8 +45,8 @@ namespace BIZ
         {
             var pc = new PersianCalendar();
             string[] pdate = date.Split('/');
-            // The year is always set to 1404, whatever the input holds.
-            pdate[0] = "1404";
+            // As for the start, the year in the input is replaced by the current Persian year.
+            pdate[0] = pc.GetYear(DateTime.Now).ToString();
             int year = int.Parse(pdate[0]);
             int month = int.Parse(pdate[1]);
             int day = int.Parse(pdate[2]);

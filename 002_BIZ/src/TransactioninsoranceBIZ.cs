@@ -9,9 +9,11 @@ namespace BIZ
     {
         /// <summary>
         /// Saves the insured person, the policy and its commission rows as one unit. Returns the id
-        /// from the person insert, or 0 if that insert threw an OleDbException.
+        /// from the person insert; any failure rolls the whole unit back and is thrown. With
+        /// oldInsID, the policy saved under that number is removed first in the same unit: its
+        /// unpaid commission rows when the number stays, all of them when it changes.
         /// </summary>
-        public static int AddFullInsLife(InsurancePersonDATA insPerson, InsuranceLifeDATA InsLife, List<WageDATA> lWage)
+        public static int AddFullInsLife(InsurancePersonDATA insPerson, InsuranceLifeDATA InsLife, List<WageDATA> lWage, string oldInsID = null)
         {
             int personID = 0;
             OleDbTransaction trn;
@@ -23,22 +25,27 @@ namespace BIZ
 
                 try
                 {
+                    if (oldInsID != null)
+                    {
+                        if (oldInsID == insPerson.InsID) WageDAL.DelWage(oldInsID, trn);
+                        else WageDAL.DelAllWage(oldInsID, trn);
+                        insurancePersonDAL.DelInsPerson(oldInsID, trn);
+                    }
                     // Runs first so a personID is returned only when the person insert succeeded.
-                    personID = insurancePersonDAL.addinsurancePerson(insPerson);
+                    personID = insurancePersonDAL.addinsurancePerson(insPerson, trn);
                     try
                     {
-                        InsLife_DAL.AddInsLife(InsLife);
+                        InsLife_DAL.AddInsLife(InsLife, trn);
                     }
                     catch
                     {
-                        // Any failure here becomes a plain Exception, which the OleDbException
-                        // handler below does not catch, so no rollback runs here and the
-                        // connection is left open.
+                        // Any failure here becomes a plain Exception, which the last handler below
+                        // rolls back.
                         throw new Exception("درج بیمه شونده انجام نشد");
                     }
                     try
                     {
-                        WageDAL.AddWage(lWage);
+                        WageDAL.AddWage(lWage, trn);
                     }
                     catch
                     {
@@ -48,15 +55,23 @@ namespace BIZ
                 }
                 catch (OleDbException ex)
                 {
-                    // This HRESULT is read as a duplicate policy number; the throw happens before
-                    // Rollback, so that call is reached only for other OLE DB errors.
+                    // This HRESULT is read as a duplicate policy number.
+                    trn.Rollback();
                     if (ex.ErrorCode == unchecked((int)0x80004005))
                         throw new Exception("در رابطه با این شماره بیمه قبلا اطلاعاتی در پایگاه داده ثبت شده است \n لطفا از درج موارد تکراری خودداری کنید");
+                    throw;
+                }
+                catch (Exception)
+                {
                     trn.Rollback();
+                    throw;
+                }
+                finally
+                {
+                    cnn.Close();
                 }
 
             }
-            cnn.Close();
             return personID;
         }
 
@@ -76,10 +91,10 @@ namespace BIZ
 
                 try
                 {
-                    insurancePersonDAL.editInsurencePerson(insPerson);
+                    insurancePersonDAL.editInsurencePerson(insPerson, trn);
                 try
                 {
-                    InsLife_DAL.EditInsLife(InsLife);
+                    InsLife_DAL.EditInsLife(InsLife, trn);
                 }
                 catch
                 {
@@ -87,10 +102,10 @@ namespace BIZ
                 }
                 // Old commission rows go first so the insert below cannot collide with them; an
                 // empty lWage leaves the policy with none.
-                WageDAL.DelWage(InsLife.InsID);
+                WageDAL.DelWage(InsLife.InsID, trn);
                 try
                 {
-                    WageDAL.AddWage(lWage);
+                    WageDAL.AddWage(lWage, trn);
                 }
                 catch
                 {
@@ -100,13 +115,22 @@ namespace BIZ
                 }
                 catch (OleDbException ex)
                 {
+                    trn.Rollback();
                     if (ex.ErrorCode == unchecked((int)0x80004005))
                         throw new Exception("در رابطه با این شماره بیمه قبلا اطلاعاتی در پایگاه داده ثبت شده است \n لطفا از درج موارد تکراری خودداری کنید");
+                    throw;
+                }
+                catch (Exception)
+                {
                     trn.Rollback();
+                    throw;
+                }
+                finally
+                {
+                    cnn.Close();
                 }
 
             }
-            cnn.Close();
         }
     }
 }

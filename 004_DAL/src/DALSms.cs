@@ -82,7 +82,7 @@ namespace DAL
                 cmd.Parameters.AddWithValue("@EndDateTime", newSms.EndDateTime);
             cmd.Parameters.AddWithValue("@TypeSendID", newSms.TypeSendID);
             cmd.Parameters.AddWithValue("@Comment", newSms.Comment);
-            cmd.Parameters.AddWithValue("@EveryTimeSend", newSms.EverytimeSend);
+            cmd.Parameters.AddWithValue("@EveryTimeSend", (object)newSms.EverytimeSend ?? DBNull.Value);
             cmd.Parameters.AddWithValue("@SmsDelay", newSms.SmsDelay);
             cmd.Parameters.AddWithValue("@TermDate", newSms.TermDate);
             cmd.ExecuteNonQuery();
@@ -120,7 +120,7 @@ namespace DAL
                 cmd.Parameters.AddWithValue("@EndDateTime", editSms.EndDateTime);
             cmd.Parameters.AddWithValue("@TypeSendID", editSms.TypeSendID);
             cmd.Parameters.AddWithValue("@Comment", editSms.Comment);
-            cmd.Parameters.AddWithValue("@EveryTimeSend", editSms.EverytimeSend);
+            cmd.Parameters.AddWithValue("@EveryTimeSend", (object)editSms.EverytimeSend ?? DBNull.Value);
             cmd.Parameters.AddWithValue("@SmsDelay", editSms.SmsDelay);
             cmd.Parameters.AddWithValue("@TermDate", editSms.TermDate);
             // Added last because the WHERE placeholder comes last in the text.

@@ -20,8 +20,8 @@ namespace DAL
     {
         public static string connectionString;
         /// <summary>
-        /// Created once when the type is first used; ExcelColoring quits it, so a second colouring
-        /// call in the same process works on a closed instance.
+        /// Created when the type is first used; ExcelColoring quits it and puts a new one in its
+        /// place for the next call.
         /// </summary>
         public static Excel._Application excelApp = new Excel.Application();
 
@@ -124,6 +124,7 @@ namespace DAL
 
                             }
                         }
+                        reader.Close();
                     }
                     oleDbConnection.Close();
                 }
@@ -219,6 +220,7 @@ namespace DAL
                 excelApp.DisplayAlerts = true;
                 excelApp.Quit();
                 Marshal.ReleaseComObject(excelApp.Workbooks);
+                excelApp = new Excel.Application();
                 oleDbConnection.Close();
             }
         }

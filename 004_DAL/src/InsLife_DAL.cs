@@ -7,16 +7,18 @@ using DATA;
 namespace DAL
 {
     /// <summary>
-    /// Data access for Insurence_Life; every method opens and closes its own connection.
+    /// Data access for Insurence_Life; every method opens and closes its own connection, and the add
+    /// and edit run on a caller's transaction when one is given.
     /// </summary>
     public static class InsLife_DAL
     {
-        public static void AddInsLife(InsuranceLifeDATA InsLife)
+        public static void AddInsLife(InsuranceLifeDATA InsLife, OleDbTransaction trn = null)
         {
             using (OleDbConnection conn = new OleDbConnection(SetAccessDAL.Default.cnnstring))
             {
 
-                OleDbCommand cmd = conn.CreateCommand();
+                OleDbCommand cmd = trn == null ? conn.CreateCommand() : trn.Connection.CreateCommand();
+                cmd.Transaction = trn;
                 // The column list is explicit, so parameter order must follow it because OleDb
                 // binds by position.
                 cmd.CommandText = "insert into Insurence_Life " +
@@ -60,12 +62,13 @@ namespace DAL
                 conn.Close();
             }
         }
-        public static void EditInsLife(InsuranceLifeDATA InsLife)
+        public static void EditInsLife(InsuranceLifeDATA InsLife, OleDbTransaction trn = null)
         {
             using (OleDbConnection conn = new OleDbConnection(SetAccessDAL.Default.cnnstring))
             {
 
-                OleDbCommand cmd = conn.CreateCommand();
+                OleDbCommand cmd = trn == null ? conn.CreateCommand() : trn.Connection.CreateCommand();
+                cmd.Transaction = trn;
 
 
                 // Start and end times are cut to the date alone before saving, so edits drop any

@@ -135,7 +135,8 @@ namespace DAL
                   SetDAL.Default.Name = unkownmokhatab;
                   SetDAL.Default.Save();
                   // The registration time is cut down to the minute; seconds are set to 0.
-                  DateTime date1 = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, 0); ;
+                  DateTime now = DateTime.Now;
+                  DateTime date1 = new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, 0); ;
                      // The placeholder uses the name for both first and last name, stores the
                      // sender's number in Mobile1, and sets EnableSms to false.
                      MokhatabDATA addedsanduqDATA = new MokhatabDATA(maxid, unkownmokhatab, unkownmokhatab, "", "", false, "", "", "", "", newrecievesms.Mobile, "", "", "", "", date1, false);

@@ -191,8 +191,9 @@ namespace DAL
                string timeNow = DateTime.Now.ToShortTimeString();
                OleDbCommand cmd = cnn.CreateCommand();
                cmd.CommandType = System.Data.CommandType.Text;
-               cmd.CommandText = "select * from SmallTimer_tb where (DateTimeSend<@DateTimeSend And StateSendID=1) Or (DateTimeSend<@DateTimeSend And StateSendID=3)";
+               cmd.CommandText = "select * from SmallTimer_tb where ((DateTimeSend<@DateTimeSend And StateSendID=1) Or (DateTimeSend<@DateTimeSend And StateSendID=3)) And StopSms=@StopSms";
                cmd.Parameters.AddWithValue("@DateTimeSend", d);
+               cmd.Parameters.AddWithValue("@StopSms", stopSms);
                
                cnn.Open();
                OleDbDataReader dr = cmd.ExecuteReader();
@@ -206,7 +207,7 @@ namespace DAL
                    DateTime? dtSendreal = (dr["DateTimeSendreal"] == DBNull.Value) ? null : (DateTime?)dr["DateTimeSendreal"];
                    bool? stop = (dr["StopSms"] == DBNull.Value) ? false : (bool?)dr["StopSms"];
                    SmallTimerDATA data = new SmallTimerDATA(Convert.ToInt32(dr["SmsID"]), Convert.ToInt32(dr["ContactID"]), dr["FirstName"].ToString(), dr["LastName"].ToString(), dr["Mobile"].ToString(), dr["TextSms"].ToString(), Convert.ToDateTime(dtSend), dtSendreal, dr["MessengerTitle"].ToString(), state, dr["TitleSms"].ToString(), dr["TypeSend"].ToString(), stop, smsDelay);
-                   if (dtDelay.CompareTo(SetAccessDAL.Default.DelaySms) <= 0 && dtsend.ToShortTimeString() == timeNow)
+                   if (double.TryParse(SetAccessDAL.Default.DelaySms, out double maxDelay) && (dtNow - dtsend).TotalDays <= maxDelay && Convert.ToDateTime(dr["DateTimeSend"]).ToShortTimeString() == timeNow)
                    {
 
                        listData.Add(data);

@@ -4,6 +4,7 @@ using System.Data.OleDb;
 using DATA;
 using System.Data.SqlClient;
 using System.Collections.Generic;
+using System.Globalization;
 namespace DAL
 {
    /// <summary>
@@ -73,11 +74,12 @@ namespace DAL
         /// Inserts every record over one open connection, reusing a single command; Receipt_Date is
         /// not set, so new rows start as unpaid.
         /// </summary>
-        public static void AddWage(List<WageDATA>lWage)
+        public static void AddWage(List<WageDATA>lWage, OleDbTransaction trn = null)
         {
             using (OleDbConnection con = new OleDbConnection(SetAccessDAL.Default.cnnstring))
             {
-                OleDbCommand com = con.CreateCommand();
+                OleDbCommand com = trn == null ? con.CreateCommand() : trn.Connection.CreateCommand();
+                com.Transaction = trn;
                 com.CommandText = "insert into Wage (InsID, Person_ID, Maturity_Date, Wage , Agent_Name,EnableSms) " +
                     " values (@InsID, @Person_ID, @Maturity_Date, @Wage , @Agent_Name,@EnableSms)";
                 com.CommandType = CommandType.Text;
@@ -131,11 +133,12 @@ namespace DAL
         /// <summary>
         /// Removes only the unpaid instalments of a policy; rows with a receipt date are kept.
         /// </summary>
-        public static void DelWage(string InsID)
+        public static void DelWage(string InsID, OleDbTransaction trn = null)
         {
             using (OleDbConnection con = new OleDbConnection(SetAccessDAL.Default.cnnstring))
             {
-                OleDbCommand com = con.CreateCommand();
+                OleDbCommand com = trn == null ? con.CreateCommand() : trn.Connection.CreateCommand();
+                com.Transaction = trn;
                 com.CommandText = "delete from Wage where " + "InsID=@InsID" + " and "+"((Receipt_Date) Is Null)";
                 com.CommandType = CommandType.Text;
                 com.Parameters.AddWithValue("@InsID", InsID ?? "");
@@ -147,11 +150,12 @@ namespace DAL
         /// <summary>
         /// Removes every instalment of a policy, paid or not.
         /// </summary>
-        public static void DelAllWage(string InsID)
+        public static void DelAllWage(string InsID, OleDbTransaction trn = null)
         {
             using (OleDbConnection con = new OleDbConnection(SetAccessDAL.Default.cnnstring))
             {
-                OleDbCommand com = con.CreateCommand();
+                OleDbCommand com = trn == null ? con.CreateCommand() : trn.Connection.CreateCommand();
+                com.Transaction = trn;
                 com.CommandText = "delete from Wage where InsID=@InsID";
                 com.CommandType = CommandType.Text;
                 com.Parameters.AddWithValue("@InsID", InsID ?? "");
@@ -178,10 +182,11 @@ namespace DAL
                     string receiptdate; string maturitydate;
                     // An unparsable date makes Convert.ToDateTime throw, and that aborts the loop,
                     // leaving earlier rows already updated.
-                    receiptdate = Convert.ToDateTime(lexcel[i].Receipt_Date_Exc).Date.ToShortDateString();
-                    maturitydate = Convert.ToDateTime(lexcel[i].Maturity_Date_Exc).Date.ToShortDateString();
-                    // The dates are put into the SQL as # literals rather than parameters, so only
-                    // @Wage, @Agent_Name and @InsID bind, in that order.
+                    receiptdate = Convert.ToDateTime(lexcel[i].Receipt_Date_Exc).Date.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                    maturitydate = Convert.ToDateTime(lexcel[i].Maturity_Date_Exc).Date.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+                    // The dates are put into the SQL as # literals, which Access reads month first
+                    // whatever the culture, rather than parameters, so only @Wage, @Agent_Name and
+                    // @InsID bind, in that order.
                     com.CommandText = "UPDATE Wage SET Receipt_Date = #" + receiptdate + "# , Wage =@Wage " +
                          " , Agent_Name = @Agent_Name" +
                          " WHERE ( InsID=@InsID" + "  AND (Maturity_Date=# " + maturitydate + "#))";
@@ -218,7 +223,7 @@ namespace DAL
             using (OleDbConnection con = new OleDbConnection(SetAccessDAL.Default.cnnstring))
             {
                 OleDbCommand com = con.CreateCommand();
-                string matdate = Convert.ToDateTime(wage.Maturity_Date).ToShortDateString();
+                string matdate = Convert.ToDateTime(wage.Maturity_Date).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                 com.CommandText = "update Wage set Receipt_Date =@1 "+
                                  " where (InsID =@InsID "+
                                  " and Maturity_Date =#"+matdate+"# )";

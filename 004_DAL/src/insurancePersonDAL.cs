@@ -39,7 +39,7 @@ namespace DAL
         /// <summary>
         /// اضافه کردن بیمه و شماره ساریال بیمه فرد و تاریخ ثبت
         /// </summary>
-        public static int addinsurancePerson(InsurancePersonDATA insurancePerson)
+        public static int addinsurancePerson(InsurancePersonDATA insurancePerson, OleDbTransaction trn = null)
         {
             // Adds one row and returns the ID it was given, which is one more than the current
             // largest ID.
@@ -64,7 +64,9 @@ namespace DAL
                 
             // The connection was closed after the MAX query and is reopened before the insert; a
             // using block lets the same connection be opened again.
-            OleDbCommand command = connectoin.CreateCommand();
+            // With a transaction the insert runs on that transaction's connection.
+            OleDbCommand command = trn == null ? connectoin.CreateCommand() : trn.Connection.CreateCommand();
+            command.Transaction = trn;
 
             command.CommandText = "insert into Insurance_Person (ID ,InsID, DateTimeRegister, PersonID, InsuranceID) values (@ID,@InsID, @DateTimeRegister, @PersonID, @InsuranceID)";
             command.CommandType = CommandType.Text;
@@ -123,17 +125,19 @@ namespace DAL
         }
 
 
+        /// <summary>
+        /// The connection stays open for the caller's reads and closes with the reader.
+        /// </summary>
         public static OleDbDataReader selectAInsurancePerson(string InsID)
         {
-            using (OleDbConnection cnnection = new OleDbConnection(SetAccessDAL.Default.cnnstring))
+            OleDbConnection cnnection = new OleDbConnection(SetAccessDAL.Default.cnnstring);
             {
                 OleDbCommand Command = cnnection.CreateCommand();
                 Command.CommandText = "select * from Insurance_Person  where InsID=@InsID";
 
                 Command.Parameters.AddWithValue("@InsID", InsID);
                 cnnection.Open();
-                OleDbDataReader result = Command.ExecuteReader();
-                cnnection.Close();
+                OleDbDataReader result = Command.ExecuteReader(CommandBehavior.CloseConnection);
                 return result;
             }
         
@@ -143,12 +147,13 @@ namespace DAL
         /// <summary>
         /// Deletes every row with this InsID, not only one.
         /// </summary>
-        public static void DelInsPerson(string InsID)
+        public static void DelInsPerson(string InsID, OleDbTransaction trn = null)
         {
             using ( OleDbConnection cnnection = new OleDbConnection(SetAccessDAL.Default.cnnstring))
             {
             
-            OleDbCommand com = cnnection.CreateCommand();
+            OleDbCommand com = trn == null ? cnnection.CreateCommand() : trn.Connection.CreateCommand();
+            com.Transaction = trn;
             com.CommandText = "delete from Insurance_Person where InsID=@InsID";
             com.CommandType = CommandType.Text;
             com.Parameters.AddWithValue("InsID", InsID);
@@ -163,12 +168,13 @@ namespace DAL
         /// Changes only PersonID, for the row matched by ID; the other fields on the object are
         /// ignored.
         /// </summary>
-        public static void editInsurencePerson(InsurancePersonDATA  insurancePerson)
+        public static void editInsurencePerson(InsurancePersonDATA  insurancePerson, OleDbTransaction trn = null)
         {
 
             using (OleDbConnection cnn=new OleDbConnection(SetAccessDAL.Default.cnnstring))
             {
-                OleDbCommand com=cnn.CreateCommand();
+                OleDbCommand com = trn == null ? cnn.CreateCommand() : trn.Connection.CreateCommand();
+                com.Transaction = trn;
                 com.CommandText="update Insurance_Person set PersonID=@1 where ID =@2";
                 com.CommandType=System.Data.CommandType.Text;
                 // The placeholders are named @1 and @2, but OleDb binds them by position, so

@@ -49,9 +49,11 @@ namespace Microsoft.Office.Interop.Excel
             return new Range(sheet.Range(address));
         }
 
+        /// <summary>Closes the workbooks and ends this instance, as Excel does: it can't be used again.</summary>
         public void Quit()
         {
             workbooks.Close();
+            workbooks.Quit = true;
         }
     }
 
@@ -64,6 +66,8 @@ namespace Microsoft.Office.Interop.Excel
         {
             this.application = application;
         }
+
+        internal bool Quit;
 
         internal Workbook Active { get { return items.Count == 0 ? null : items[items.Count - 1]; } }
 
@@ -84,6 +88,8 @@ namespace Microsoft.Office.Interop.Excel
             object Origin = null, object Delimiter = null, object Editable = null, object Notify = null,
             object Converter = null, object AddToMru = null, object Local = null, object CorruptLoad = null)
         {
+            if (Quit)
+                throw new System.Runtime.InteropServices.COMException("The object invoked has disconnected from its clients.");
             string path = Path.GetFullPath(Filename);
             // A <patternFill/> without patternType is valid (openpyxl writes one) and means no fill,
             // but ClosedXML 0.95.4 cannot save a workbook that holds one: it is given "none" here.

@@ -106,7 +106,7 @@ namespace System.Data.OleDb
         /// </summary>
         public OleDbTransaction BeginTransaction()
         {
-            return new OleDbTransaction(Sqlite.BeginTransaction(IsolationLevel.ReadCommitted));
+            return new OleDbTransaction(Sqlite.BeginTransaction(IsolationLevel.ReadCommitted), this);
         }
 
         /// <summary>Lists the worksheets of an Excel workbook as "Name$" in column 2 (TABLE_NAME).</summary>
@@ -133,8 +133,9 @@ namespace System.Data.OleDb
     public sealed class OleDbTransaction
     {
         internal readonly SqliteTransaction Sqlite;
+        public OleDbConnection Connection { get; private set; }
 
-        internal OleDbTransaction(SqliteTransaction sqlite) { Sqlite = sqlite; }
+        internal OleDbTransaction(SqliteTransaction sqlite, OleDbConnection connection) { Sqlite = sqlite; Connection = connection; }
 
         public void Commit() { Sqlite.Commit(); }
         public void Rollback() { Sqlite.Rollback(); }
@@ -172,6 +173,8 @@ namespace System.Data.OleDb
         public OleDbTransaction Transaction { get; set; }
         public OleDbParameterCollection Parameters { get; private set; }
 
+        OleDbDataReader open;
+
         public OleDbCommand(string commandText, OleDbConnection connection)
         {
             CommandText = commandText;
@@ -187,13 +190,27 @@ namespace System.Data.OleDb
         public object ExecuteScalar()
         {
             OleDbDataReader reader = ExecuteReader();
-            return reader.Read() ? reader[0] : null;
+            object value = reader.Read() ? reader[0] : null;
+            reader.Close();
+            return value;
         }
 
-        public OleDbDataReader ExecuteReader()
+        /// <summary>
+        /// As OLE DB's, a reader reads only while its connection is open, and a command has one
+        /// open reader at a time; CloseConnection closes the connection with the reader.
+        /// </summary>
+        public OleDbDataReader ExecuteReader(CommandBehavior behavior = CommandBehavior.Default)
         {
-            if (Connection.Workbook != null)
-                return ReadSheet();
+            if (open != null && !open.IsClosed)
+                throw new InvalidOperationException("There is already an open DataReader associated with this Command which must be closed first.");
+            open = Connection.Workbook != null ? ReadSheet() : Query();
+            open.Connection = Connection;
+            open.CloseConnection = (behavior & CommandBehavior.CloseConnection) != 0;
+            return open;
+        }
+
+        OleDbDataReader Query()
+        {
             return Run(command =>
             {
                 using (SqliteDataReader reader = command.ExecuteReader())
@@ -379,6 +396,8 @@ namespace System.Data.OleDb
         readonly string[] names;
         readonly List<object[]> rows;
         int current = -1;
+        internal OleDbConnection Connection;
+        internal bool CloseConnection;
 
         internal OleDbDataReader(string[] names, List<object[]> rows)
         {
@@ -389,9 +408,19 @@ namespace System.Data.OleDb
         public bool HasRows { get { return rows.Count > 0; } }
         public int FieldCount { get { return names.Length; } }
 
+        public bool IsClosed { get; private set; }
+
         public bool Read()
         {
+            if (IsClosed || (Connection.Sqlite == null && Connection.Workbook == null))
+                throw new InvalidOperationException("Invalid attempt to call Read when reader is closed.");
             return ++current < rows.Count;
+        }
+
+        public void Close()
+        {
+            IsClosed = true;
+            if (CloseConnection) Connection.Close();
         }
 
         public object this[int ordinal] { get { return rows[current][ordinal]; } }

@@ -150,10 +150,10 @@ namespace Insurance.Tests
             return new SmsDATA(id, title, "قسط بیمه", Registered, DateTime.Today.AddDays(5), null, null, 5, "", "", "3", 0);
         }
 
-        static SmallTimerDATA Row(int smsID, int contactID, DateTime when, int state = 1, bool stop = false)
+        static SmallTimerDATA Row(int smsID, int contactID, DateTime when, int state = 1, bool stop = false, string delay = "3")
         {
             return new SmallTimerDATA(smsID, contactID, "علی", "رضایی", "0912" + contactID, "قسط بیمه", when, null, "", state,
-                "یادآوری", "برنامه ریزی شده", stop, "3");
+                "یادآوری", "برنامه ریزی شده", stop, delay);
         }
 
         static List<int> Recipients(int smsID)
@@ -212,6 +212,8 @@ namespace Insurance.Tests
         public void SendRows_FailedLateAndEdited()
         {
             DateTime at = DateTime.Today.AddHours(9);
+            if (DateTime.Now.Second > 55) System.Threading.Thread.Sleep(5000);
+            DateTime thisMinute = DateTime.Today.AddHours(DateTime.Now.Hour).AddMinutes(DateTime.Now.Minute);
             TransactionSmsBIZ.transactionAdd(Sms(1, "یادآوری"), new List<int>(), new List<SmallTimerDATA>
             {
                 Row(1, 1, at.AddDays(-2)),              // due two days ago, inside the 3-day window
@@ -219,13 +221,13 @@ namespace Insurance.Tests
                 Row(1, 3, at.AddDays(-2), 1, true),     // stopped
                 Row(1, 4, at.AddDays(-2), 2),           // already sent
                 Row(1, 5, at.AddDays(2)),               // still to come
+                // Without a window of their own, rows at this time of day within DelaySms (3 days).
+                Row(1, 6, thisMinute.AddDays(-2), 1, false, ""),
+                Row(1, 7, thisMinute.AddDays(-10), 1, false, ""),
             });
             Assert.Equal(new[] { 1 }, SmallTimerDAL.GetFailedsms(false).Select(s => s.MokhatabID));
             List<int> late = SmallTimerDAL.GetLessDate(false).Select(s => s.MokhatabID).ToList();
-            Assert.Contains(1, late);
-            Assert.DoesNotContain(2, late);
-            Assert.DoesNotContain(4, late);
-            Assert.DoesNotContain(5, late);
+            Assert.Equal(new[] { 1, 6 }, late.OrderBy(c => c));
 
             // DetailSms marks a failed row as not sent (3); it stays late but is no longer "failed".
             SmallTimerDATA failed = SmallTimerDAL.GetFailedsms(false).Single();
@@ -243,7 +245,7 @@ namespace Insurance.Tests
             Assert.Equal(sent, row.DateTimeSendreal);
 
             SmallTimerDAL.DeleteSmallTimer(1, 5, at.AddDays(2));
-            Assert.Equal(new[] { 1, 2, 3, 4 }, SmallTimerDAL.GetAllSmallTimer().Select(s => s.MokhatabID).OrderBy(c => c));
+            Assert.Equal(new[] { 1, 2, 3, 4, 6, 7 }, SmallTimerDAL.GetAllSmallTimer().Select(s => s.MokhatabID).OrderBy(c => c));
         }
 
         [Fact]
@@ -340,6 +342,10 @@ namespace Insurance.Tests
             Assert.Equal(first, saved.Start_Time);
             Assert.Equal(20f, saved.Percent_Wage);
             Assert.Equal(4, Maturities("L-100").Count);
+            dynamic reader = insurancePersonDAL.selectAInsurancePerson("L-100");
+            Assert.True(reader.Read());
+            Assert.Equal(1, reader["PersonID"]);
+            reader.Close();
 
             // The first instalment is paid; the edit rebuilds the unpaid ones from the last paid date.
             WageDAL.UpdateWage(new WageDATA("L-100", 1, first, first.AddDays(3), 250, "احمدی", false));
@@ -368,6 +374,16 @@ namespace Insurance.Tests
             Exception ex = Assert.Throws<Exception>(() =>
                 TransactioninsoranceBIZ.AddFullInsLife(person, Life("L-100", 3000), Schedule("L-100", 5, new DateTime(2021, 1, 10), 2)));
             Assert.StartsWith("در رابطه با این شماره بیمه قبلا اطلاعاتی", ex.Message);
+            Assert.Equal(1000, InsLife_DAL.getAllInsLife().Single().Monthly_Payment);
+            Assert.Equal(2, WageDAL.GetAWage("L-100").Count);
+
+            // A commission row that can't be saved (no policy number) undoes the whole add or edit.
+            List<WageDATA> unsaved = Schedule(null, 1, new DateTime(2022, 1, 10), 1);
+            Assert.Equal("درج در جدول کارمزد انجام نشد.", Assert.Throws<Exception>(() => TransactioninsoranceBIZ.AddFullInsLife(
+                new InsurancePersonDATA { InsID = "L-200", DateTimeRegister = Registered, PersonID = 1, InsuranceID = 1 }, Life("L-200", 1000), unsaved)).Message);
+            Assert.Throws<Exception>(() => TransactioninsoranceBIZ.AddFullInsLife(person, Life("L-100", 3000), unsaved, "L-100"));
+            Assert.Throws<Exception>(() => TransactioninsoranceBIZ.editFullInsLife(person, Life("L-100", 3000), unsaved, "L-100"));
+            Assert.Equal(new[] { "L-100" }, insurancePersonDAL.AllInsurancePerson().Select(p => p.InsID));
             Assert.Equal(1000, InsLife_DAL.getAllInsLife().Single().Monthly_Payment);
             Assert.Equal(2, WageDAL.GetAWage("L-100").Count);
         }
@@ -412,19 +428,33 @@ namespace Insurance.Tests
         [Fact]
         public void Excel_ReceiptsUpdateCommissionsAndColourRows()
         {
+            // On a machine that writes the day first; the workbook has a second sheet.
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
+            try
+            {
             WageDAL.AddWage(Schedule("E-1", 1, new DateTime(2020, 1, 10), 2));
             string path = Workbook(
                 new[] { "ردیف", "بیمه گذار", "شماره بیمه نامه", "تاریخ سررسید", "تاریخ واریز", "مجموع کارمزد", "بازاریاب" },
                 new[] { "1", "علی رضایی", "E-1", "1398/10/20", "1398/10/25", "150000", "احمدی" },
                 new[] { "2", "مریم احمدی", "E-2", "1398/10/20", "1398/10/25", "90000", "" });
+            using (XLWorkbook book = new XLWorkbook(path))
+            {
+                book.Worksheets.Add("Sheet2").Cell(1, 1).InsertData(new[] { new[] { "-", "-", "-", "-", "-", "-", "-" } });
+                book.Save();
+            }
 
             List<ExcelDATA> read = ExcelDAl.exportOfExcel(path);
-            Assert.Equal(new[] { 1, 2, 3 }, read.Select(r => r.RowID));
+            Assert.Equal(new[] { 1, 2, 3, 1 }, read.Select(r => r.RowID));
             Assert.Equal("E-1", read[1].insuranceLif_ID_Exc);
             Assert.Equal("1398/10/20", read[1].Maturity_Date_Exc);
             Assert.Equal("1398/10/25", read[1].Receipt_Date_Exc);
             Assert.Equal("150000", read[1].Wage);
             Assert.Equal("احمدی", read[1].Agent_Name);
+
+            // An end date given as a Persian day falls in the current Persian year, as a start date does.
+            System.Globalization.PersianCalendar persian = new System.Globalization.PersianCalendar();
+            Assert.Equal(persian.GetYear(DateTime.Now), persian.GetYear(MyDateBIZ.ToEngEndDateTime("1398/06/15")));
 
             // As MyUserControl.excelToGorge: rows whose dates parse, read as Persian dates.
             List<ExcelDATA> rows = new List<ExcelDATA>();
@@ -448,12 +478,18 @@ namespace Insurance.Tests
             Assert.Equal(new DateTime(2020, 1, 10), WageDAL.maxMatDate("E-1"));
 
             ExcelDAl.ExcelColoring(succeeded, failed, path);
+            ExcelDAl.ExcelColoring(failed, succeeded, path);
             using (XLWorkbook book = new XLWorkbook(path))
             {
                 IXLWorksheet sheet = book.Worksheet(1);
-                Assert.Equal(Color.LightGreen.ToArgb(), sheet.Cell("B2").Style.Fill.BackgroundColor.Color.ToArgb());
-                Assert.Equal(Color.LightSalmon.ToArgb(), sheet.Cell("B3").Style.Fill.BackgroundColor.Color.ToArgb());
+                Assert.Equal(Color.LightSalmon.ToArgb(), sheet.Cell("B2").Style.Fill.BackgroundColor.Color.ToArgb());
+                Assert.Equal(Color.LightGreen.ToArgb(), sheet.Cell("B3").Style.Fill.BackgroundColor.Color.ToArgb());
                 Assert.Equal("علی رضایی", sheet.Cell("B2").GetString());
+            }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 
