@@ -124,8 +124,9 @@ namespace UI
 
         /// <summary>
         /// Replaces the recipients chosen in the picker. Contacts is refilled in place because
-        /// SmsSource is bound to that list instance. smsmokhatabs is left as loaded, so edits still
-        /// compare against the saved recipients.
+        /// SmsSource is bound to that list instance, and the grid then shows them through the
+        /// search boxes. smsmokhatabs is left as loaded, so edits still compare against the saved
+        /// recipients.
         /// </summary>
         public void AddSmsMokhatab(List<MokhatabDATA> newSmsMokhatab)
         {
@@ -133,6 +134,7 @@ namespace UI
             Contacts.Clear();
             Contacts.AddRange(newSmsMokhatab);
             SmsSource.ResetBindings(false);
+            Search();
         }
 
         public void AddSmsMokhatab(SmsDATA smsdefault)
@@ -329,9 +331,9 @@ namespace UI
                     try
                     {
                         // smsmokhatabs and Contacts come from two separate runs of the same join,
-                        // so they are distinct lists. Contacts backs the grid and is refilled by
-                        // AddSmsMokhatab. smsmokhatabs keeps the recipients as loaded, for search
-                        // and for the edit comparison.
+                        // so they are distinct lists. Contacts backs the grid and its search and is
+                        // refilled by AddSmsMokhatab. smsmokhatabs keeps the recipients as loaded,
+                        // for the edit comparison.
                         smsmokhatabs = (from p in MokhatabDAL.GetAllMokhatab()
                                         join a in SmsMokhatabDAL.GetAllSmsMokhatab(SmsID) on p.mokhatabID equals
                                             a.MokhatabID
@@ -400,8 +402,8 @@ namespace UI
 
         /// <summary>
         /// Opens the contact picker on the recipients chosen in this session if there are any.
-        /// Otherwise it uses the loaded recipients, which are emptied first when the grid shows
-        /// none.
+        /// Otherwise it uses the loaded recipients, which are emptied first when the grid's list
+        /// holds none (whatever the search boxes hide).
         /// </summary>
         private void btnAddMokhatabTimer_Click(object sender, EventArgs e)
         {
@@ -414,7 +416,7 @@ namespace UI
                 }
                 else
                 {
-                    if (gvMokhatabSms.RowCount == 0)
+                    if (Contacts.Count == 0)
                     {
                         smsmokhatabs.Clear();
                     }
@@ -434,7 +436,7 @@ namespace UI
         /// Appends to listDay every date from StartDate to EndDate inclusive, at the given day
         /// interval. Each date is computed from the start, not from the previous date. Example:
         /// interval 3 over a ten-day range gives offsets 0, 3, 6 and 9. Nothing is added when
-        /// StartDate is after EndDate. The interval must be at least 1 for the loop to end.
+        /// StartDate is after EndDate. An interval below 1 is refused.
         /// </summary>
         private void RepeatDaily()
         {
@@ -445,9 +447,11 @@ namespace UI
             DateTime thisdt1 = StartDate.Value;
             DateTime endDate = EndDate.Value;
             // txtEverytime lets through only digits and backspace by key, and Isvalid rejects it
-            // empty in repeating mode. Int32.Parse throws FormatException on other text, and the
-            // caller's catch reports it.
+            // empty in repeating mode. Int32.Parse throws FormatException on other text, and an
+            // interval below 1, which would never reach the end date, is refused; the caller's
+            // catch reports either.
             var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
+            if (itration < 1) throw new Exception("نحوه ارسال وارد شود.");
             int addday = 0;
             while (oml.Date <= endDate.Date)
             {
@@ -468,6 +472,7 @@ namespace UI
             DateTime startTime = Convert.ToDateTime(tpStartTime.Value);
             DateTime oml = StartDate.Value;
             var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
+            if (itration < 1) throw new Exception("نحوه ارسال وارد شود.");
             DateTime thisdt1 = StartDate.Value;
             DateTime endDate = EndDate.Value;
 
@@ -498,11 +503,12 @@ namespace UI
 
 
             var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
+            if (itration < 1) throw new Exception("نحوه ارسال وارد شود.");
             int addmonth = 0;
             // These loops move the first candidate past months the code treats as unable to hold
             // day d. That is month 12 for day 30 when IsLeapYear is false, and months 7 to 12 for
             // day 31, since those months have at most 30 days in the Persian calendar.
-            while (PersianCalendar.GetMonth(oml) == 12 && d == 30 && !PersianCalendar.IsLeapYear(oml.Year))
+            while (PersianCalendar.GetMonth(oml) == 12 && d == 30 && !PersianCalendar.IsLeapYear(PersianCalendar.GetYear(oml)))
             {
                 addmonth = itration + addmonth;
                 oml = PersianCalendar.AddMonths(thisdt1, addmonth);
@@ -544,6 +550,7 @@ namespace UI
             DateTime thisdt1 = StartDate.Value;
             DateTime endDate = EndDate.Value;
             var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
+            if (itration < 1) throw new Exception("نحوه ارسال وارد شود.");
             int addmonth = 0;
 
             do
@@ -697,7 +704,7 @@ namespace UI
                                     listAdd.AddRange(smsmokhatabs.Except(newsmsmokhatabs).Select(s => s.mokhatabID));
                                     listRemove.AddRange(newsmsmokhatabs.Except(smsmokhatabs).Select(s => s.mokhatabID));
                                 }
-                                if (gvMokhatabSms.RowCount == 0 && smsmokhatabs.Count != 0)
+                                if (Contacts.Count == 0 && smsmokhatabs.Count != 0)
                                 {
                                     listAdd.Add(smsmokhatabs[0].mokhatabID);
                                 }
@@ -739,7 +746,7 @@ namespace UI
                                     ListAdd.AddRange(smsmokhatabs.Except(newsmsmokhatabs).Select(s => s.mokhatabID));
                                     ListRemove.AddRange(newsmsmokhatabs.Except(smsmokhatabs).Select(s => s.mokhatabID));
                                 }
-                                if (gvMokhatabSms.RowCount == 0 && smsmokhatabs.Count != 0)
+                                if (Contacts.Count == 0 && smsmokhatabs.Count != 0)
                                 {
                                     ListAdd.Add(smsmokhatabs[0].mokhatabID);
                                 }
@@ -790,15 +797,15 @@ namespace UI
 
         }
         /// <summary>
-        /// Filters the loaded recipients by ID prefix and by substring of full name, mobile and
-        /// work. Empty fields are skipped, and an empty ID prefix matches every ID. The grid is
-        /// bound directly to the filtered sequence in place of SmsSource.
+        /// Filters the recipients the grid shows by ID prefix and by substring of full name, mobile
+        /// and work. Empty fields are skipped, and an empty ID prefix matches every ID. The grid is
+        /// bound directly to a list of the filtered recipients in place of SmsSource.
         /// </summary>
         public void Search()
         {
             try
             {
-                var All = smsmokhatabs.Where(w => w.mokhatabID.ToString().StartsWith(txtContactID.Text.Trim()));
+                var All = Contacts.Where(w => w.mokhatabID.ToString().StartsWith(txtContactID.Text.Trim()));
                 if (!string.IsNullOrEmpty(txtFullName.Text.Trim()))
                     All = All.Where(w => w.fullName.Contains(txtFullName.Text.Trim()));
 
@@ -810,7 +817,7 @@ namespace UI
                 if (All == null)
                     gvMokhatabSms.DataSource = SmsSource;
                 else
-                    gvMokhatabSms.DataSource = All;
+                    gvMokhatabSms.DataSource = All.ToList();
             }
             catch (Exception)
             {
@@ -1060,7 +1067,6 @@ namespace UI
         {
             txtContactID.Clear();
             txtFullName.Clear();
-            txtMessage.Clear();
             txtMobile.Clear();
             txtwork.Clear();
         }

@@ -131,7 +131,31 @@ namespace Insurance.Tests
             Assert.InRange(sends.Count, 12, 13);
             for (int i = 0; i < sends.Count; i++)
                 Assert.Equal(pc.AddMonths(start, i).Date, sends[i].Date);
+
+            // An interval of 0 never reaches the end date: the preview and the save refuse it.
+            Text(form, "txtEverytime", "0");
+            pages.SelectedIndex = 0;
+            pages.SelectedTab = Ui.Get<RadPageViewPage>(form, "tbSmallSend");
+            Assert.Contains("نحوه ارسال وارد شود.", Ui.Status());
+            Ui.Click(form, "btnSaveTimer_Click");
+            Assert.Contains("نحوه ارسال وارد شود.", Ui.Status());
             Assert.Empty(DALSms.GetAllSms());
+        }
+
+        [Fact]
+        public void RecipientSearchFiltersAndItsClearButtonKeepsTheMessage()
+        {
+            AddTimerSms form = new AddTimerSms(OpenCampaigns());
+            form.Show();
+            PickContacts(form, new List<MokhatabDATA>(), 1, 2);
+            Text(form, "txtMessage", "متن");
+            DataGridView recipients = Ui.Get<DataGridView>(form, "gvMokhatabSms");
+
+            Text(form, "txtMobile", "09120000002");
+            Assert.Equal(new[] { 2 }, recipients.Rows.Cast<DataGridViewRow>().Select(r => ((MokhatabDATA)r.DataBoundItem).mokhatabID));
+            Ui.Click(form, "btnClean_Click_1");
+            Assert.Equal(2, recipients.Rows.Count);
+            Assert.Equal("متن", Ui.Get<TextBox>(form, "txtMessage").Text);
         }
 
         [Fact]
