@@ -69,6 +69,16 @@ namespace Insurance.Tests
 
                 DateTime tomorrow = Minute.AddDays(1);
                 RadMessageBox.Answer = DialogResult.Yes;
+
+                // A stop that the database refuses leaves the row as it was and is not reported done.
+                string db = SetAccessDAL.Default.cnnstring;
+                SetAccessDAL.Default.cnnstring = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=/nonexistent/none.mdb;";
+                SelectRow(screen, s => s.DateTimeTimerSend == tomorrow);
+                Ui.Click(screen, "توقفارسالپیامکToolStripMenuItem_Click");
+                SetAccessDAL.Default.cnnstring = db;
+                Assert.Equal(1, ((SmallTimerDATA)Grid(screen).SelectedRows[0].DataBoundItem).StateSendID);
+                Assert.DoesNotContain("متوقف شد", Ui.Status());
+
                 SelectRow(screen, s => s.DateTimeTimerSend == tomorrow);
                 Ui.Click(screen, "توقفارسالپیامکToolStripMenuItem_Click");
                 Assert.Equal(string.Format("پیامک گیرنده 'علی رضایی' با شماره '{0}' با موفقیت متوقف شد.", smsId), Ui.Status());

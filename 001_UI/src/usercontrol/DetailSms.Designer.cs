@@ -194,8 +194,11 @@ namespace UI.usercontrol
                             failedsmss[i].TitleSms, failedsmss[i].TypeSend, failedsmss[i].stopSms,
                             failedsmss[i].SmsDelay);
                         DAL.SmallTimerDAL.EditSendSmall(s);
+                        foreach (var shown in smallTimeres.Where(w => w.SmsID == s.SmsID && w.MokhatabID == s.MokhatabID && w.DateTimeTimerSend == s.DateTimeTimerSend))
+                            shown.StateSendID = 3;
                     }
                 }
+                Search();
                 
 
             }
@@ -309,9 +312,9 @@ namespace UI.usercontrol
                         GlobalClass.statusBar.SetSuccessfulMessage(string.Format("گیرنده '{0}' با شماره '{1}' با موفقیت حذف شد.", smallTimer.FullName, smallTimer.SmsID));
                         gvMokhatabSmsTimer1_DataBindingComplete(null, null);
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-
+                        GlobalClass.statusBar.SetFailedMessage(ex.Message);
                     }
                 }
             }
@@ -386,6 +389,8 @@ namespace UI.usercontrol
                     throw new Exception("پیامک قبلا متوقف شده است.");
                 if (Telerik.WinControls.RadMessageBox.Show(Message.Stopsms, Message.TitleWarning, System.Windows.Forms.MessageBoxButtons.YesNo, Telerik.WinControls.RadMessageIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
+                    bool? stop = smallTimer.stopSms;
+                    int state = smallTimer.StateSendID;
                     try
                     {
 
@@ -397,9 +402,11 @@ namespace UI.usercontrol
                         GlobalClass.statusBar.SetSuccessfulMessage(string.Format("پیامک گیرنده '{0}' با شماره '{1}' با موفقیت متوقف شد.", smallTimer.FullName, smallTimer.SmsID));
 
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-
+                        smallTimer.stopSms = stop;
+                        smallTimer.StateSendID = state;
+                        GlobalClass.statusBar.SetFailedMessage(ex.Message);
                     }
                 }
             }
@@ -477,6 +484,7 @@ namespace UI.usercontrol
             {
                 DATA.SmallTimerDATA smallTimer = this.gvMokhatabSmsTimer1.SelectedRows[0].DataBoundItem as DATA.SmallTimerDATA;
                 if (oex.ErrorCode == -2147467259) GlobalClass.statusBar.SetFailedMessage(string.Format("پیامک گیرنده '{0}'با شماره '{1}' هم اکنون ارسال مجدد شد.", smallTimer.FullName, smallTimer.SmsID));
+                else GlobalClass.statusBar.SetFailedMessage(oex.Message);
             }
             catch (Exception)
             {
@@ -651,9 +659,11 @@ namespace UI.usercontrol
                 var smallTimer = this.gvMokhatabSmsTimer1.SelectedRows[0].DataBoundItem as DATA.SmallTimerDATA;
                 if (smallTimer.StateSendID==4)
                 {
+                    bool? stop = smallTimer.stopSms;
                     smallTimer.stopSms = false;
                     smallTimer.StateSendID = 1;
-                        DAL.SmallTimerDAL.EditSendSmall(smallTimer);
+                    try { DAL.SmallTimerDAL.EditSendSmall(smallTimer); }
+                    catch { smallTimer.stopSms = stop; smallTimer.StateSendID = 4; throw; }
                         smalltimerSource.ResetBindings(false);
                         Search();
                         GlobalClass.statusBar.SetSuccessfulMessage(string.Format("پیامک گیرنده '{0}' با شماره '{1}' از حالت توقف خارج شد.", smallTimer.FullName, smallTimer.SmsID));          
