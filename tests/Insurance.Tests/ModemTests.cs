@@ -153,6 +153,39 @@ namespace Insurance.Tests
         }
 
         [Fact]
+        public void AnAutoReplyTheDatabaseRefusedIsQueuedOnceOnTheNextRead()
+        {
+            TestDb.Fresh();
+            AddContact(1, "علی", "09121234567");
+            // The program's own OleDb classes (the stand-in), which the test reaches only by name.
+            Type connection = typeof(SetAccessDAL).Assembly.GetType("System.Data.OleDb.OleDbConnection");
+            Action<string> sql = text =>
+            {
+                object cnn = Activator.CreateInstance(connection, SetAccessDAL.Default.cnnstring);
+                using ((IDisposable)cnn)
+                {
+                    object cmd = connection.GetMethod("CreateCommand").Invoke(cnn, null);
+                    cmd.GetType().GetProperty("CommandText").SetValue(cmd, text);
+                    connection.GetMethod("Open").Invoke(cnn, null);
+                    cmd.GetType().GetMethod("ExecuteNonQuery").Invoke(cmd, null);
+                }
+            };
+            sql("CREATE TRIGGER busy BEFORE INSERT ON SmallTimer_tb BEGIN SELECT RAISE(ABORT, 'busy'); END");
+            modem.Receive("+989121234567", "پیام اول", "2024-05-01 10:20:30");
+            using (MainForm main = Shown(Ui.LogIn("admin", "admin")))
+            {
+                uc_ReceiveSms screen = (uc_ReceiveSms)main.OpenScreen(10);
+                Assert.Empty(SmallTimerDAL.GetAllSmallTimer());
+
+                sql("DROP TRIGGER busy");
+                modem.Receive("+989121234567", "پیام دوم", "2024-05-01 10:21:30");
+                Ui.Click(screen, "btnReadSMS_Click_1");
+            }
+            Assert.Equal(2, RecieveSmsDAL.GetAllRecieveSms().Count);
+            Assert.Equal("09121234567", SmallTimerDAL.GetAllSmallTimer().Single().Mobile);
+        }
+
+        [Fact]
         public void ReceivedListFiltersByTextAndContactAndOpensOne()
         {
             TestDb.Fresh();
@@ -283,6 +316,36 @@ namespace Insurance.Tests
                 Assert.Contains("Your credit is 50000 Rials. Thank you.", Ui.Get<MyTextBox>(form, "txtResultUssd").Text);
             }
             Assert.Contains("AT+CUSD=1,\"*140#\",15", File.ReadAllText(Path.Combine(modem.Folder, "modem.log")));
+        }
+
+        [Fact]
+        public void UcsTwoUssdReplyIsDecodedAndALaterFailureIsNotShownAsSuccess()
+        {
+            TestDb.Fresh();
+            Setting.Default.Port1 = "COM3";
+            string ussd = Path.Combine(modem.Folder, "ussd.txt");
+            File.WriteAllText(ussd, "0633064406270645\n");
+            try
+            {
+                using (Ui.LogIn("admin", "admin"))
+                using (Settinggsm form = new Settinggsm())
+                {
+                    MyTextBox result = Ui.Get<MyTextBox>(form, "txtResultUssd");
+                    Ui.Get<MyTextBox>(form, "txtUssd").Text = "*140#";
+                    Ui.Click(form, "btnUssd_Click");
+                    Assert.Equal("سلام", result.Text);
+
+                    // The USSD port is gone: the request fails and the earlier reply is not its answer.
+                    Setting.Default.Port1 = "COM9";
+                    Ui.Click(form, "btnUssd_Click");
+                    Assert.Equal("", result.Text);
+                    Assert.DoesNotContain("موفقیت", Ui.Status());
+                }
+            }
+            finally
+            {
+                File.Delete(ussd);
+            }
         }
     }
 }

@@ -119,9 +119,9 @@ namespace UI.form
                 string buffer = p.ExecAndReceiveMultiple(request);
                 returnValue = buffer;
                 int i = 0;
-                // Unless the first reply already holds the "rn+CUSD: 2" marker, reads continue
+                // Unless the first reply already holds the "\r\n+CUSD: 2" marker, reads continue
                 // until Receive returns false, and each chunk is appended.
-                if (!buffer.Contains("rn+CUSD: 2"))
+                if (!buffer.Contains("\r\n+CUSD: 2"))
                 {
                     bool result;
                     do
@@ -131,13 +131,14 @@ namespace UI.form
                         i++;
                     } while (result);
                 }
-                returnValue = returnValue.Replace("rn", "");
+                returnValue = returnValue.Replace("\r\n", "");
                 returnValue = returnValue.Replace("+CUSD: 2,", "");
                 returnValue = returnValue.Replace(",15", "");
                 bool isNumeric = false;
-                // The reply is decoded as hex if any of its first ten characters is a digit. A
-                // reply shorter than ten characters throws here, and the catch block reports it on
-                // the status bar.
+                // The reply is decoded as hex if any of its first ten characters is a digit; the
+                // quotes around it are dropped first so that the hex groups line up. A reply
+                // shorter than ten characters throws here, and the catch block reports it on the
+                // status bar.
                 for (int j = 0; j < 10; j++)
                 {
                     if (char.IsDigit(returnValue[j]))
@@ -145,7 +146,7 @@ namespace UI.form
                 }
                 if (isNumeric)
                 {
-                    returnValue = decoder(returnValue);
+                    returnValue = decoder(returnValue.Replace("\"", ""));
                     string retval = returnValue.Replace("\0", "");
                     retval = retval.Replace("%s\"", "");
                     txtResultUssd.Text = retval;
@@ -193,7 +194,7 @@ namespace UI.form
             string newHex = "";
             foreach (short arr1 in arr)
             {
-                newHex = newHex + char.ConvertFromUtf32(arr1);
+                newHex = newHex + (char)arr1;
             }
             return newHex;
         }
@@ -206,6 +207,7 @@ namespace UI.form
                 {
                     GlobalClass.statusBar.SetWarningMessage("در حال انجام ...");
                     Cursor = Cursors.WaitCursor;
+                    txtResultUssd.Clear();
                     SendUssdRequest(txtUssd.Text);
                     Cursor = Cursors.Default;
                     // Success is judged by the result box, because SendUssdRequest reports its own

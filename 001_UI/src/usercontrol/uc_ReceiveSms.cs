@@ -300,13 +300,13 @@ namespace UI.usercontrol
                 }
                 catch
                 {
-                    // ignored
+                    throw new Exception(string.Format("پورت مودم '{0}' باز نشد.", Setting.Default.Port));
                 }
 
                 #region Number of message
 
-                // A failed open is ignored above. The count then decides whether anything is read,
-                // and a result of -1 ends up in the error log.
+                // A failed open ends up in the error log. Otherwise the count decides whether
+                // anything is read, and a result of -1 ends up in the error log too.
                 int count = objclsSMS.CountSMSmessages(port);
                 #endregion
 
@@ -406,6 +406,7 @@ namespace UI.usercontrol
             }
             catch (Exception ex)
             {
+                objclsSMS.ClosePort(port);
                 ErrorLog(ex.Message);
             }
         }
@@ -441,6 +442,8 @@ namespace UI.usercontrol
                 // for them.
                 List<int> list = listContact.Select(s => s.Value).ToList();
 
+                // Timers left by a call that threw are built again below.
+                smallTimeres.Clear();
                 foreach (KeyValuePair<string, int> item in listContact)
                 {
                     // Single throws when no contact, or more than one, has this id. That aborts
@@ -461,7 +464,7 @@ namespace UI.usercontrol
                     }
                 }
                 // Both collections are cleared only after transactionAdd returns. If it throws,
-                // the pending senders stay for the next call.
+                // the pending senders stay for the next call, which builds their timers anew.
                 BIZ.Classes.TransactionSmsBIZ.transactionAdd(smsData, list, smallTimeres);
                 listContact.Clear();
                 smallTimeres.Clear();
@@ -516,9 +519,9 @@ namespace UI.usercontrol
                     RecieveSmsDATA resultRecieve = (gvRecieveSms.SelectedRows[0].DataBoundItem as RecieveSmsDATA);
                     new AddTimerSms(this, resultRecieve).ShowDialog();
                 }
-                catch
+                catch (Exception ex)
                 {
-                    // ignored
+                    GlobalClass.statusBar.SetFailedMessage(ex.Message);
                 }
             }
             catch (Exception ex)
