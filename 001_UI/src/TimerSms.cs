@@ -505,15 +505,15 @@ namespace UI
         {
             try
             {
-                if (gvTimerSmsList.Rows.Count == 0)
+                // CurrentRow may be null while the grid is rebinding; then there is nothing to show.
+                if (gvTimerSmsList.Rows.Count == 0 || gvTimerSmsList.CurrentRow == null)
                     return;
-                // CurrentRow may be null while the grid is rebinding. Any error here is swallowed
-                // silently, unlike in the click handlers.
                 SmsDATA getsmsrow = gvTimerSmsList.CurrentRow.DataBoundItem as SmsDATA;
                 Detail(getsmsrow);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                GlobalClass.statusBar.SetFailedMessage(ex.Message);
             }
         }
 

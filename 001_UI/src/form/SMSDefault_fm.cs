@@ -207,9 +207,9 @@ namespace UI.form
         {
             try
             {
-                if (gvSmsDefault.Rows.Count == 0) return;
-                // Double-clicking does the same as the select button, including opening the edit
-                // dialog when no calling form was given.
+                if (gvSmsDefault.Rows.Count == 0 || e.RowIndex < 0) return;
+                // Double-clicking a row does the same as the select button, including opening the
+                // edit dialog when no calling form was given.
                 btnselect_Click(null, null);
             }
             catch (Exception ex)
