@@ -8,7 +8,7 @@ using System.IO;
 
 namespace System.Management
 {
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         private readonly string className;
 
@@ -18,9 +18,9 @@ namespace System.Management
             className = queryString.Substring(from + 6).Trim().Split(' ')[0];
         }
 
-        public List<ManagementObject> Get()
+        public ManagementObjectCollection Get()
         {
-            List<ManagementObject> objects = new List<ManagementObject>();
+            ManagementObjectCollection objects = new ManagementObjectCollection();
             string file = className + ".txt";
             if (File.Exists(file))
                 foreach (string line in File.ReadAllLines(file))
@@ -28,6 +28,14 @@ namespace System.Management
                         objects.Add(new ManagementObject(line));
             return objects;
         }
+
+        public void Dispose() { }
+    }
+
+    /// <summary>The objects a query found; nothing to release here.</summary>
+    public class ManagementObjectCollection : List<ManagementObject>, IDisposable
+    {
+        public void Dispose() { }
     }
 
     public class ManagementObject

@@ -35,8 +35,9 @@ namespace UI.form
                 txtBoutRat.Text = "9600";
                 txttimeout.Text = "300";
                 
-                var searcher = new ManagementObjectSearcher("SELECT * FROM Win32_POTSModem");
-                foreach (ManagementObject queryObj in searcher.Get())
+                using (var searcher = new ManagementObjectSearcher("SELECT * FROM Win32_POTSModem"))
+                using (ManagementObjectCollection modems = searcher.Get())
+                foreach (ManagementObject queryObj in modems)
                     if (queryObj["Caption"].ToString().Contains("D-Link HSDPADataCard Diagnostics Interface"))
                     {
                         string tempComport = queryObj["AttachedTo"].ToString();
