@@ -516,6 +516,7 @@ namespace UI
             this.txtFullName.Name = "txtFullName";
             this.txtFullName.Size = new System.Drawing.Size(140, 30);
             this.txtFullName.TabIndex = 1;
+            this.txtFullName.TextChanged += new System.EventHandler(this.txtFirstName_TextChanged);
             // 
             // radLabel14
             // 
