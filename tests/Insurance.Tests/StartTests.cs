@@ -1,5 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -131,6 +132,8 @@ namespace Insurance.Tests
                 Ui.Get<RadRadioButton>(users, "rbUpdateGroup").IsChecked = true;
                 Ui.Click(users, "btnSavelevelAccess_Click");
                 Assert.Equal("تنطیمات دسترسی برای کاربر با موفقیت انجام شد.", Ui.Status());
+                // The save sends each of the 19 screens once, not also the rows read on load.
+                Assert.Equal(19, Ui.Get<List<SettingUserDATA>>(users, "SettingUseres").Count);
             }
 
             using (MainForm client = Shown(Ui.LogIn("client", "client")))
@@ -169,10 +172,22 @@ namespace Insurance.Tests
                 Ui.Click(users, "btnSaveMain_Click");
                 Assert.Equal("رمز عبور جاری اشتباه وارد شده است.", Ui.Status());
 
+                // The right current password with empty new ones, or with no user name, is refused.
                 Ui.Get<TextBox>(users, "txtPassLastMain").Text = "admin";
+                Ui.Get<TextBox>(users, "txtPassNewMain").Text = Ui.Get<TextBox>(users, "txtRePassMain").Text = "";
+                Ui.Click(users, "btnSaveMain_Click");
+                Assert.Equal("فیلد های اصلی خالی می باشد.", Ui.Status());
+                Ui.Get<TextBox>(users, "txtPassLastClient").Text = "client";
+                Ui.Get<TextBox>(users, "txtUserNameClient").Text = "";
+                Ui.Click(users, "btnSaveClient_Click");
+                Assert.Equal("فیلد های اصلی خالی می باشد.", Ui.Status());
+
+                Ui.Get<TextBox>(users, "txtPassNewMain").Text = Ui.Get<TextBox>(users, "txtRePassMain").Text = "secret";
                 Ui.Click(users, "btnSaveMain_Click");
                 Assert.Equal("جهت اعمال تغییرات برنامه را بسته و دوباره باز کنید.", Ui.Status());
             }
+            using (MainForm client = Ui.LogIn("client", "client"))
+                Assert.NotNull(client);
             Assert.Null(Ui.LogIn("admin", "admin"));
             using (MainForm again = Ui.LogIn("admin", "secret"))
                 Assert.NotNull(again);

@@ -142,7 +142,7 @@ namespace UI.usercontrol
             {
                 int userID = userList.First().UserID;
                 string lastPassword = userList.First().PasswordLast;
-                if (txtPassLastMain.Text == lastPassword && txtRePassMain.Text == txtPassNewMain.Text)
+                if (txtPassLastMain.Text == lastPassword && txtRePassMain.Text == txtPassNewMain.Text && txtUserNameMain.Text != "" && txtPassNewMain.Text != "")
                 {
                     UserDATA user = new UserDATA(userID, txtUserNameMain.Text, txtPassNewMain.Text, txtPassNewMain.Text);
 
@@ -180,7 +180,7 @@ namespace UI.usercontrol
             try
             {
                 var lastPassword = UserDAL.GetAllUser().Where(s => s.UserID == 2).Select(s => s.PasswordLast).First();
-                if (txtPassLastClient.Text == lastPassword.ToString() && txtRePassClient.Text == txtPassNewClient.Text)
+                if (txtPassLastClient.Text == lastPassword.ToString() && txtRePassClient.Text == txtPassNewClient.Text && txtUserNameClient.Text != "" && txtPassNewClient.Text != "")
                 {
                     UserDATA user = new UserDATA(2, txtUserNameClient.Text, txtPassNewClient.Text, txtPassNewClient.Text);
 
@@ -220,6 +220,9 @@ namespace UI.usercontrol
         {
             try
             {
+                // The list was filled on load; it is emptied so the save takes only the rows below.
+                SettingUseres.Clear();
+
                 //مخاطبین
                 if (rbShowContact.IsChecked == true)
                 {
