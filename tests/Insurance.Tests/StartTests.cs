@@ -66,6 +66,18 @@ namespace Insurance.Tests
                 Ui.Click(form, "btnTest_Click");
                 Assert.Equal("اتصال به پایگاه داده با شکست مواجه شد.", Ui.Status());
 
+                // The backup copies the database in use into the folder chosen.
+                string folder = Path.Combine(Path.GetTempPath(), "ins-backup-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(folder);
+                Assert.True(Ui.WithDialog<Form>(() => Ui.Click(form, "btnBackup_Click"), dialog =>
+                {
+                    Control tree = dialog.Controls.Cast<Control>().First(c => c.GetType().Name == "FolderBrowserTreeView");
+                    ((FolderBrowserDialog)tree.GetType().GetField("parentDialog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(tree)).SelectedPath = folder;
+                    dialog.DialogResult = DialogResult.OK;
+                }));
+                Assert.Equal("عملیات با موفقیت انجام شد.", Ui.Status());
+                Assert.Equal(File.ReadAllBytes(db), File.ReadAllBytes(Path.Combine(folder, Path.GetFileName(db))));
+
                 dataSource.Text = db;
                 Ui.Click(form, "btnSave_Click");
                 Assert.Equal("تنظیمات سرور با موفقیت ذخیره شد.", Ui.Status());

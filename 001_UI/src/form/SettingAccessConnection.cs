@@ -133,6 +133,8 @@ namespace UI.form
                 op.Filter = "Microsoft Access Databases(*.mdb;*.accdb)|*.mdb;*.accdb|All Files (*.*)|*.*";
                 op.Title = "لطفا فایل اکسس خود را انتخاب کنید";
                 op.FileName = "";
+                // The current folder, against which a relative database path is read, stays.
+                op.RestoreDirectory = true;
                 // Cancel keeps whatever path was already typed.
                 if (op.ShowDialog() == DialogResult.OK)
                 {
@@ -160,15 +162,16 @@ namespace UI.form
         private void Backup()
         {
             // مسیر فایل دیتابیس
-            string dbFile = @"Nasim.mdb";
+            // The one in the saved connection string, which the program uses.
+            string dbFile = new OleDbConnectionStringBuilder(global::DAL.SetAccessDAL.Default.cnnstring).DataSource.Trim();
 
             //مسیر واقی فایل دیتابیس
             string fname = System.IO.Path.Combine(Environment.CurrentDirectory, dbFile);
 
             //مسیر فایل ایجاد یا ذخیره شده در نقظه تعیین شده
-            string fname1 = dbFile;
+            string fname1 = System.IO.Path.GetFileName(dbFile);
 
-            FolderBrowserDialog dlg = new FolderBrowserDialog();
+            using (FolderBrowserDialog dlg = new FolderBrowserDialog())
             // Cancelling the folder dialog does nothing and shows no message.
             if (dlg.ShowDialog() == DialogResult.OK)
             {
@@ -179,10 +182,10 @@ namespace UI.form
                     // A file of the same name in the chosen folder is overwritten.
                     System.IO.File.Copy(fname, fname1, true);
                 }
-                catch
+                catch (System.IO.DirectoryNotFoundException)
                 {
-                    // Every copy failure, not only a missing folder, becomes this message, which
-                    // btnBackup_Click shows.
+                    // Only a missing folder becomes this message; other copy failures keep their
+                    // own. btnBackup_Click shows either.
                     throw new Exception("مسیر مورد نظر وجود ندارد");
                 }
                 GlobalClass.statusBar.SetSuccessfulMessage("عملیات با موفقیت انجام شد.");
