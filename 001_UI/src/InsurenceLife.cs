@@ -653,6 +653,7 @@ namespace UI
                     errorProvider1.SetError(txtMonthlyPayment, "");
                     errorProvider1.SetError(txtWage, "");
                     errorProvider1.SetError(cboFullName, "");
+                    errorProvider1.SetError(txtFullNameInsured, "");
                     falseval = true;
                 }
 
@@ -700,7 +701,8 @@ namespace UI
 
         /// <summary>
         /// Runs on first open and after each multi-add save. txtMonthlyPayment, txtAgentName and
-        /// txtFireInsurance are not reset, so their values carry over to the next entry.
+        /// txtFireInsurance are not reset, so their values carry over to the next entry; the final
+        /// price is computed again from the carried-over payment.
         /// </summary>
         public void defaultValues()
         {
@@ -712,6 +714,7 @@ namespace UI
             cboPaymentMethod.SelectedIndex = 0;
             txtTermInsurance.Value = 5;
             txtFinalPrice.Clear();
+            finalPrice();
             txtWage.Value = 0;
             txtPreIns.Value = 0;
             txtPreInsPerm.Value = 0;
@@ -1037,7 +1040,8 @@ namespace UI
         /// </summary>
         private void rpvInsoranceLife_SelectedPageChanging(object sender, RadPageViewCancelEventArgs e)
         {
-            // Any exception is swallowed, and the grid keeps whatever it showed before.
+            bool noPayment = txtMonthlyPayment.Text == "";
+            // An exception goes to the status bar, and the grid keeps whatever it showed before.
             try
             {
                 // Matched by the page's Name string, so renaming the page in the designer stops
@@ -1046,7 +1050,7 @@ namespace UI
                 {
                     // An empty monthly payment is set to "1" so the conversions below can parse.
                     // The assignment raises TextChanged, which reruns finalPrice and fills
-                    // txtFinalPrice before it is read. The "1" stays in the box.
+                    // txtFinalPrice before it is read. The box is emptied again after the preview.
                     if (txtMonthlyPayment.Text=="")
                         txtMonthlyPayment.Text = "1";
                     if (Item == null)
@@ -1260,9 +1264,13 @@ namespace UI
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                GlobalClass.statusBar.SetFailedMessage(ex.Message);
             }
+            // The placeholder "1" is not a premium the user entered, so it is not left to be saved.
+            if (noPayment)
+                txtMonthlyPayment.Text = "";
         }
 
 

@@ -134,6 +134,31 @@ namespace Insurance.Tests
         }
 
         [Fact]
+        public void MultiAddSavesTheNextPolicyWithTheCarriedOverPremium()
+        {
+            MainForm main;
+            int contactId;
+            PersonUC list = Start(5, out main, out contactId);
+            using (main)
+            {
+                PolicyDialog(() => list.btnAddIns1_Click(null, EventArgs.Empty), form =>
+                {
+                    Ui.Get<RadCheckBox>(form, "MultiAdd").Checked = true;
+                    Save(form, "1001", contactId, "100000", 10);
+                    // The dialog stays for the next policy, with the premium and the first
+                    // payment method (monthly).
+                    Ui.Get<MyTextBox>(form, "txtID").Text = "1002";
+                    Ui.Get<RadSpinEditor>(form, "txtWage").Value = 10;
+                    Ui.Click(form, "btnAdd_Click");
+                });
+
+                Assert.Equal("رکورد موردنظر با شماره بیمه '1002'با موفقیت درج شد.", Ui.Status());
+                Assert.Equal(61, WageDAL.GetAWage("1002").Count);
+                Assert.All(WageDAL.GetAWage("1002"), w => Assert.Equal(10000, w.Wage));
+            }
+        }
+
+        [Fact]
         public void EditReplacesTheUnpaidInstalmentsAfterTheLastPaidOne()
         {
             MainForm main;
