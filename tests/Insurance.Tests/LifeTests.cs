@@ -255,7 +255,7 @@ namespace Insurance.Tests
 
                 AddPolicy(list, "1001", contactId);
                 string file = Path.Combine(Path.GetTempPath(), "life-" + Guid.NewGuid().ToString("N") + ".xlsx");
-                bool asked = Ui.WithDialog<Form>(() => Ui.Click(list, "btnExportExcel_Click"), dialog =>
+                Action<Form> saveAs = dialog =>
                 {
                     // The save dialog: type the file name and press Save.
                     List<Control> all = new List<Control>();
@@ -264,7 +264,8 @@ namespace Insurance.Tests
                     walk(dialog);
                     all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = file;
                     all.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-                });
+                };
+                bool asked = Ui.WithDialog<Form>(() => Ui.Click(list, "btnExportExcel_Click"), saveAs);
                 Assert.True(asked);
 
                 Assert.Equal(string.Format("انتقال اطلاعات به اکسل در آدرس'{0}'با موفقیت ذخیره شد.", file), Ui.Status());
@@ -284,6 +285,13 @@ namespace Insurance.Tests
                     // Excel reads the mobile text as a number, as it does a typed one.
                     Assert.Equal(9120000001d, sheet.Cell(2, 16).GetDouble());
                 }
+
+                // A row whose contact is gone ends the export with a message and the usual cursor.
+                MokhatabDAL.DeleteMokhatab(contactId);
+                file = Path.Combine(Path.GetTempPath(), "life-" + Guid.NewGuid().ToString("N") + ".xlsx");
+                Assert.True(Ui.WithDialog<Form>(() => Ui.Click(list, "btnExportExcel_Click"), saveAs));
+                Assert.Equal("انتقال اطلاعات به اکسل انجام نشد.", Ui.Status());
+                Assert.Equal(Cursors.Default, list.Cursor);
             }
         }
 

@@ -201,8 +201,8 @@ namespace UI.usercontrol
                 grdInsLife.DefaultCellStyle.ForeColor = Color.Black;
                 try
                 {
-                    // Sorted descending by the text of ID, not its number: "9" comes before "10".
-                    lstInsLife = DAL.InsLife_DAL.getAllInsLife().OrderByDescending(o => o.ID.ToString()).ToList();
+                    // Sorted descending by the number of ID, so the newest policy comes first.
+                    lstInsLife = DAL.InsLife_DAL.getAllInsLife().OrderByDescending(o => o.ID).ToList();
                 }
                 catch { throw new Exception("بارگزاری بیمه شدگان عمر انجام نشد"); }
 
@@ -597,9 +597,8 @@ namespace UI.usercontrol
                                     //بازیابی موبایل
                                     var mobile = DAL.MokhatabDAL.GetAllMokhatab().Where(s => s.mokhatabID.Equals(grdInsLife.Rows[row].Cells[1].Value)).Select(s => s.mobile1).ToList();
                                     // mobile[0] throws when no contact matches the row's person.
-                                    // The inner catch then ends the export with no message,
-                                    // leaving the rows written so far. All contacts are reloaded
-                                    // for every row.
+                                    // The inner catch then ends the export with a failure
+                                    // message. All contacts are reloaded for every row.
                                     exSheet.Cells[(row + 2), 16] = mobile[0];
                                 }
                                 else if (col == 5)
@@ -628,8 +627,8 @@ namespace UI.usercontrol
                         }
                         GlobalClass.statusBar.SetSuccessfulMessage(string.Format("انتقال اطلاعات به اکسل در آدرس'{0}'با موفقیت ذخیره شد.", filenames));
                     }
-                    catch (Exception) { }
-                    finally { }
+                    catch (Exception) { throw new Exception("انتقال اطلاعات به اکسل انجام نشد."); }
+                    finally { this.Cursor = Cursors.Default; }
                 }
                 else return;
             }
