@@ -210,9 +210,9 @@ namespace insurance_UI.Forms
                 }
                 GVWage_Click(null, null);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                GlobalClass.statusBar.SetFailedMessage(ex.Message);
             }
         }
 
@@ -383,15 +383,16 @@ namespace insurance_UI.Forms
                 //در این فرم .سطر سلکت شده را واکشی کن
                 {
                     WageDATA w = GVWage.SelectedRows[0].DataBoundItem as WageDATA;
-                    // Single throws when Person_ID matches no contact or more than one. The
-                    // message then goes to the status bar.
-                    MokhatabDATA person = persons.Single(s => s.mokhatabID.Equals(w.Person_ID));
                     if (w == null) 
                     {
                         return;
                     }
+                    // Single throws when Person_ID matches no contact or more than one. The
+                    // message then goes to the status bar.
+                    MokhatabDATA person = persons.Single(s => s.mokhatabID.Equals(w.Person_ID));
                     EditWage edit = new EditWage(w,person);
                     edit.ShowDialog();
+                    edit.Dispose();
                     // The full list is rebound after the dialog, then search() below narrows it
                     // again to the current filters.
                     GVWage.DataSource = bindWage;
@@ -465,6 +466,7 @@ namespace insurance_UI.Forms
             }
             catch (Exception ez)
             {
+                this.Cursor = System.Windows.Forms.Cursors.Default;
                 GlobalClass.statusBar.SetFailedMessage(ez.Message);
             }
 
@@ -763,6 +765,7 @@ namespace insurance_UI.Forms
                         {
                             Calculatefees_fm calculatefees_Fm = new Calculatefees_fm(pWage);
                             calculatefees_Fm.ShowDialog();
+                            calculatefees_Fm.Dispose();
                         }
                         else
                         {
@@ -810,6 +813,7 @@ namespace insurance_UI.Forms
                 {
                     SetSmsPayDelay_fm form = new SetSmsPayDelay_fm();
                     DialogResult dialog = form.ShowDialog();
+                    form.Dispose();
                 }
             }
             catch (Exception ex)
