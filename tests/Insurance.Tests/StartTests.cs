@@ -1,5 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -64,6 +65,18 @@ namespace Insurance.Tests
                 dataSource.Text = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "no-such-folder-" + Guid.NewGuid().ToString("N"), "x.mdb");
                 Ui.Click(form, "btnTest_Click");
                 Assert.Equal("اتصال به پایگاه داده با شکست مواجه شد.", Ui.Status());
+
+                // The backup copies the database in use into the folder chosen.
+                string folder = Path.Combine(Path.GetTempPath(), "ins-backup-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(folder);
+                Assert.True(Ui.WithDialog<Form>(() => Ui.Click(form, "btnBackup_Click"), dialog =>
+                {
+                    Control tree = dialog.Controls.Cast<Control>().First(c => c.GetType().Name == "FolderBrowserTreeView");
+                    ((FolderBrowserDialog)tree.GetType().GetField("parentDialog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(tree)).SelectedPath = folder;
+                    dialog.DialogResult = DialogResult.OK;
+                }));
+                Assert.Equal("عملیات با موفقیت انجام شد.", Ui.Status());
+                Assert.Equal(File.ReadAllBytes(db), File.ReadAllBytes(Path.Combine(folder, Path.GetFileName(db))));
 
                 dataSource.Text = db;
                 Ui.Click(form, "btnSave_Click");
@@ -131,6 +144,8 @@ namespace Insurance.Tests
                 Ui.Get<RadRadioButton>(users, "rbUpdateGroup").IsChecked = true;
                 Ui.Click(users, "btnSavelevelAccess_Click");
                 Assert.Equal("تنطیمات دسترسی برای کاربر با موفقیت انجام شد.", Ui.Status());
+                // The save sends each of the 19 screens once, not also the rows read on load.
+                Assert.Equal(19, Ui.Get<List<SettingUserDATA>>(users, "SettingUseres").Count);
             }
 
             using (MainForm client = Shown(Ui.LogIn("client", "client")))
@@ -169,10 +184,22 @@ namespace Insurance.Tests
                 Ui.Click(users, "btnSaveMain_Click");
                 Assert.Equal("رمز عبور جاری اشتباه وارد شده است.", Ui.Status());
 
+                // The right current password with empty new ones, or with no user name, is refused.
                 Ui.Get<TextBox>(users, "txtPassLastMain").Text = "admin";
+                Ui.Get<TextBox>(users, "txtPassNewMain").Text = Ui.Get<TextBox>(users, "txtRePassMain").Text = "";
+                Ui.Click(users, "btnSaveMain_Click");
+                Assert.Equal("فیلد های اصلی خالی می باشد.", Ui.Status());
+                Ui.Get<TextBox>(users, "txtPassLastClient").Text = "client";
+                Ui.Get<TextBox>(users, "txtUserNameClient").Text = "";
+                Ui.Click(users, "btnSaveClient_Click");
+                Assert.Equal("فیلد های اصلی خالی می باشد.", Ui.Status());
+
+                Ui.Get<TextBox>(users, "txtPassNewMain").Text = Ui.Get<TextBox>(users, "txtRePassMain").Text = "secret";
                 Ui.Click(users, "btnSaveMain_Click");
                 Assert.Equal("جهت اعمال تغییرات برنامه را بسته و دوباره باز کنید.", Ui.Status());
             }
+            using (MainForm client = Ui.LogIn("client", "client"))
+                Assert.NotNull(client);
             Assert.Null(Ui.LogIn("admin", "admin"));
             using (MainForm again = Ui.LogIn("admin", "secret"))
                 Assert.NotNull(again);
