@@ -40,7 +40,7 @@ namespace DAL
                 cmd.Parameters.AddWithValue("@Agent_Name", InsLife.Agent_Name);
                 cmd.Parameters.AddWithValue("@FullNameInsured", InsLife.FullNameInsured);
                 cmd.Parameters.AddWithValue("@Percent_FireInsurance", InsLife.Percent_FireInsurance);
-                conn.Open();
+                if (trn == null) conn.Open();
                 cmd.ExecuteNonQuery();
                 conn.Close();
 
@@ -106,7 +106,7 @@ namespace DAL
 
 
                 cmd.CommandType = System.Data.CommandType.Text;
-                conn.Open();
+                if (trn == null) conn.Open();
                 cmd.ExecuteNonQuery();
                 conn.Close();
 

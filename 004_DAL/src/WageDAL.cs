@@ -83,7 +83,7 @@ namespace DAL
                 com.CommandText = "insert into Wage (InsID, Person_ID, Maturity_Date, Wage , Agent_Name,EnableSms) " +
                     " values (@InsID, @Person_ID, @Maturity_Date, @Wage , @Agent_Name,@EnableSms)";
                 com.CommandType = CommandType.Text;
-                con.Open();
+                if (trn == null) con.Open();
                 for (int i = 0; i < lWage.Count; i++)
                 {
                     // Parameters are cleared each pass; without this, the values from earlier rows
@@ -142,7 +142,7 @@ namespace DAL
                 com.CommandText = "delete from Wage where " + "InsID=@InsID" + " and "+"((Receipt_Date) Is Null)";
                 com.CommandType = CommandType.Text;
                 com.Parameters.AddWithValue("@InsID", InsID ?? "");
-                con.Open();
+                if (trn == null) con.Open();
                 com.ExecuteNonQuery();
                 con.Close();
             }
@@ -159,7 +159,7 @@ namespace DAL
                 com.CommandText = "delete from Wage where InsID=@InsID";
                 com.CommandType = CommandType.Text;
                 com.Parameters.AddWithValue("@InsID", InsID ?? "");
-                con.Open();
+                if (trn == null) con.Open();
                 com.ExecuteNonQuery();
                 con.Close();
             }

@@ -64,13 +64,14 @@ namespace DAL
                 
             // The connection was closed after the MAX query and is reopened before the insert; a
             // using block lets the same connection be opened again.
-            // With a transaction the insert runs on that transaction's connection.
+            // With a transaction the insert runs on that transaction's connection instead, and
+            // this one is not reopened.
             OleDbCommand command = trn == null ? connectoin.CreateCommand() : trn.Connection.CreateCommand();
             command.Transaction = trn;
 
             command.CommandText = "insert into Insurance_Person (ID ,InsID, DateTimeRegister, PersonID, InsuranceID) values (@ID,@InsID, @DateTimeRegister, @PersonID, @InsuranceID)";
             command.CommandType = CommandType.Text;
-            connectoin.Open();
+            if (trn == null) connectoin.Open();
             // The computed ID is stored, not insurancePerson.ID, and the caller learns the stored
             // ID only from the return value.
             command.Parameters.AddWithValue("@ID", maxid);
@@ -157,7 +158,7 @@ namespace DAL
             com.CommandText = "delete from Insurance_Person where InsID=@InsID";
             com.CommandType = CommandType.Text;
             com.Parameters.AddWithValue("InsID", InsID);
-            cnnection.Open();
+            if (trn == null) cnnection.Open();
             com.ExecuteNonQuery();
             cnnection.Close();
             }
@@ -181,7 +182,7 @@ namespace DAL
                 // PersonID must be added first and ID second.
                 com.Parameters.AddWithValue("@1",insurancePerson.PersonID);
                 com.Parameters.AddWithValue("@2",insurancePerson.ID);
-                cnn.Open();
+                if (trn == null) cnn.Open();
                 com.ExecuteNonQuery();
                 cnn.Close();
             }
