@@ -28,7 +28,7 @@ namespace BIZ
 
             return pc.ToDateTime(year, month, day, 0, 0, 0, 0);
         }
-        public static DateTime ToEgsStartDateTime(string date)
+        public static DateTime ToEngStartDateTime(string date)
         {
             var pc = new PersianCalendar();
             string[] pdate = date.Split('/');
@@ -95,10 +95,8 @@ namespace BIZ
         public static string ConvertToPersian(this DateTime date)
         {
             PersianCalendar pc = new PersianCalendar();
-            string persianYear = string.Format("{0:d4}/{1:d2}/{2:d2}",
+            return string.Format("{0:d4}/{1:d2}/{2:d2}",
                 pc.GetYear(date), pc.GetMonth(date), pc.GetDayOfMonth(date));
-
-            return persianYear;
         }
 
     }

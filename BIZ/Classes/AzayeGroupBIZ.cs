@@ -9,7 +9,7 @@ namespace BIZ.Classes
     /// </summary>
     public static class AzayeGroupBIZ
     {
-        static void CheckaAzayeGroup(AzayeGroupDATA azayegroup)
+        static void CheckAzayeGroup(AzayeGroupDATA azayegroup)
         {
             if (azayegroup.ContactID == -1)
                 throw new ArgumentNullException("شماره مخاطب", "(2)شماره مخاطب");
@@ -20,7 +20,7 @@ namespace BIZ.Classes
 
         public static void AddAzayeGroup(AzayeGroupDATA addazayegroup)
         {
-            CheckaAzayeGroup(addazayegroup);
+            CheckAzayeGroup(addazayegroup);
         }
 
         /// <summary>
