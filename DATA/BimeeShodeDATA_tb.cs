@@ -20,7 +20,7 @@ namespace DATA {
              /// Date-only form of ConvertToPersian, e.g. "1400/01/01". The time of day is dropped
              /// from the text.
              /// </summary>
-             public string ConvertToPersian1(DateTime dateTime)
+             public string ConvertToPersianDate(DateTime dateTime)
                 {
                     System.Globalization.PersianCalendar perCalendar = new System.Globalization.PersianCalendar();
                     return String.Format("{0:d4}/{1:d2}/{2:d2}", perCalendar.GetYear(dateTime),
@@ -80,13 +80,13 @@ namespace DATA {
             // shows the date only, so both agree.
             if (StartDateInsurance.HasValue)
             {
-                this.StartDate = ConvertToPersian1(StartDateInsurance.Value);
+                this.StartDate = ConvertToPersianDate(StartDateInsurance.Value);
                 this.StartDateInsurance = StartDateInsurance.Value.Date;
             }
            
             if (EndDateInsurance.HasValue)
             {
-                this.EndDate = ConvertToPersian1(EndDateInsurance.Value);
+                this.EndDate = ConvertToPersianDate(EndDateInsurance.Value);
                 this.EndDateInsurance = EndDateInsurance.Value.Date;
             }
 

@@ -52,7 +52,7 @@ namespace DATA
         {
             this.logID = logID;
             this.logTime = logTime;
-            this.logTimeString = ConvertToPersian(logTime).ToString();
+            this.logTimeString = ConvertToPersian(logTime);
             this.filePathLog = filePathLog;
             this.fileName = fileName;
             this.allRecords = allRecords;
