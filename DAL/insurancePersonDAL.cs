@@ -14,7 +14,7 @@ namespace DAL
         /// Inserts one Insurance_Person row using the ID already set on the object; no ID is
         /// generated here.
         /// </summary>
-        public static void AA(InsurancePersonDATA insurancePerson )
+        public static void AddInsurancePersonWithGivenID(InsurancePersonDATA insurancePerson )
         {
             using ( OleDbConnection connectoin = new OleDbConnection(SetAccessDAL.Default.cnnstring))
             {
