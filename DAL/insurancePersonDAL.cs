@@ -138,8 +138,7 @@ namespace DAL
 
                 Command.Parameters.AddWithValue("@InsID", InsID);
                 cnnection.Open();
-                OleDbDataReader result = Command.ExecuteReader(CommandBehavior.CloseConnection);
-                return result;
+                return Command.ExecuteReader(CommandBehavior.CloseConnection);
             }
         
         }
