@@ -177,7 +177,7 @@ namespace DAL
                     {
                         // Start_Time, End_Time and DateTimeRegister are cast directly, so a DBNull
                         // in any of them throws.
-                        list.Add(new InsuranceLifeDATA((long)Convert.ToInt32(reader["ID"]),
+                        list.Add(new InsuranceLifeDATA(Convert.ToInt32(reader["ID"]),
                             reader["InsID"].ToString(),
                             reader["Monthly_Payment"].ToString(),
                             reader["Term_Insurance"].ToString(),
