@@ -29,7 +29,7 @@ namespace DAL
                     // A null DateTimeRegister becomes DateTime.MinValue through
                     // Convert.ToDateTime, so groups always come back with a date.
                     GroupDATA newGroup = new GroupDATA(Convert.ToInt32(reader["GroupID"]), reader["TitleGroup"].ToString(), reader["Comment"].ToString(),
-                        new DateTime?(Convert.ToDateTime(DateTimeRegister)));
+                        Convert.ToDateTime(DateTimeRegister));
                     groupList.Add(newGroup);
                 }
                 return groupList;
