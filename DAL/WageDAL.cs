@@ -196,7 +196,7 @@ namespace DAL
                      com.Parameters.AddWithValue("@Agent_Name","");
                      else
                     com.Parameters.AddWithValue("@Agent_Name",lexcel[i].Agent_Name );
-                    com.Parameters.AddWithValue("@InsID", (object)lexcel[i].insuranceLif_ID_Exc ?? "");
+                    com.Parameters.AddWithValue("@InsID", lexcel[i].insuranceLif_ID_Exc ?? "");
 
                     com.CommandType = CommandType.Text;
                     // ExecuteNonQuery returns the number of rows affected; zero means no
