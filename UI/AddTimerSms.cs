@@ -70,11 +70,11 @@ namespace UI
             this.recieveSms = recieveSms;
         }
 
-        public AddTimerSms(usercontrol.PersonUC contexPersonUc, InsuranceLifeDATA insosuranLife)
+        public AddTimerSms(usercontrol.PersonUC contexPersonUc, InsuranceLifeDATA insuranceLife)
         {
             InitializeComponent();
             this.contexPersonUc = contexPersonUc;
-            insuranceLifeData = insosuranLife;
+            insuranceLifeData = insuranceLife;
         }
 
         public AddTimerSms(usercontrol.BimeeList contexBimeeList, BimeeShodeDATA_tb bimeeShodeData)
