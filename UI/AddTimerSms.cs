@@ -30,7 +30,7 @@ namespace UI
         BindingSource smsmokhatabsource = new BindingSource();
 
         List<SmsMokhatabDATA> Smsmokhatabs = null;
-        List<SmallTimerDATA> smallTimeres = new List<SmallTimerDATA>();
+        List<SmallTimerDATA> sendRows = new List<SmallTimerDATA>();
         List<SmallTimerDATA> smaltimeres = new List<SmallTimerDATA>();
         List<SmallTimerDATA> newsmallTimers = new List<SmallTimerDATA>();
         List<MokhatabDATA> persons = null;
@@ -165,11 +165,11 @@ namespace UI
             SmsSource.ResetBindings(false);
         }
         /// <summary>
-        /// Appends one preview row to smallTimeres, which keeps growing until a caller clears it.
+        /// Appends one preview row to sendRows, which keeps growing until a caller clears it.
         /// </summary>
-        public void AddSmallTimer1(SmallTimerDATA newsmallTimer)
+        public void AddSendRow(SmallTimerDATA newsmallTimer)
         {
-            smallTimeres.Add(newsmallTimer);
+            sendRows.Add(newsmallTimer);
             SmsSource.ResetBindings(false);
         }
 
@@ -581,7 +581,7 @@ namespace UI
                 {
                     // The repeat methods and the preview append to these fields, so both are
                     // emptied before each save builds its rows.
-                    smallTimeres.Clear();
+                    sendRows.Clear();
                     listDay.Clear();
                     if (sms == null)
                     {
@@ -610,9 +610,9 @@ namespace UI
                                          new SmallTimerDATA(SmsID, item.mokhatabID, item.firstName, item.lastName, item.mobile1,
                                              txtMessage.Text.Trim(), Send, null, "", 1, txtTitleSms.Text.Trim(),
                                              "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                smallTimeres.Add(smallCampage);
+                                sendRows.Add(smallCampage);
                             }
-                            TransactionSmsBIZ.transactionAdd(smssend,  listId, smallTimeres);
+                            TransactionSmsBIZ.transactionAdd(smssend,  listId, sendRows);
 
                             if (contex != null)
                             {
@@ -664,10 +664,10 @@ namespace UI
                                         new SmallTimerDATA(SmsID, item.mokhatabID, item.firstName, item.lastName, item.mobile1,
                                             txtMessage.Text, Date, null, "شرکت نمونه", 1, txtTitleSms.Text.Trim(),
                                             "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                    smallTimeres.Add(smallCampage);
+                                    sendRows.Add(smallCampage);
                                 }
                             }
-                            TransactionSmsBIZ.transactionAdd(stDATA,  listId, smallTimeres);
+                            TransactionSmsBIZ.transactionAdd(stDATA,  listId, sendRows);
                             if (contex != null)
                             {
                                 contex.AddSms(stDATA);//افزودن اطلاعات جدید به لیست
@@ -717,10 +717,10 @@ namespace UI
                                         new SmallTimerDATA(sms.SmsID, item.mokhatabID, item.firstName, item.lastName, item.mobile1,
                                             txtMessage.Text.Trim(), Send, null, "", 1, txtTitleSms.Text,
                                             "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                    smallTimeres.Add(smallCampage);
+                                    sendRows.Add(smallCampage);
                                 }
 
-                                TransactionSmsBIZ.transactionEdit(smssend, smssend.SmsID, listAdd, listRemove, smallTimeres);
+                                TransactionSmsBIZ.transactionEdit(smssend, smssend.SmsID, listAdd, listRemove, sendRows);
                                 contex.EditSms(smssend);
                                 GlobalClass.statusBar.SetSuccessfulMessage(string.Format("پیامک شماره '{0}' با عنوان '{1}' با موفقیت ویرایش شد.", smsIDedit, txtTitleSms.Text));
                                 #endregion
@@ -772,11 +772,11 @@ namespace UI
                                             new SmallTimerDATA(sms.SmsID, item.mokhatabID, item.firstName, item.lastName, item.mobile1,
                                                 txtMessage.Text, Date, null, "شرکت نمونه", 1, txtTitleSms.Text.Trim(),
                                                 "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                        smallTimeres.Add(smallCampage);
+                                        sendRows.Add(smallCampage);
                                     }
                                 }
 
-                                TransactionSmsBIZ.transactionEdit(stDATA, stDATA.SmsID, ListAdd, ListRemove, smallTimeres);
+                                TransactionSmsBIZ.transactionEdit(stDATA, stDATA.SmsID, ListAdd, ListRemove, sendRows);
                                 contex.EditSms(stDATA);//ویرایش اطلاعات در لیست
                                 GlobalClass.statusBar.SetSuccessfulMessage(string.Format("پیامک شماره '{0}' با عنوان '{1}' با موفقیت ویرایش شد.", smsIDedit, txtTitleSms.Text));
                                 #endregion
@@ -927,7 +927,7 @@ namespace UI
             {
                 if (e.Page.Name == tbSmallSend.Name)
                 {
-                    smallTimeres.Clear();
+                    sendRows.Clear();
                     listDay.Clear();
                     gvSmallSend.DataSource = null;
                     DateTime TimeSend = Convert.ToDateTime(tpSendtTime.Value);
@@ -945,9 +945,9 @@ namespace UI
                                     new SmallTimerDATA(SmsID, item.mokhatabID, item.fullName, "", item.mobile1,
                                         txtMessage.Text.Trim(), D, null, "", 1, txtTitleSms.Text.Trim(),
                                         "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                AddSmallTimer1(smallCampage);
+                                AddSendRow(smallCampage);
                             }
-                            gvSmallSend.DataSource = smallTimeres;
+                            gvSmallSend.DataSource = sendRows;
                             #endregion
                         }
                         else if (countSend.IsChecked)
@@ -975,10 +975,10 @@ namespace UI
                                         new SmallTimerDATA(SmsID, item.mokhatabID, item.fullName, "", item.mobile1,
                                             txtMessage.Text, Date, null, "شرکت نمونه", 1, txtTitleSms.Text.Trim(),
                                             "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                    smallTimeres.Add(smallCampage);
+                                    sendRows.Add(smallCampage);
                                 }
                             }
-                            gvSmallSend.DataSource = smallTimeres;
+                            gvSmallSend.DataSource = sendRows;
                             #endregion
                         }
                     }
@@ -992,9 +992,9 @@ namespace UI
                                         new SmallTimerDATA(sms.SmsID, item.mokhatabID, item.fullName, "", item.mobile1,
                                             txtMessage.Text.Trim(), D, null, "", 1, txtTitleSms.Text,
                                             "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                AddSmallTimer1(smallCampage);
+                                AddSendRow(smallCampage);
                             }
-                            gvSmallSend.DataSource = smallTimeres;
+                            gvSmallSend.DataSource = sendRows;
                         }
                         else if (countSend.IsChecked)
                         {
@@ -1019,10 +1019,10 @@ namespace UI
                                         new SmallTimerDATA(sms.SmsID, item.mokhatabID, item.fullName, "", item.mobile1,
                                             txtMessage.Text, Date, null, "شرکت نمونه", 1, txtTitleSms.Text.Trim(),
                                             "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                    AddSmallTimer1(smallCampage);
+                                    AddSendRow(smallCampage);
                                 }
                             }
-                            gvSmallSend.DataSource = smallTimeres;
+                            gvSmallSend.DataSource = sendRows;
                         }
                     }
                 }
