@@ -29,7 +29,7 @@ namespace UI
         List<MokhatabDATA> newsmsmokhatabs = new List<MokhatabDATA>();
         BindingSource smsmokhatabsource = new BindingSource();
 
-        List<SmsMokhatabDATA> Smsmokhatabs = null;
+        List<SmsMokhatabDATA> smsMokhatabRows = null;
         List<SmallTimerDATA> sendRows = new List<SmallTimerDATA>();
         List<SmallTimerDATA> smaltimeres = new List<SmallTimerDATA>();
         List<SmallTimerDATA> newsmallTimers = new List<SmallTimerDATA>();
@@ -114,11 +114,11 @@ namespace UI
             }
 
         }
-        public AddTimerSms(TimerSms contex, List<SmsMokhatabDATA> Smsmokhatabs, SmsDATA sms)
+        public AddTimerSms(TimerSms contex, List<SmsMokhatabDATA> smsMokhatabRows, SmsDATA sms)
         {
             InitializeComponent();
             this.contex = contex;
-            this.Smsmokhatabs = Smsmokhatabs;
+            this.smsMokhatabRows = smsMokhatabRows;
             this.sms = sms;
         }
 
