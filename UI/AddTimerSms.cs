@@ -697,16 +697,16 @@ namespace UI
                                         txtMessage.Text.Trim(),
                                         RegisterDate, Send, null, null, 5, txtCommentTimer.Text.Trim(), "", txtDelayedSMS.Text, 0);
                                 SmsBIZ.Editsms(smssend);
-                                List<int> listAdd = new List<int>();
-                                List<int> listRemove = new List<int>();
+                                List<int> removeIds = new List<int>();
+                                List<int> addIds = new List<int>();
                                 if (newsmsmokhatabs.Count > 0)
                                 {
-                                    listAdd.AddRange(smsmokhatabs.Except(newsmsmokhatabs).Select(s => s.mokhatabID));
-                                    listRemove.AddRange(newsmsmokhatabs.Except(smsmokhatabs).Select(s => s.mokhatabID));
+                                    removeIds.AddRange(smsmokhatabs.Except(newsmsmokhatabs).Select(s => s.mokhatabID));
+                                    addIds.AddRange(newsmsmokhatabs.Except(smsmokhatabs).Select(s => s.mokhatabID));
                                 }
                                 if (Contacts.Count == 0 && smsmokhatabs.Count != 0)
                                 {
-                                    listAdd.Add(smsmokhatabs[0].mokhatabID);
+                                    removeIds.Add(smsmokhatabs[0].mokhatabID);
                                 }
 
                                 // In edit mode the rows are built from Contacts, the grid's list,
@@ -720,7 +720,7 @@ namespace UI
                                     sendRows.Add(smallCampage);
                                 }
 
-                                TransactionSmsBIZ.transactionEdit(smssend, smssend.SmsID, listAdd, listRemove, sendRows);
+                                TransactionSmsBIZ.transactionEdit(smssend, smssend.SmsID, removeIds, addIds, sendRows);
                                 contex.EditSms(smssend);
                                 GlobalClass.statusBar.SetSuccessfulMessage(string.Format("پیامک شماره '{0}' با عنوان '{1}' با موفقیت ویرایش شد.", smsIDedit, txtTitleSms.Text));
                                 #endregion
@@ -738,17 +738,17 @@ namespace UI
                                        txtMessage.Text.Trim(), RegisterDate, null, StartTime, EndTime,
                                        Convert.ToInt32(cboTypeSendTitle.SelectedValue), txtCommentTimer.Text.Trim(), txtEverytime.Text.Trim(), txtDelayedSMS.Text, Convert.ToInt32(txtTermSms.Text));
                                 SmsBIZ.Editsms(stDATA);
-                                List<int> ListAdd = new List<int>();
-                                List<int> ListRemove = new List<int>();
+                                List<int> removeIds = new List<int>();
+                                List<int> addIds = new List<int>();
 
                                 if (newsmsmokhatabs.Count > 0)
                                 {
-                                    ListAdd.AddRange(smsmokhatabs.Except(newsmsmokhatabs).Select(s => s.mokhatabID));
-                                    ListRemove.AddRange(newsmsmokhatabs.Except(smsmokhatabs).Select(s => s.mokhatabID));
+                                    removeIds.AddRange(smsmokhatabs.Except(newsmsmokhatabs).Select(s => s.mokhatabID));
+                                    addIds.AddRange(newsmsmokhatabs.Except(smsmokhatabs).Select(s => s.mokhatabID));
                                 }
                                 if (Contacts.Count == 0 && smsmokhatabs.Count != 0)
                                 {
-                                    ListAdd.Add(smsmokhatabs[0].mokhatabID);
+                                    removeIds.Add(smsmokhatabs[0].mokhatabID);
                                 }
 
                                 switch (cboTypeSendTitle.SelectedIndex)
@@ -776,7 +776,7 @@ namespace UI
                                     }
                                 }
 
-                                TransactionSmsBIZ.transactionEdit(stDATA, stDATA.SmsID, ListAdd, ListRemove, sendRows);
+                                TransactionSmsBIZ.transactionEdit(stDATA, stDATA.SmsID, removeIds, addIds, sendRows);
                                 contex.EditSms(stDATA);//ویرایش اطلاعات در لیست
                                 GlobalClass.statusBar.SetSuccessfulMessage(string.Format("پیامک شماره '{0}' با عنوان '{1}' با موفقیت ویرایش شد.", smsIDedit, txtTitleSms.Text));
                                 #endregion
