@@ -137,14 +137,14 @@ namespace UI
             Search();
         }
 
-        public void AddSmsMokhatab(SmsDATA smsdefault)
+        public void AddEarlierSms(SmsDATA earlierSms)
         {
             txtTitleSms.Clear();
             txtMessage.Clear();
             txtCommentTimer.Clear();
-            txtTitleSms.Text = smsdefault.Title;
-            txtMessage.Text = smsdefault.Message;
-            txtCommentTimer.Text = smsdefault.Comment;
+            txtTitleSms.Text = earlierSms.Title;
+            txtMessage.Text = earlierSms.Message;
+            txtCommentTimer.Text = earlierSms.Comment;
         }
         public void AddSmsOccassion(SmsDefaultDATA smsOccassion)
         {

@@ -412,7 +412,7 @@ namespace UI
                 SmsDATA getsmsrow = gvTimerSmsList.SelectedRows[0].DataBoundItem as SmsDATA;
                 // The chosen message is handed to the calling dialog, and then the host form is
                 // closed.
-                contex.AddSmsMokhatab(getsmsrow);
+                contex.AddEarlierSms(getsmsrow);
                 frm.Close();               
             }
             catch (Exception ex)
