@@ -443,7 +443,7 @@ namespace UI
 
             var PersianCalendar = new PersianCalendar();
             DateTime startTime = Convert.ToDateTime(tpStartTime.Value);
-            DateTime oml = StartDate.Value;
+            DateTime date = StartDate.Value;
             DateTime thisdt1 = StartDate.Value;
             DateTime endDate = EndDate.Value;
             // txtEverytime lets through only digits and backspace by key, and Isvalid rejects it
@@ -453,11 +453,11 @@ namespace UI
             var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
             if (itration < 1) throw new Exception("نحوه ارسال وارد شود.");
             int addday = 0;
-            while (oml.Date <= endDate.Date)
+            while (date.Date <= endDate.Date)
             {
-                listDay.Add(oml);
+                listDay.Add(date);
                 addday = addday + itration;
-                oml = PersianCalendar.AddDays(thisdt1, addday);
+                date = PersianCalendar.AddDays(thisdt1, addday);
             }
         }
 
@@ -470,7 +470,7 @@ namespace UI
         {
             var PersianCalendar = new PersianCalendar();
             DateTime startTime = Convert.ToDateTime(tpStartTime.Value);
-            DateTime oml = StartDate.Value;
+            DateTime date = StartDate.Value;
             var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
             if (itration < 1) throw new Exception("نحوه ارسال وارد شود.");
             DateTime thisdt1 = StartDate.Value;
@@ -482,10 +482,10 @@ namespace UI
 
             do
             {
-                listDay.Add(oml);
+                listDay.Add(date);
                 addday = addday + itration;
-                oml = PersianCalendar.AddDays(thisdt1, 7 * addday);
-            } while (oml.Date <= endDate.Date);
+                date = PersianCalendar.AddDays(thisdt1, 7 * addday);
+            } while (date.Date <= endDate.Date);
         }
 
         /// <summary>
@@ -497,7 +497,7 @@ namespace UI
             DateTime startTime = Convert.ToDateTime(tpStartTime.Value);
             PersianCalendar PersianCalendar = new PersianCalendar();
             int d = PersianCalendar.GetDayOfMonth(StartDate.Value);
-            DateTime oml = StartDate.Value;
+            DateTime date = StartDate.Value;
             DateTime thisdt1 = StartDate.Value;
             DateTime endDate = EndDate.Value;
 
@@ -508,15 +508,15 @@ namespace UI
             // These loops move the first candidate past months the code treats as unable to hold
             // day d. That is month 12 for day 30 when IsLeapYear is false, and months 7 to 12 for
             // day 31, since those months have at most 30 days in the Persian calendar.
-            while (PersianCalendar.GetMonth(oml) == 12 && d == 30 && !PersianCalendar.IsLeapYear(PersianCalendar.GetYear(oml)))
+            while (PersianCalendar.GetMonth(date) == 12 && d == 30 && !PersianCalendar.IsLeapYear(PersianCalendar.GetYear(date)))
             {
                 addmonth = itration + addmonth;
-                oml = PersianCalendar.AddMonths(thisdt1, addmonth);
+                date = PersianCalendar.AddMonths(thisdt1, addmonth);
             }
-            while (PersianCalendar.GetMonth(oml) > 6 && d == 31)
+            while (PersianCalendar.GetMonth(date) > 6 && d == 31)
             {
                 addmonth = itration + addmonth;
-                oml = PersianCalendar.AddMonths(thisdt1, addmonth);
+                date = PersianCalendar.AddMonths(thisdt1, addmonth);
             }
 
             do
@@ -526,14 +526,14 @@ namespace UI
                 // Every candidate is computed from the start, so a clamp never carries into later
                 // months. Example: start on day 31 of month 1, interval 1: months 2 to 6 are kept,
                 // while months 7 to 12 come out as day 30 and are skipped.
-                if ((StartDate.Value <= oml && oml <= EndDate.Value) &&
-                    PersianCalendar.GetDayOfMonth(oml) == d)
+                if ((StartDate.Value <= date && date <= EndDate.Value) &&
+                    PersianCalendar.GetDayOfMonth(date) == d)
                 {
-                    listDay.Add(oml);
+                    listDay.Add(date);
                 }
                 addmonth = itration + addmonth;
-                oml = PersianCalendar.AddMonths(thisdt1, addmonth);
-            } while (oml.Date <= endDate.Date);
+                date = PersianCalendar.AddMonths(thisdt1, addmonth);
+            } while (date.Date <= endDate.Date);
         }
 
 
@@ -546,7 +546,7 @@ namespace UI
         {
             DateTime startTime = Convert.ToDateTime(tpStartTime.Value);
             var PersianCalendar = new PersianCalendar();
-            DateTime oml = StartDate.Value;
+            DateTime date = StartDate.Value;
             DateTime thisdt1 = StartDate.Value;
             DateTime endDate = EndDate.Value;
             var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
@@ -555,11 +555,11 @@ namespace UI
 
             do
             {
-                listDay.Add(oml);
+                listDay.Add(date);
                 addmonth = itration + addmonth;
-                oml = PersianCalendar.AddYears(thisdt1, addmonth);
+                date = PersianCalendar.AddYears(thisdt1, addmonth);
 
-            } while (oml.Date <= endDate.Date);
+            } while (date.Date <= endDate.Date);
         }
         #endregion
         /// <summary>
