@@ -551,13 +551,13 @@ namespace UI
             DateTime endDate = EndDate.Value;
             var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
             if (itration < 1) throw new Exception("نحوه ارسال وارد شود.");
-            int addmonth = 0;
+            int addyear = 0;
 
             do
             {
                 listDay.Add(date);
-                addmonth = itration + addmonth;
-                date = PersianCalendar.AddYears(thisdt1, addmonth);
+                addyear = itration + addyear;
+                date = PersianCalendar.AddYears(thisdt1, addyear);
 
             } while (date.Date <= endDate.Date);
         }
