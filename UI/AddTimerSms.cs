@@ -1179,8 +1179,8 @@ namespace UI
         /// </summary>
         private void txtTermSms_TextChanged(object sender, EventArgs e)
         {
-            int Id = 1;
-            if (int.TryParse(txtTermSms.Text, out Id))
+            int parsedTerm = 1;
+            if (int.TryParse(txtTermSms.Text, out parsedTerm))
             {
                 EndDate.Value = Convert.ToDateTime(StartDate.Value).AddYears(Convert.ToInt32(txtTermSms.Text));
             }
@@ -1199,14 +1199,14 @@ namespace UI
 
         private void txtTermSms_Leave(object sender, EventArgs e)
         {
-            int Id = 1;
-            if (int.TryParse(txtTermSms.Text, out Id))
+            int parsedTerm = 1;
+            if (int.TryParse(txtTermSms.Text, out parsedTerm))
             {
-                int IdPhone = Convert.ToInt16(txtTermSms.Text);
+                int term = Convert.ToInt16(txtTermSms.Text);
                 // The typed value is applied only within the spin editor's Minimum to Maximum
                 // range. Outside it, the previous Value stays and EndDate follows that value.
-                if (IdPhone <= txtTermSms.Maximum && IdPhone >= txtTermSms.Minimum)
-                    txtTermSms.Value = IdPhone;
+                if (term <= txtTermSms.Maximum && term >= txtTermSms.Minimum)
+                    txtTermSms.Value = term;
             }
             EndDate.Value = Convert.ToDateTime(StartDate.Value).AddYears(Convert.ToInt16(txtTermSms.Value));
         }
