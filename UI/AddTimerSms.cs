@@ -886,19 +886,19 @@ namespace UI
         private void countSend_KeyPress(object sender, KeyPressEventArgs e)
         {
             // 8 is backspace. Every other non-digit key is dropped.
-            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != 8))
+            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != (char)Keys.Back))
                 e.Handled = true;
         }
 
         private void txtContactID_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != 8))
+            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != (char)Keys.Back))
                 e.Handled = true;
         }
 
         private void txtMobile_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != 8))
+            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != (char)Keys.Back))
                 e.Handled = true;
         }
 
@@ -1078,7 +1078,7 @@ namespace UI
 
         private void txtEverytime_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != 8))
+            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != (char)Keys.Back))
                 e.Handled = true;
         }
 
@@ -1131,7 +1131,7 @@ namespace UI
 
         private void txtDelayedSMS_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != 8))
+            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != (char)Keys.Back))
                 e.Handled = true;
         }
 
