@@ -450,7 +450,7 @@ namespace UI
             // empty in repeating mode. Int32.Parse throws FormatException on other text, and an
             // interval below 1, which would never reach the end date, is refused; the caller's
             // catch reports either.
-            var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
+            var itration = Int32.Parse(txtEverytime.Text);
             if (itration < 1) throw new Exception("نحوه ارسال وارد شود.");
             int addday = 0;
             while (date.Date <= endDate.Date)
@@ -471,7 +471,7 @@ namespace UI
             var PersianCalendar = new PersianCalendar();
             DateTime startTime = Convert.ToDateTime(tpStartTime.Value);
             DateTime date = StartDate.Value;
-            var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
+            var itration = Int32.Parse(txtEverytime.Text);
             if (itration < 1) throw new Exception("نحوه ارسال وارد شود.");
             DateTime thisdt1 = StartDate.Value;
             DateTime endDate = EndDate.Value;
@@ -502,7 +502,7 @@ namespace UI
             DateTime endDate = EndDate.Value;
 
 
-            var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
+            var itration = Int32.Parse(txtEverytime.Text);
             if (itration < 1) throw new Exception("نحوه ارسال وارد شود.");
             int addmonth = 0;
             // These loops move the first candidate past months the code treats as unable to hold
@@ -549,7 +549,7 @@ namespace UI
             DateTime date = StartDate.Value;
             DateTime thisdt1 = StartDate.Value;
             DateTime endDate = EndDate.Value;
-            var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
+            var itration = Int32.Parse(txtEverytime.Text);
             if (itration < 1) throw new Exception("نحوه ارسال وارد شود.");
             int addyear = 0;
 
@@ -1182,19 +1182,19 @@ namespace UI
             int parsedTerm = 1;
             if (int.TryParse(txtTermSms.Text, out parsedTerm))
             {
-                EndDate.Value = Convert.ToDateTime(StartDate.Value).AddYears(Convert.ToInt32(txtTermSms.Text));
+                EndDate.Value = StartDate.Value.AddYears(Convert.ToInt32(txtTermSms.Text));
             }
         }
 
         private void txtTermSms_ValueChanged(object sender, EventArgs e)
         {
             txtTermSms.Value = Convert.ToInt32(txtTermSms.Text);
-            EndDate.Value = Convert.ToDateTime(StartDate.Value).AddYears(Convert.ToInt32(txtTermSms.Text));
+            EndDate.Value = StartDate.Value.AddYears(Convert.ToInt32(txtTermSms.Text));
         }
 
         private void StartDate_ValueChanged(object sender, EventArgs e)
         {
-            EndDate.Value = Convert.ToDateTime(StartDate.Value).AddYears(Convert.ToInt32(txtTermSms.Text));
+            EndDate.Value = StartDate.Value.AddYears(Convert.ToInt32(txtTermSms.Text));
         }
 
         private void txtTermSms_Leave(object sender, EventArgs e)
@@ -1208,7 +1208,7 @@ namespace UI
                 if (term <= txtTermSms.Maximum && term >= txtTermSms.Minimum)
                     txtTermSms.Value = term;
             }
-            EndDate.Value = Convert.ToDateTime(StartDate.Value).AddYears(Convert.ToInt16(txtTermSms.Value));
+            EndDate.Value = StartDate.Value.AddYears(Convert.ToInt16(txtTermSms.Value));
         }
     }
 }
