@@ -230,7 +230,7 @@ namespace UI
         {
             // Every call reloads the types and all messages from the DAL, so each row click or
             // selection change queries again.
-            TypeSendDATA today = GetByTypeSendID(timer.TypeSendID);
+            TypeSendDATA typeSend = GetByTypeSendID(timer.TypeSendID);
             IEnumerable<c<int, string>> listz = (from a in TypeSendDAL.GetAllTypeSend()
                                                  join b in DALSms.GetAllSms()
                                                  on a.TypeSendID equals b.TypeSendID
@@ -243,7 +243,7 @@ namespace UI
             // For type 3, characters 8–9 of startdt are added as the day number. If startdt starts
             // with "yyyy/MM/dd", Substring(8, 2) gives "dd", followed by the type title.
             if (timer.TypeSendID==3)
-                txtState.Text = listz.Single(s => s.ID.Equals(timer.SmsID)).Title+"-"+timer.startdt.Substring(8, 2).ToString()+"ام هر"+today.Titletype;
+                txtState.Text = listz.Single(s => s.ID.Equals(timer.SmsID)).Title+"-"+timer.startdt.Substring(8, 2).ToString()+"ام هر"+typeSend.Titletype;
             else
                 txtState.Text = listz.Single(s => s.ID.Equals(timer.SmsID)).Title;
             // The start date is shown only when one is set; otherwise the previous value is
