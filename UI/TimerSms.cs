@@ -243,7 +243,7 @@ namespace UI
             // For type 3, characters 8–9 of startdt are added as the day number. If startdt starts
             // with "yyyy/MM/dd", Substring(8, 2) gives "dd", followed by the type title.
             if (timer.TypeSendID==3)
-                txtState.Text = listz.Single(s => s.ID.Equals(timer.SmsID)).Title+"-"+timer.startdt.Substring(8, 2).ToString()+"ام هر"+typeSend.Titletype;
+                txtState.Text = listz.Single(s => s.ID.Equals(timer.SmsID)).Title+"-"+timer.startdt.Substring(8, 2)+"ام هر"+typeSend.Titletype;
             else
                 txtState.Text = listz.Single(s => s.ID.Equals(timer.SmsID)).Title;
             // The start date is shown only when one is set; otherwise the previous value is
