@@ -307,7 +307,7 @@ namespace UI
         private void txtSmsID_KeyPress_1(object sender, KeyPressEventArgs e)
         {
             // Only digits and backspace (char 8) are allowed into the number filter.
-            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)8)
+            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back)
                 e.Handled = true;
         }
 
