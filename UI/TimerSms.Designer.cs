@@ -25,7 +25,7 @@ namespace UI
             this.btnEditSmsTimer = new UI.usercontrol.MyButton();
             this.btnDeleteSmsTimer = new UI.usercontrol.MyButton();
             this.btnselect = new UI.usercontrol.MyButton();
-            this.lblCount22 = new Telerik.WinControls.UI.RadLabel();
+            this.lblRowCount = new Telerik.WinControls.UI.RadLabel();
             this.gbTimerSmsList = new Telerik.WinControls.UI.RadGroupBox();
             this.flowLayoutPanel2 = new System.Windows.Forms.FlowLayoutPanel();
             this.panel3 = new System.Windows.Forms.Panel();
@@ -298,7 +298,7 @@ namespace UI
             this.panel4.Controls.Add(this.btnEditSmsTimer);
             this.panel4.Controls.Add(this.btnDeleteSmsTimer);
             this.panel4.Controls.Add(this.btnselect);
-            this.panel4.Controls.Add(this.lblCount22);
+            this.panel4.Controls.Add(this.lblRowCount);
             this.panel4.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel4.Name = "panel4";
             this.panel4.Size = new System.Drawing.Size(970, 50);
@@ -336,13 +336,13 @@ namespace UI
             this.btnselect.Text = "انتخاب";
             this.btnselect.Click += new System.EventHandler(this.btnselect_Click);
             // 
-            // lblCount22
+            // lblRowCount
             // 
-            this.lblCount22.AutoSize = true;
-            this.lblCount22.Location = new System.Drawing.Point(12, 15);
-            this.lblCount22.Name = "lblCount22";
-            this.lblCount22.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.lblCount22.Text = "تعداد سطرها :0";
+            this.lblRowCount.AutoSize = true;
+            this.lblRowCount.Location = new System.Drawing.Point(12, 15);
+            this.lblRowCount.Name = "lblRowCount";
+            this.lblRowCount.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.lblRowCount.Text = "تعداد سطرها :0";
             // 
             // gvTimerSmsList
             // 

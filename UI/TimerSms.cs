@@ -461,7 +461,7 @@ namespace UI
 
         private void gvTimerSmsList_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
-            lblCount22.Text = "تعداد سطرها :" + gvTimerSmsList.RowCount;            
+            lblRowCount.Text = "تعداد سطرها :" + gvTimerSmsList.RowCount;            
         }
 
         private void gvTimerSmsList_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -576,7 +576,7 @@ namespace UI
         private RadLabel lblCount;
         private Panel panel4;
         private MyButton btnselect;
-        private RadLabel lblCount22;
+        private RadLabel lblRowCount;
         private DataGridView gvTimerSmsList;
         private ComboBox cboState;
         private Panel panel7;
