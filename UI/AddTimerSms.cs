@@ -29,8 +29,8 @@ namespace UI
         List<MokhatabDATA> newsmsmokhatabs = new List<MokhatabDATA>();
         BindingSource smsmokhatabsource = new BindingSource();
 
-        List<SmsMokhatabDATA> Smsmokhatabs = null;
-        List<SmallTimerDATA> smallTimeres = new List<SmallTimerDATA>();
+        List<SmsMokhatabDATA> smsMokhatabRows = null;
+        List<SmallTimerDATA> sendRows = new List<SmallTimerDATA>();
         List<SmallTimerDATA> smaltimeres = new List<SmallTimerDATA>();
         List<SmallTimerDATA> newsmallTimers = new List<SmallTimerDATA>();
         List<MokhatabDATA> persons = null;
@@ -70,11 +70,11 @@ namespace UI
             this.recieveSms = recieveSms;
         }
 
-        public AddTimerSms(usercontrol.PersonUC contexPersonUc, InsuranceLifeDATA insosuranLife)
+        public AddTimerSms(usercontrol.PersonUC contexPersonUc, InsuranceLifeDATA insuranceLife)
         {
             InitializeComponent();
             this.contexPersonUc = contexPersonUc;
-            insuranceLifeData = insosuranLife;
+            insuranceLifeData = insuranceLife;
         }
 
         public AddTimerSms(usercontrol.BimeeList contexBimeeList, BimeeShodeDATA_tb bimeeShodeData)
@@ -114,11 +114,11 @@ namespace UI
             }
 
         }
-        public AddTimerSms(TimerSms contex, List<SmsMokhatabDATA> Smsmokhatabs, SmsDATA sms)
+        public AddTimerSms(TimerSms contex, List<SmsMokhatabDATA> smsMokhatabRows, SmsDATA sms)
         {
             InitializeComponent();
             this.contex = contex;
-            this.Smsmokhatabs = Smsmokhatabs;
+            this.smsMokhatabRows = smsMokhatabRows;
             this.sms = sms;
         }
 
@@ -137,14 +137,14 @@ namespace UI
             Search();
         }
 
-        public void AddSmsMokhatab(SmsDATA smsdefault)
+        public void AddEarlierSms(SmsDATA earlierSms)
         {
             txtTitleSms.Clear();
             txtMessage.Clear();
             txtCommentTimer.Clear();
-            txtTitleSms.Text = smsdefault.Title;
-            txtMessage.Text = smsdefault.Message;
-            txtCommentTimer.Text = smsdefault.Comment;
+            txtTitleSms.Text = earlierSms.Title;
+            txtMessage.Text = earlierSms.Message;
+            txtCommentTimer.Text = earlierSms.Comment;
         }
         public void AddSmsOccassion(SmsDefaultDATA smsOccassion)
         {
@@ -165,11 +165,11 @@ namespace UI
             SmsSource.ResetBindings(false);
         }
         /// <summary>
-        /// Appends one preview row to smallTimeres, which keeps growing until a caller clears it.
+        /// Appends one preview row to sendRows, which keeps growing until a caller clears it.
         /// </summary>
-        public void AddSmallTimer1(SmallTimerDATA newsmallTimer)
+        public void AddSendRow(SmallTimerDATA newsmallTimer)
         {
-            smallTimeres.Add(newsmallTimer);
+            sendRows.Add(newsmallTimer);
             SmsSource.ResetBindings(false);
         }
 
@@ -443,21 +443,21 @@ namespace UI
 
             var PersianCalendar = new PersianCalendar();
             DateTime startTime = Convert.ToDateTime(tpStartTime.Value);
-            DateTime oml = StartDate.Value;
+            DateTime date = StartDate.Value;
             DateTime thisdt1 = StartDate.Value;
             DateTime endDate = EndDate.Value;
             // txtEverytime lets through only digits and backspace by key, and Isvalid rejects it
             // empty in repeating mode. Int32.Parse throws FormatException on other text, and an
             // interval below 1, which would never reach the end date, is refused; the caller's
             // catch reports either.
-            var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
+            var itration = Int32.Parse(txtEverytime.Text);
             if (itration < 1) throw new Exception("نحوه ارسال وارد شود.");
             int addday = 0;
-            while (oml.Date <= endDate.Date)
+            while (date.Date <= endDate.Date)
             {
-                listDay.Add(oml);
+                listDay.Add(date);
                 addday = addday + itration;
-                oml = PersianCalendar.AddDays(thisdt1, addday);
+                date = PersianCalendar.AddDays(thisdt1, addday);
             }
         }
 
@@ -470,8 +470,8 @@ namespace UI
         {
             var PersianCalendar = new PersianCalendar();
             DateTime startTime = Convert.ToDateTime(tpStartTime.Value);
-            DateTime oml = StartDate.Value;
-            var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
+            DateTime date = StartDate.Value;
+            var itration = Int32.Parse(txtEverytime.Text);
             if (itration < 1) throw new Exception("نحوه ارسال وارد شود.");
             DateTime thisdt1 = StartDate.Value;
             DateTime endDate = EndDate.Value;
@@ -482,10 +482,10 @@ namespace UI
 
             do
             {
-                listDay.Add(oml);
+                listDay.Add(date);
                 addday = addday + itration;
-                oml = PersianCalendar.AddDays(thisdt1, 7 * addday);
-            } while (oml.Date <= endDate.Date);
+                date = PersianCalendar.AddDays(thisdt1, 7 * addday);
+            } while (date.Date <= endDate.Date);
         }
 
         /// <summary>
@@ -497,26 +497,26 @@ namespace UI
             DateTime startTime = Convert.ToDateTime(tpStartTime.Value);
             PersianCalendar PersianCalendar = new PersianCalendar();
             int d = PersianCalendar.GetDayOfMonth(StartDate.Value);
-            DateTime oml = StartDate.Value;
+            DateTime date = StartDate.Value;
             DateTime thisdt1 = StartDate.Value;
             DateTime endDate = EndDate.Value;
 
 
-            var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
+            var itration = Int32.Parse(txtEverytime.Text);
             if (itration < 1) throw new Exception("نحوه ارسال وارد شود.");
             int addmonth = 0;
             // These loops move the first candidate past months the code treats as unable to hold
             // day d. That is month 12 for day 30 when IsLeapYear is false, and months 7 to 12 for
             // day 31, since those months have at most 30 days in the Persian calendar.
-            while (PersianCalendar.GetMonth(oml) == 12 && d == 30 && !PersianCalendar.IsLeapYear(PersianCalendar.GetYear(oml)))
+            while (PersianCalendar.GetMonth(date) == 12 && d == 30 && !PersianCalendar.IsLeapYear(PersianCalendar.GetYear(date)))
             {
                 addmonth = itration + addmonth;
-                oml = PersianCalendar.AddMonths(thisdt1, addmonth);
+                date = PersianCalendar.AddMonths(thisdt1, addmonth);
             }
-            while (PersianCalendar.GetMonth(oml) > 6 && d == 31)
+            while (PersianCalendar.GetMonth(date) > 6 && d == 31)
             {
                 addmonth = itration + addmonth;
-                oml = PersianCalendar.AddMonths(thisdt1, addmonth);
+                date = PersianCalendar.AddMonths(thisdt1, addmonth);
             }
 
             do
@@ -526,14 +526,14 @@ namespace UI
                 // Every candidate is computed from the start, so a clamp never carries into later
                 // months. Example: start on day 31 of month 1, interval 1: months 2 to 6 are kept,
                 // while months 7 to 12 come out as day 30 and are skipped.
-                if ((StartDate.Value <= oml && oml <= EndDate.Value) &&
-                    PersianCalendar.GetDayOfMonth(oml) == d)
+                if ((StartDate.Value <= date && date <= EndDate.Value) &&
+                    PersianCalendar.GetDayOfMonth(date) == d)
                 {
-                    listDay.Add(oml);
+                    listDay.Add(date);
                 }
                 addmonth = itration + addmonth;
-                oml = PersianCalendar.AddMonths(thisdt1, addmonth);
-            } while (oml.Date <= endDate.Date);
+                date = PersianCalendar.AddMonths(thisdt1, addmonth);
+            } while (date.Date <= endDate.Date);
         }
 
 
@@ -546,20 +546,20 @@ namespace UI
         {
             DateTime startTime = Convert.ToDateTime(tpStartTime.Value);
             var PersianCalendar = new PersianCalendar();
-            DateTime oml = StartDate.Value;
+            DateTime date = StartDate.Value;
             DateTime thisdt1 = StartDate.Value;
             DateTime endDate = EndDate.Value;
-            var itration = Int32.Parse(txtEverytime.Text.ToString(CultureInfo.InvariantCulture));
+            var itration = Int32.Parse(txtEverytime.Text);
             if (itration < 1) throw new Exception("نحوه ارسال وارد شود.");
-            int addmonth = 0;
+            int addyear = 0;
 
             do
             {
-                listDay.Add(oml);
-                addmonth = itration + addmonth;
-                oml = PersianCalendar.AddYears(thisdt1, addmonth);
+                listDay.Add(date);
+                addyear = itration + addyear;
+                date = PersianCalendar.AddYears(thisdt1, addyear);
 
-            } while (oml.Date <= endDate.Date);
+            } while (date.Date <= endDate.Date);
         }
         #endregion
         /// <summary>
@@ -581,7 +581,7 @@ namespace UI
                 {
                     // The repeat methods and the preview append to these fields, so both are
                     // emptied before each save builds its rows.
-                    smallTimeres.Clear();
+                    sendRows.Clear();
                     listDay.Clear();
                     if (sms == null)
                     {
@@ -610,9 +610,9 @@ namespace UI
                                          new SmallTimerDATA(SmsID, item.mokhatabID, item.firstName, item.lastName, item.mobile1,
                                              txtMessage.Text.Trim(), Send, null, "", 1, txtTitleSms.Text.Trim(),
                                              "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                smallTimeres.Add(smallCampage);
+                                sendRows.Add(smallCampage);
                             }
-                            TransactionSmsBIZ.transactionAdd(smssend,  listId, smallTimeres);
+                            TransactionSmsBIZ.transactionAdd(smssend,  listId, sendRows);
 
                             if (contex != null)
                             {
@@ -664,10 +664,10 @@ namespace UI
                                         new SmallTimerDATA(SmsID, item.mokhatabID, item.firstName, item.lastName, item.mobile1,
                                             txtMessage.Text, Date, null, "شرکت نمونه", 1, txtTitleSms.Text.Trim(),
                                             "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                    smallTimeres.Add(smallCampage);
+                                    sendRows.Add(smallCampage);
                                 }
                             }
-                            TransactionSmsBIZ.transactionAdd(stDATA,  listId, smallTimeres);
+                            TransactionSmsBIZ.transactionAdd(stDATA,  listId, sendRows);
                             if (contex != null)
                             {
                                 contex.AddSms(stDATA);//افزودن اطلاعات جدید به لیست
@@ -697,16 +697,16 @@ namespace UI
                                         txtMessage.Text.Trim(),
                                         RegisterDate, Send, null, null, 5, txtCommentTimer.Text.Trim(), "", txtDelayedSMS.Text, 0);
                                 SmsBIZ.Editsms(smssend);
-                                List<int> listAdd = new List<int>();
-                                List<int> listRemove = new List<int>();
+                                List<int> removeIds = new List<int>();
+                                List<int> addIds = new List<int>();
                                 if (newsmsmokhatabs.Count > 0)
                                 {
-                                    listAdd.AddRange(smsmokhatabs.Except(newsmsmokhatabs).Select(s => s.mokhatabID));
-                                    listRemove.AddRange(newsmsmokhatabs.Except(smsmokhatabs).Select(s => s.mokhatabID));
+                                    removeIds.AddRange(smsmokhatabs.Except(newsmsmokhatabs).Select(s => s.mokhatabID));
+                                    addIds.AddRange(newsmsmokhatabs.Except(smsmokhatabs).Select(s => s.mokhatabID));
                                 }
                                 if (Contacts.Count == 0 && smsmokhatabs.Count != 0)
                                 {
-                                    listAdd.Add(smsmokhatabs[0].mokhatabID);
+                                    removeIds.Add(smsmokhatabs[0].mokhatabID);
                                 }
 
                                 // In edit mode the rows are built from Contacts, the grid's list,
@@ -717,10 +717,10 @@ namespace UI
                                         new SmallTimerDATA(sms.SmsID, item.mokhatabID, item.firstName, item.lastName, item.mobile1,
                                             txtMessage.Text.Trim(), Send, null, "", 1, txtTitleSms.Text,
                                             "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                    smallTimeres.Add(smallCampage);
+                                    sendRows.Add(smallCampage);
                                 }
 
-                                TransactionSmsBIZ.transactionEdit(smssend, smssend.SmsID, listAdd, listRemove, smallTimeres);
+                                TransactionSmsBIZ.transactionEdit(smssend, smssend.SmsID, removeIds, addIds, sendRows);
                                 contex.EditSms(smssend);
                                 GlobalClass.statusBar.SetSuccessfulMessage(string.Format("پیامک شماره '{0}' با عنوان '{1}' با موفقیت ویرایش شد.", smsIDedit, txtTitleSms.Text));
                                 #endregion
@@ -738,17 +738,17 @@ namespace UI
                                        txtMessage.Text.Trim(), RegisterDate, null, StartTime, EndTime,
                                        Convert.ToInt32(cboTypeSendTitle.SelectedValue), txtCommentTimer.Text.Trim(), txtEverytime.Text.Trim(), txtDelayedSMS.Text, Convert.ToInt32(txtTermSms.Text));
                                 SmsBIZ.Editsms(stDATA);
-                                List<int> ListAdd = new List<int>();
-                                List<int> ListRemove = new List<int>();
+                                List<int> removeIds = new List<int>();
+                                List<int> addIds = new List<int>();
 
                                 if (newsmsmokhatabs.Count > 0)
                                 {
-                                    ListAdd.AddRange(smsmokhatabs.Except(newsmsmokhatabs).Select(s => s.mokhatabID));
-                                    ListRemove.AddRange(newsmsmokhatabs.Except(smsmokhatabs).Select(s => s.mokhatabID));
+                                    removeIds.AddRange(smsmokhatabs.Except(newsmsmokhatabs).Select(s => s.mokhatabID));
+                                    addIds.AddRange(newsmsmokhatabs.Except(smsmokhatabs).Select(s => s.mokhatabID));
                                 }
                                 if (Contacts.Count == 0 && smsmokhatabs.Count != 0)
                                 {
-                                    ListAdd.Add(smsmokhatabs[0].mokhatabID);
+                                    removeIds.Add(smsmokhatabs[0].mokhatabID);
                                 }
 
                                 switch (cboTypeSendTitle.SelectedIndex)
@@ -772,11 +772,11 @@ namespace UI
                                             new SmallTimerDATA(sms.SmsID, item.mokhatabID, item.firstName, item.lastName, item.mobile1,
                                                 txtMessage.Text, Date, null, "شرکت نمونه", 1, txtTitleSms.Text.Trim(),
                                                 "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                        smallTimeres.Add(smallCampage);
+                                        sendRows.Add(smallCampage);
                                     }
                                 }
 
-                                TransactionSmsBIZ.transactionEdit(stDATA, stDATA.SmsID, ListAdd, ListRemove, smallTimeres);
+                                TransactionSmsBIZ.transactionEdit(stDATA, stDATA.SmsID, removeIds, addIds, sendRows);
                                 contex.EditSms(stDATA);//ویرایش اطلاعات در لیست
                                 GlobalClass.statusBar.SetSuccessfulMessage(string.Format("پیامک شماره '{0}' با عنوان '{1}' با موفقیت ویرایش شد.", smsIDedit, txtTitleSms.Text));
                                 #endregion
@@ -886,19 +886,19 @@ namespace UI
         private void countSend_KeyPress(object sender, KeyPressEventArgs e)
         {
             // 8 is backspace. Every other non-digit key is dropped.
-            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != 8))
+            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != (char)Keys.Back))
                 e.Handled = true;
         }
 
         private void txtContactID_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != 8))
+            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != (char)Keys.Back))
                 e.Handled = true;
         }
 
         private void txtMobile_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != 8))
+            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != (char)Keys.Back))
                 e.Handled = true;
         }
 
@@ -927,7 +927,7 @@ namespace UI
             {
                 if (e.Page.Name == tbSmallSend.Name)
                 {
-                    smallTimeres.Clear();
+                    sendRows.Clear();
                     listDay.Clear();
                     gvSmallSend.DataSource = null;
                     DateTime TimeSend = Convert.ToDateTime(tpSendtTime.Value);
@@ -945,9 +945,9 @@ namespace UI
                                     new SmallTimerDATA(SmsID, item.mokhatabID, item.fullName, "", item.mobile1,
                                         txtMessage.Text.Trim(), D, null, "", 1, txtTitleSms.Text.Trim(),
                                         "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                AddSmallTimer1(smallCampage);
+                                AddSendRow(smallCampage);
                             }
-                            gvSmallSend.DataSource = smallTimeres;
+                            gvSmallSend.DataSource = sendRows;
                             #endregion
                         }
                         else if (countSend.IsChecked)
@@ -975,10 +975,10 @@ namespace UI
                                         new SmallTimerDATA(SmsID, item.mokhatabID, item.fullName, "", item.mobile1,
                                             txtMessage.Text, Date, null, "شرکت نمونه", 1, txtTitleSms.Text.Trim(),
                                             "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                    smallTimeres.Add(smallCampage);
+                                    sendRows.Add(smallCampage);
                                 }
                             }
-                            gvSmallSend.DataSource = smallTimeres;
+                            gvSmallSend.DataSource = sendRows;
                             #endregion
                         }
                     }
@@ -992,9 +992,9 @@ namespace UI
                                         new SmallTimerDATA(sms.SmsID, item.mokhatabID, item.fullName, "", item.mobile1,
                                             txtMessage.Text.Trim(), D, null, "", 1, txtTitleSms.Text,
                                             "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                AddSmallTimer1(smallCampage);
+                                AddSendRow(smallCampage);
                             }
-                            gvSmallSend.DataSource = smallTimeres;
+                            gvSmallSend.DataSource = sendRows;
                         }
                         else if (countSend.IsChecked)
                         {
@@ -1019,10 +1019,10 @@ namespace UI
                                         new SmallTimerDATA(sms.SmsID, item.mokhatabID, item.fullName, "", item.mobile1,
                                             txtMessage.Text, Date, null, "شرکت نمونه", 1, txtTitleSms.Text.Trim(),
                                             "برنامه ریزی شده", false, txtDelayedSMS.Text);
-                                    AddSmallTimer1(smallCampage);
+                                    AddSendRow(smallCampage);
                                 }
                             }
-                            gvSmallSend.DataSource = smallTimeres;
+                            gvSmallSend.DataSource = sendRows;
                         }
                     }
                 }
@@ -1078,7 +1078,7 @@ namespace UI
 
         private void txtEverytime_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != 8))
+            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != (char)Keys.Back))
                 e.Handled = true;
         }
 
@@ -1131,7 +1131,7 @@ namespace UI
 
         private void txtDelayedSMS_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != 8))
+            if (!(Char.IsDigit(e.KeyChar)) && (e.KeyChar != (char)Keys.Back))
                 e.Handled = true;
         }
 
@@ -1179,36 +1179,36 @@ namespace UI
         /// </summary>
         private void txtTermSms_TextChanged(object sender, EventArgs e)
         {
-            int Id = 1;
-            if (int.TryParse(txtTermSms.Text, out Id))
+            int parsedTerm = 1;
+            if (int.TryParse(txtTermSms.Text, out parsedTerm))
             {
-                EndDate.Value = Convert.ToDateTime(StartDate.Value).AddYears(Convert.ToInt32(txtTermSms.Text));
+                EndDate.Value = StartDate.Value.AddYears(Convert.ToInt32(txtTermSms.Text));
             }
         }
 
         private void txtTermSms_ValueChanged(object sender, EventArgs e)
         {
             txtTermSms.Value = Convert.ToInt32(txtTermSms.Text);
-            EndDate.Value = Convert.ToDateTime(StartDate.Value).AddYears(Convert.ToInt32(txtTermSms.Text));
+            EndDate.Value = StartDate.Value.AddYears(Convert.ToInt32(txtTermSms.Text));
         }
 
         private void StartDate_ValueChanged(object sender, EventArgs e)
         {
-            EndDate.Value = Convert.ToDateTime(StartDate.Value).AddYears(Convert.ToInt32(txtTermSms.Text));
+            EndDate.Value = StartDate.Value.AddYears(Convert.ToInt32(txtTermSms.Text));
         }
 
         private void txtTermSms_Leave(object sender, EventArgs e)
         {
-            int Id = 1;
-            if (int.TryParse(txtTermSms.Text, out Id))
+            int parsedTerm = 1;
+            if (int.TryParse(txtTermSms.Text, out parsedTerm))
             {
-                int IdPhone = Convert.ToInt16(txtTermSms.Text);
+                int term = Convert.ToInt16(txtTermSms.Text);
                 // The typed value is applied only within the spin editor's Minimum to Maximum
                 // range. Outside it, the previous Value stays and EndDate follows that value.
-                if (IdPhone <= txtTermSms.Maximum && IdPhone >= txtTermSms.Minimum)
-                    txtTermSms.Value = IdPhone;
+                if (term <= txtTermSms.Maximum && term >= txtTermSms.Minimum)
+                    txtTermSms.Value = term;
             }
-            EndDate.Value = Convert.ToDateTime(StartDate.Value).AddYears(Convert.ToInt16(txtTermSms.Value));
+            EndDate.Value = StartDate.Value.AddYears(Convert.ToInt16(txtTermSms.Value));
         }
     }
 }

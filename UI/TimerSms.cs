@@ -230,7 +230,7 @@ namespace UI
         {
             // Every call reloads the types and all messages from the DAL, so each row click or
             // selection change queries again.
-            TypeSendDATA today = GetByTypeSendID(timer.TypeSendID);
+            TypeSendDATA typeSend = GetByTypeSendID(timer.TypeSendID);
             IEnumerable<c<int, string>> listz = (from a in TypeSendDAL.GetAllTypeSend()
                                                  join b in DALSms.GetAllSms()
                                                  on a.TypeSendID equals b.TypeSendID
@@ -243,7 +243,7 @@ namespace UI
             // For type 3, characters 8–9 of startdt are added as the day number. If startdt starts
             // with "yyyy/MM/dd", Substring(8, 2) gives "dd", followed by the type title.
             if (timer.TypeSendID==3)
-                txtState.Text = listz.Single(s => s.ID.Equals(timer.SmsID)).Title+"-"+timer.startdt.Substring(8, 2).ToString()+"ام هر"+today.Titletype;
+                txtState.Text = listz.Single(s => s.ID.Equals(timer.SmsID)).Title+"-"+timer.startdt.Substring(8, 2)+"ام هر"+typeSend.Titletype;
             else
                 txtState.Text = listz.Single(s => s.ID.Equals(timer.SmsID)).Title;
             // The start date is shown only when one is set; otherwise the previous value is
@@ -307,7 +307,7 @@ namespace UI
         private void txtSmsID_KeyPress_1(object sender, KeyPressEventArgs e)
         {
             // Only digits and backspace (char 8) are allowed into the number filter.
-            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)8)
+            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back)
                 e.Handled = true;
         }
 
@@ -412,7 +412,7 @@ namespace UI
                 SmsDATA getsmsrow = gvTimerSmsList.SelectedRows[0].DataBoundItem as SmsDATA;
                 // The chosen message is handed to the calling dialog, and then the host form is
                 // closed.
-                contex.AddSmsMokhatab(getsmsrow);
+                contex.AddEarlierSms(getsmsrow);
                 frm.Close();               
             }
             catch (Exception ex)
@@ -461,7 +461,7 @@ namespace UI
 
         private void gvTimerSmsList_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
-            lblCount22.Text = "تعداد سطرها :" + gvTimerSmsList.RowCount;            
+            lblRowCount.Text = "تعداد سطرها :" + gvTimerSmsList.RowCount;            
         }
 
         private void gvTimerSmsList_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -576,7 +576,7 @@ namespace UI
         private RadLabel lblCount;
         private Panel panel4;
         private MyButton btnselect;
-        private RadLabel lblCount22;
+        private RadLabel lblRowCount;
         private DataGridView gvTimerSmsList;
         private ComboBox cboState;
         private Panel panel7;
