@@ -608,7 +608,7 @@ namespace UI
         //Errorprovider in Save
         public bool ErrProvider()
         {
-            bool falseval = false;
+            bool allValid = false;
             try
             {
                 // Only the first failing field gets an error, and fields checked before it are
@@ -651,7 +651,7 @@ namespace UI
                     errorProvider1.SetError(txtWage, "");
                     errorProvider1.SetError(cboFullName, "");
                     errorProvider1.SetError(txtFullNameInsured, "");
-                    falseval = true;
+                    allValid = true;
                 }
 
             }
@@ -660,7 +660,7 @@ namespace UI
                 GlobalClass.statusBar.SetFailedMessage("مدیریت خطای فیلدها انجام نشد");
             }
 
-            return falseval;
+            return allValid;
 
         }
 
