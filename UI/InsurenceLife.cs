@@ -914,11 +914,11 @@ namespace UI
             int outvalue = 5;
             if (int.TryParse(txtTermInsurance.Text, out outvalue))
             {
-                int ttt = Convert.ToInt16(txtTermInsurance.Text);
+                int typedTerm = Convert.ToInt16(txtTermInsurance.Text);
                 // Typed text is copied back only when it lies within the editor's Minimum..Maximum
                 // range.
-                if (ttt <= txtTermInsurance.Maximum && ttt >= txtTermInsurance.Minimum)
-                    txtTermInsurance.Value = ttt;
+                if (typedTerm <= txtTermInsurance.Maximum && typedTerm >= txtTermInsurance.Minimum)
+                    txtTermInsurance.Value = typedTerm;
 
             }
 
