@@ -407,7 +407,7 @@ namespace UI
                 #region محاسبه و درج در جدول کارمزد
                 try
                 {
-                    int totalDayOfYear = 0;
+                    int totalMonths = 0;
                     if (payType == 0)
                     {
                         personWage.Wage = percentWage * finalPrice;
@@ -426,9 +426,9 @@ namespace UI
                     {
                         // The new schedule starts at lastMatDay, so the first generated date is
                         // lastMatDay itself.
-                        MonthlyRepeatPerNumberDayOfMonth(payType, lastMatDay.Value, out totalDayOfYear);
+                        MonthlyRepeatPerNumberDayOfMonth(payType, lastMatDay.Value, out totalMonths);
 
-                        for (int i = 0; i < (totalDayOfYear / payType); i++)
+                        for (int i = 0; i < (totalMonths / payType); i++)
                         {
                             personWage.Wage = percentWage * finalPrice;
                             personWage.Wage = Math.Round(personWage.Wage, 0);
@@ -545,7 +545,7 @@ namespace UI
                 #endregion
 
                 #region درح در جدول کارمزد
-                int totalDayOfYear = 0;
+                int totalMonths = 0;
                 termin = termin * q;
 
                 if (payType == 0)
@@ -561,9 +561,9 @@ namespace UI
                 }
                 else
                 {
-                    MonthlyRepeatPerNumberDayOfMonth(payType, firstMatDay, out totalDayOfYear);
+                    MonthlyRepeatPerNumberDayOfMonth(payType, firstMatDay, out totalMonths);
 
-                    for (int i = 0; i < (totalDayOfYear / payType); i++)
+                    for (int i = 0; i < (totalMonths / payType); i++)
                     {
                         personWage.Wage = percentWage * finalPrice;
                         personWage.Wage = Math.Round(personWage.Wage, 0);
@@ -1120,7 +1120,7 @@ namespace UI
                         #endregion
 
                         #region درح در جدول کارمزد
-                        int totalDayOfYear = 0;
+                        int totalMonths = 0;
 
                         termin = termin * q;
 
@@ -1137,9 +1137,9 @@ namespace UI
                         else
                         {
 
-                            MonthlyRepeatPerNumberDayOfMonth(payType, firstMatDay, out totalDayOfYear);
+                            MonthlyRepeatPerNumberDayOfMonth(payType, firstMatDay, out totalMonths);
 
-                            for (int i = 0; i < (totalDayOfYear / payType); i++)
+                            for (int i = 0; i < (totalMonths / payType); i++)
                             {
                                 personWage.Wage = percentWage * finalPrice;
                                 personWage.Wage = Math.Round(personWage.Wage, 0);
@@ -1227,7 +1227,7 @@ namespace UI
                         #endregion
 
                         #region محاسبه و درج در جدول کارمزد
-                        int totalDayOfYear = 0;
+                        int totalMonths = 0;
                         if (payType == 0)
                         {
                             personWage.Wage = percentWage * finalPrice;
@@ -1240,9 +1240,9 @@ namespace UI
                         }
                         else
                         {
-                            MonthlyRepeatPerNumberDayOfMonth(payType, lastMatDay.Value, out totalDayOfYear);
+                            MonthlyRepeatPerNumberDayOfMonth(payType, lastMatDay.Value, out totalMonths);
 
-                            for (int i = 0; i < (totalDayOfYear / payType); i++)
+                            for (int i = 0; i < (totalMonths / payType); i++)
                             {
                                 personWage.Wage = percentWage * finalPrice;
                                 personWage.Wage = Math.Round(personWage.Wage, 0);
