@@ -589,7 +589,7 @@ namespace UI
             {
                 // The ID returned by the insert is stored on InsLife before InsLife is passed to
                 // PersonUC.listinslifeADD.
-                InsLife.ID = (long)TransactioninsoranceBIZ.AddFullInsLife(insPerson, InsLife, lWage);
+                InsLife.ID = TransactioninsoranceBIZ.AddFullInsLife(insPerson, InsLife, lWage);
             }
             catch
             {
@@ -883,7 +883,7 @@ namespace UI
             finalPrice();
 
             txtTermInsurance.Value = Convert.ToInt16(txtTermInsurance.Text);
-            EndTime.Value = Convert.ToDateTime(StartTime.Value).AddYears(Convert.ToInt16(txtTermInsurance.Text));
+            EndTime.Value = StartTime.Value.AddYears(Convert.ToInt16(txtTermInsurance.Text));
         }
 
         //تغییر با تغییر در مبلغ پرداختی
@@ -903,7 +903,7 @@ namespace UI
             // overwritten and never read.
             if (int.TryParse(txtTermInsurance.Text, out outvalue))
             {
-                EndTime.Value = Convert.ToDateTime(StartTime.Value).AddYears(Convert.ToInt16(txtTermInsurance.Text));
+                EndTime.Value = StartTime.Value.AddYears(Convert.ToInt16(txtTermInsurance.Text));
             }
         }
 
@@ -924,7 +924,7 @@ namespace UI
 
             // EndTime uses the spin editor's Value, so out-of-range text leaves the end date at
             // the last accepted term.
-            EndTime.Value = Convert.ToDateTime(StartTime.Value).AddYears(Convert.ToInt16(txtTermInsurance.Value));
+            EndTime.Value = StartTime.Value.AddYears(Convert.ToInt16(txtTermInsurance.Value));
         }
 
         //بر عکس شدن در هنگام تایپ از راست به چپ
@@ -1288,7 +1288,7 @@ namespace UI
         private void StartTime_ValueChanged(object sender, EventArgs e)
         {
             // EndTime is kept at StartTime plus the term in years.
-            EndTime.Value = Convert.ToDateTime(StartTime.Value).AddYears(Convert.ToInt16(txtTermInsurance.Text));
+            EndTime.Value = StartTime.Value.AddYears(Convert.ToInt16(txtTermInsurance.Text));
         }
 
         private void InsurenceLife_KeyDown(object sender, KeyEventArgs e)
