@@ -33,7 +33,7 @@ namespace insurance_UI.Forms
         List<WageDATA> searchRange = null;
         static BindingList<WageDATA> bindWage = null;
         LogDATA NewLog = null;
-        bool firstName = false;// برای بار اول که فرم لود میشود فیلد نام فعال نیست
+        bool nameComboLoaded = false;// برای بار اول که فرم لود میشود فیلد نام فعال نیست
 
         #endregion
 
@@ -652,9 +652,9 @@ namespace insurance_UI.Forms
         {
             // The first change comes while the list is bound at load. Searching then would run
             // before AddRange has built searchRange.
-            if (firstName)//زمانی که انتخاب شده However
+            if (nameComboLoaded)//زمانی که انتخاب شده However
                 search(); //در غیر از این صورت سرچ نشود
-            firstName = true;
+            nameComboLoaded = true;
         }
         #endregion
         #region رنگی کردن کنترل
