@@ -812,7 +812,7 @@ namespace insurance_UI.Forms
                 if (GVWage.RowCount != 0)
                 {
                     SetSmsPayDelay_fm form = new SetSmsPayDelay_fm();
-                    DialogResult dialog = form.ShowDialog();
+                    form.ShowDialog();
                     form.Dispose();
                 }
             }
