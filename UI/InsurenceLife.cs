@@ -407,7 +407,7 @@ namespace UI
                 #region محاسبه و درج در جدول کارمزد
                 try
                 {
-                    int totalDayOfYear = 0;
+                    int totalMonths = 0;
                     if (payType == 0)
                     {
                         personWage.Wage = percentWage * finalPrice;
@@ -426,9 +426,9 @@ namespace UI
                     {
                         // The new schedule starts at lastMatDay, so the first generated date is
                         // lastMatDay itself.
-                        MonthlyRepeatPerNumberDayOfMonth(payType, lastMatDay.Value, out totalDayOfYear);
+                        MonthlyRepeatPerNumberDayOfMonth(payType, lastMatDay.Value, out totalMonths);
 
-                        for (int i = 0; i < (totalDayOfYear / payType); i++)
+                        for (int i = 0; i < (totalMonths / payType); i++)
                         {
                             personWage.Wage = percentWage * finalPrice;
                             personWage.Wage = Math.Round(personWage.Wage, 0);
@@ -545,7 +545,7 @@ namespace UI
                 #endregion
 
                 #region درح در جدول کارمزد
-                int totalDayOfYear = 0;
+                int totalMonths = 0;
                 termin = termin * q;
 
                 if (payType == 0)
@@ -561,9 +561,9 @@ namespace UI
                 }
                 else
                 {
-                    MonthlyRepeatPerNumberDayOfMonth(payType, firstMatDay, out totalDayOfYear);
+                    MonthlyRepeatPerNumberDayOfMonth(payType, firstMatDay, out totalMonths);
 
-                    for (int i = 0; i < (totalDayOfYear / payType); i++)
+                    for (int i = 0; i < (totalMonths / payType); i++)
                     {
                         personWage.Wage = percentWage * finalPrice;
                         personWage.Wage = Math.Round(personWage.Wage, 0);
@@ -589,7 +589,7 @@ namespace UI
             {
                 // The ID returned by the insert is stored on InsLife before InsLife is passed to
                 // PersonUC.listinslifeADD.
-                InsLife.ID = (long)TransactioninsoranceBIZ.AddFullInsLife(insPerson, InsLife, lWage);
+                InsLife.ID = TransactioninsoranceBIZ.AddFullInsLife(insPerson, InsLife, lWage);
             }
             catch
             {
@@ -608,7 +608,7 @@ namespace UI
         //Errorprovider in Save
         public bool ErrProvider()
         {
-            bool falseval = false;
+            bool allValid = false;
             try
             {
                 // Only the first failing field gets an error, and fields checked before it are
@@ -651,7 +651,7 @@ namespace UI
                     errorProvider1.SetError(txtWage, "");
                     errorProvider1.SetError(cboFullName, "");
                     errorProvider1.SetError(txtFullNameInsured, "");
-                    falseval = true;
+                    allValid = true;
                 }
 
             }
@@ -660,7 +660,7 @@ namespace UI
                 GlobalClass.statusBar.SetFailedMessage("مدیریت خطای فیلدها انجام نشد");
             }
 
-            return falseval;
+            return allValid;
 
         }
 
@@ -883,7 +883,7 @@ namespace UI
             finalPrice();
 
             txtTermInsurance.Value = Convert.ToInt16(txtTermInsurance.Text);
-            EndTime.Value = Convert.ToDateTime(StartTime.Value).AddYears(Convert.ToInt16(txtTermInsurance.Text));
+            EndTime.Value = StartTime.Value.AddYears(Convert.ToInt16(txtTermInsurance.Text));
         }
 
         //تغییر با تغییر در مبلغ پرداختی
@@ -903,7 +903,7 @@ namespace UI
             // overwritten and never read.
             if (int.TryParse(txtTermInsurance.Text, out outvalue))
             {
-                EndTime.Value = Convert.ToDateTime(StartTime.Value).AddYears(Convert.ToInt16(txtTermInsurance.Text));
+                EndTime.Value = StartTime.Value.AddYears(Convert.ToInt16(txtTermInsurance.Text));
             }
         }
 
@@ -914,17 +914,17 @@ namespace UI
             int outvalue = 5;
             if (int.TryParse(txtTermInsurance.Text, out outvalue))
             {
-                int ttt = Convert.ToInt16(txtTermInsurance.Text);
+                int typedTerm = Convert.ToInt16(txtTermInsurance.Text);
                 // Typed text is copied back only when it lies within the editor's Minimum..Maximum
                 // range.
-                if (ttt <= txtTermInsurance.Maximum && ttt >= txtTermInsurance.Minimum)
-                    txtTermInsurance.Value = ttt;
+                if (typedTerm <= txtTermInsurance.Maximum && typedTerm >= txtTermInsurance.Minimum)
+                    txtTermInsurance.Value = typedTerm;
 
             }
 
             // EndTime uses the spin editor's Value, so out-of-range text leaves the end date at
             // the last accepted term.
-            EndTime.Value = Convert.ToDateTime(StartTime.Value).AddYears(Convert.ToInt16(txtTermInsurance.Value));
+            EndTime.Value = StartTime.Value.AddYears(Convert.ToInt16(txtTermInsurance.Value));
         }
 
         //بر عکس شدن در هنگام تایپ از راست به چپ
@@ -1120,7 +1120,7 @@ namespace UI
                         #endregion
 
                         #region درح در جدول کارمزد
-                        int totalDayOfYear = 0;
+                        int totalMonths = 0;
 
                         termin = termin * q;
 
@@ -1137,9 +1137,9 @@ namespace UI
                         else
                         {
 
-                            MonthlyRepeatPerNumberDayOfMonth(payType, firstMatDay, out totalDayOfYear);
+                            MonthlyRepeatPerNumberDayOfMonth(payType, firstMatDay, out totalMonths);
 
-                            for (int i = 0; i < (totalDayOfYear / payType); i++)
+                            for (int i = 0; i < (totalMonths / payType); i++)
                             {
                                 personWage.Wage = percentWage * finalPrice;
                                 personWage.Wage = Math.Round(personWage.Wage, 0);
@@ -1227,7 +1227,7 @@ namespace UI
                         #endregion
 
                         #region محاسبه و درج در جدول کارمزد
-                        int totalDayOfYear = 0;
+                        int totalMonths = 0;
                         if (payType == 0)
                         {
                             personWage.Wage = percentWage * finalPrice;
@@ -1240,9 +1240,9 @@ namespace UI
                         }
                         else
                         {
-                            MonthlyRepeatPerNumberDayOfMonth(payType, lastMatDay.Value, out totalDayOfYear);
+                            MonthlyRepeatPerNumberDayOfMonth(payType, lastMatDay.Value, out totalMonths);
 
-                            for (int i = 0; i < (totalDayOfYear / payType); i++)
+                            for (int i = 0; i < (totalMonths / payType); i++)
                             {
                                 personWage.Wage = percentWage * finalPrice;
                                 personWage.Wage = Math.Round(personWage.Wage, 0);
@@ -1288,7 +1288,7 @@ namespace UI
         private void StartTime_ValueChanged(object sender, EventArgs e)
         {
             // EndTime is kept at StartTime plus the term in years.
-            EndTime.Value = Convert.ToDateTime(StartTime.Value).AddYears(Convert.ToInt16(txtTermInsurance.Text));
+            EndTime.Value = StartTime.Value.AddYears(Convert.ToInt16(txtTermInsurance.Text));
         }
 
         private void InsurenceLife_KeyDown(object sender, KeyEventArgs e)
