@@ -472,7 +472,7 @@ namespace UI.usercontrol
                     DateTime.Now.Hour, DateTime.Now.Minute, 0);
                 DateTime dateTime = now.AddMinutes(2);
                   DATA.SmallTimerDATA s=new DATA.SmallTimerDATA(smallTimer.SmsID,smallTimer.MokhatabID,smallTimer.FirstName,smallTimer.LastName,
-                    smallTimer.Mobile, smallTimer.TextSms,Convert.ToDateTime(dateTime), null, "",1, smallTimer.TitleSms, "ارسال مجدد",false,smallTimer.SmsDelay);
+                    smallTimer.Mobile, smallTimer.TextSms,dateTime, null, "",1, smallTimer.TitleSms, "ارسال مجدد",false,smallTimer.SmsDelay);
                   DAL.SmallTimerDAL.AddSmallTimer(s);
                   smallTimeres.Add(s);
                 smalltimerSource.ResetBindings(false);
@@ -602,9 +602,8 @@ namespace UI.usercontrol
 
         private DATA.StateSendSmsDATA GetBystateID(int stateSendID)
         {
-            var stateSendSms = DAL.StateSendSmsDAL.GetAllStateSendSms()
+            return DAL.StateSendSmsDAL.GetAllStateSendSms()
                 .Single(w => w.StateSendSmsID.Equals(stateSendID));
-            return stateSendSms;
         }
 
         private void Detail(DATA.SmallTimerDATA detailSms)
