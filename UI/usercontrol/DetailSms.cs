@@ -541,7 +541,7 @@ namespace UI.usercontrol
         }
 
         #region Color Row
-        private void SetColorGVWage()
+        private void SetColorGVSmsTimer()
         {
             for (int i = 0; i < this.gvMokhatabSmsTimer1.RowCount; i++)
             {
@@ -562,7 +562,7 @@ namespace UI.usercontrol
         {
             this.lblcount3.Text = "تعداد سطرها :" + this.gvMokhatabSmsTimer1.RowCount.ToString();
             if (checkSelectColor.Checked)
-                SetColorGVWage();
+                SetColorGVSmsTimer();
         }
 
 
