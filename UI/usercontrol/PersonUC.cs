@@ -452,8 +452,7 @@ namespace UI.usercontrol
                     var person = GetByMokhatabID(insLlife.PersonID);
                     txtInfoFullName.Text = person.fullName;
                     lstWage = DAL.WageDAL.GetAWage(insLlife.InsID);
-                    int count = lstWage.Count();
-                    txtTotalPay.Text = (count).ToString();
+                    txtTotalPay.Text = lstWage.Count().ToString();
                     // Paid means Receipt_Date is set and not paid means it is null, so paid plus
                     // not paid always equals the total.
                     txtPaid.Text = lstWage.FindAll(item => item.Receipt_Date != null).Count().ToString();
@@ -516,8 +515,7 @@ namespace UI.usercontrol
                     var person = GetByMokhatabID(insLlife.PersonID);
                     txtInfoFullName.Text = person.fullName;
                     lstWage = DAL.WageDAL.GetAWage(insLlife.InsID);
-                    int count = lstWage.Count();
-                    txtTotalPay.Text = (count).ToString();
+                    txtTotalPay.Text = lstWage.Count().ToString();
                     txtPaid.Text = lstWage.FindAll(item => item.Receipt_Date != null).Count().ToString();
                     txtNotPaid.Text = lstWage.FindAll(item => item.Receipt_Date == null).Count().ToString();
                     DATA.WageDATA lastpaid = lstWage.FindLast(item => item.Receipt_Date != null);
@@ -554,8 +552,8 @@ namespace UI.usercontrol
                 saveFileDialog1.Filter = "Excel Files(*.xlsx;*.xls;*.xlsm;*.xlsb)|*.xlsx;*.xls;*.xlsm;*.xlsb| All Files (*.*) |*.*";
                 saveFileDialog1.FilterIndex = 2;
                 saveFileDialog1.RestoreDirectory = true;
-                Microsoft.Office.Interop.Excel._Application exApp = new Microsoft.Office.Interop.Excel.Application() as Microsoft.Office.Interop.Excel._Application;
-                Microsoft.Office.Interop.Excel._Workbook exBook = exApp.Workbooks.Add(Type.Missing) as Microsoft.Office.Interop.Excel._Workbook;
+                Microsoft.Office.Interop.Excel._Application exApp = new Microsoft.Office.Interop.Excel.Application();
+                Microsoft.Office.Interop.Excel._Workbook exBook = exApp.Workbooks.Add(Type.Missing);
                 Microsoft.Office.Interop.Excel._Worksheet exSheet = exBook.Worksheets[1] as Microsoft.Office.Interop.Excel._Worksheet;
                 exApp.Visible = true;
                 exApp.Visible = true;
