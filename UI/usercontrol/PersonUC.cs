@@ -89,10 +89,10 @@ namespace UI.usercontrol
         /// </summary>
         private void SetcboFullName()
         {
-            DATA.MokhatabDATA lMokhatab1 = new DATA.MokhatabDATA();
-            lMokhatab1.firstName = "همه مخاطبین";
+            DATA.MokhatabDATA allContactsEntry = new DATA.MokhatabDATA();
+            allContactsEntry.firstName = "همه مخاطبین";
             var lMokhatab = DAL.MokhatabDAL.GetAllMokhatab();
-            lMokhatab.Insert(0, lMokhatab1);
+            lMokhatab.Insert(0, allContactsEntry);
             cboFullName.DataSource = lMokhatab;
             cboFullName.DisplayMember = "fullName";
             cboFullName.ValueMember = "mokhatabID";
@@ -101,10 +101,10 @@ namespace UI.usercontrol
 
         private void SetcboPayMethod()
         {
-            DATA.PayMethod_DATA lpayMethod1 = new DATA.PayMethod_DATA();
-            lpayMethod1.Title = "همه موارد";
+            DATA.PayMethod_DATA allPayMethodsEntry = new DATA.PayMethod_DATA();
+            allPayMethodsEntry.Title = "همه موارد";
             var lpayMethod = DAL.PayMethod_DAL.GETAllPayMethod();
-            lpayMethod.Insert(0, lpayMethod1);
+            lpayMethod.Insert(0, allPayMethodsEntry);
             cboPayMethod.DataSource = lpayMethod;
             cboPayMethod.DisplayMember = "Title";
             cboPayMethod.ValueMember = "PaymentID";
