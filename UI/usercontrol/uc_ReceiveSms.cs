@@ -197,7 +197,7 @@ namespace UI.usercontrol
             try
             {
                 GlobalClass.statusBar.SetFailedMessage(Message);
-                string sLogFormat = DateTime.Now.ToShortDateString().ToString() + " " + DateTime.Now.ToLongTimeString().ToString() + " ==> ";
+                string sLogFormat = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + " ==> ";
 
                 string sPathName = "SMSapplicationErrorLog_";
                 string sYear = DateTime.Now.Year.ToString();
