@@ -604,7 +604,7 @@ namespace UI.usercontrol
         private void txtMobile_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Allows digits and backspace (char 8) only.
-            if (!char.IsDigit(e.KeyChar) && (!e.KeyChar.Equals((char)8)))
+            if (!char.IsDigit(e.KeyChar) && (!e.KeyChar.Equals((char)Keys.Back)))
                 e.Handled = true;
         }
 
