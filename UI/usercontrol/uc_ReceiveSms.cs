@@ -154,15 +154,15 @@ namespace UI.usercontrol
 
                 // Both lookup columns are keyed by mobile1, so a cell shows a contact's name only
                 // when its value is that contact's mobile.
-                DataGridViewComboBoxColumn contactID = gvRecieveSms.Columns["ColFirstName"] as DataGridViewComboBoxColumn;
-                contactID.DataSource = DAL.MokhatabDAL.GetAllMokhatab();
-                contactID.DisplayMember = "firstName";
-                contactID.ValueMember = "mobile1";
+                DataGridViewComboBoxColumn firstNameColumn = gvRecieveSms.Columns["ColFirstName"] as DataGridViewComboBoxColumn;
+                firstNameColumn.DataSource = DAL.MokhatabDAL.GetAllMokhatab();
+                firstNameColumn.DisplayMember = "firstName";
+                firstNameColumn.ValueMember = "mobile1";
 
-                DataGridViewComboBoxColumn contactID2 = gvRecieveSms.Columns["ColLastName"] as DataGridViewComboBoxColumn;
-                contactID2.DataSource = DAL.MokhatabDAL.GetAllMokhatab();
-                contactID2.DisplayMember = "lastName";
-                contactID2.ValueMember = "mobile1";
+                DataGridViewComboBoxColumn lastNameColumn = gvRecieveSms.Columns["ColLastName"] as DataGridViewComboBoxColumn;
+                lastNameColumn.DataSource = DAL.MokhatabDAL.GetAllMokhatab();
+                lastNameColumn.DisplayMember = "lastName";
+                lastNameColumn.ValueMember = "mobile1";
 
                 SetComboboxTitle();
                 // Newest first by dtRecieve. The grid gets a sortable wrapper over the list, while
