@@ -662,9 +662,9 @@ namespace UI.usercontrol
         /// Single throws when no contact, or more than one, has this mobile. Detail turns either
         /// case into the unknown label.
         /// </summary>
-        private MokhatabDATA GetByContactID(string contactID)
+        private MokhatabDATA GetByMobile(string mobile)
         {
-            return DAL.MokhatabDAL.GetAllMokhatab().Where(w => w.mobile1.Equals(contactID)).Single();
+            return DAL.MokhatabDAL.GetAllMokhatab().Where(w => w.mobile1.Equals(mobile)).Single();
         }
         /// <summary>
         /// The fields are filled before the contact lookup, so they still show the message if it
@@ -678,7 +678,7 @@ namespace UI.usercontrol
             txtTimeDetail.Text = recievesms.dtRecieve;
             try
             {
-                MokhatabDATA mokhatab = GetByContactID(recievesms.Mobile);
+                MokhatabDATA mokhatab = GetByMobile(recievesms.Mobile);
                 txtRecieverDetail.Text = mokhatab.fullName;
             }
             catch
