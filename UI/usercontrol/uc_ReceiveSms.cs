@@ -164,7 +164,7 @@ namespace UI.usercontrol
                 lastNameColumn.DisplayMember = "lastName";
                 lastNameColumn.ValueMember = "mobile1";
 
-                SetComboboxTitle();
+                SetComboboxFullname();
                 // Newest first by dtRecieve. The grid gets a sortable wrapper over the list, while
                 // recieveSource keeps the list itself.
                 recieveSmses = DAL.RecieveSmsDAL.GetAllRecieveSms().OrderByDescending(o => o.dtRecieve).ToList();
@@ -228,7 +228,7 @@ namespace UI.usercontrol
         /// Builds its own contact list and leaves the field persons untouched. The inserted first
         /// entry carries only firstName and stands for all contacts.
         /// </summary>
-        private void SetComboboxTitle()
+        private void SetComboboxFullname()
         {
             MokhatabDATA data = new MokhatabDATA();
             data.firstName = "همه مخاطبین";
