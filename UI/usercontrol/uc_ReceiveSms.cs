@@ -154,17 +154,17 @@ namespace UI.usercontrol
 
                 // Both lookup columns are keyed by mobile1, so a cell shows a contact's name only
                 // when its value is that contact's mobile.
-                DataGridViewComboBoxColumn contactID = gvRecieveSms.Columns["ColFirstName"] as DataGridViewComboBoxColumn;
-                contactID.DataSource = DAL.MokhatabDAL.GetAllMokhatab();
-                contactID.DisplayMember = "firstName";
-                contactID.ValueMember = "mobile1";
+                DataGridViewComboBoxColumn firstNameColumn = gvRecieveSms.Columns["ColFirstName"] as DataGridViewComboBoxColumn;
+                firstNameColumn.DataSource = DAL.MokhatabDAL.GetAllMokhatab();
+                firstNameColumn.DisplayMember = "firstName";
+                firstNameColumn.ValueMember = "mobile1";
 
-                DataGridViewComboBoxColumn contactID2 = gvRecieveSms.Columns["ColLastName"] as DataGridViewComboBoxColumn;
-                contactID2.DataSource = DAL.MokhatabDAL.GetAllMokhatab();
-                contactID2.DisplayMember = "lastName";
-                contactID2.ValueMember = "mobile1";
+                DataGridViewComboBoxColumn lastNameColumn = gvRecieveSms.Columns["ColLastName"] as DataGridViewComboBoxColumn;
+                lastNameColumn.DataSource = DAL.MokhatabDAL.GetAllMokhatab();
+                lastNameColumn.DisplayMember = "lastName";
+                lastNameColumn.ValueMember = "mobile1";
 
-                SetComboboxTitle();
+                SetComboboxFullname();
                 // Newest first by dtRecieve. The grid gets a sortable wrapper over the list, while
                 // recieveSource keeps the list itself.
                 recieveSmses = DAL.RecieveSmsDAL.GetAllRecieveSms().OrderByDescending(o => o.dtRecieve).ToList();
@@ -197,7 +197,7 @@ namespace UI.usercontrol
             try
             {
                 GlobalClass.statusBar.SetFailedMessage(Message);
-                string sLogFormat = DateTime.Now.ToShortDateString().ToString() + " " + DateTime.Now.ToLongTimeString().ToString() + " ==> ";
+                string sLogFormat = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + " ==> ";
 
                 string sPathName = "SMSapplicationErrorLog_";
                 string sYear = DateTime.Now.Year.ToString();
@@ -228,7 +228,7 @@ namespace UI.usercontrol
         /// Builds its own contact list and leaves the field persons untouched. The inserted first
         /// entry carries only firstName and stands for all contacts.
         /// </summary>
-        private void SetComboboxTitle()
+        private void SetComboboxFullname()
         {
             MokhatabDATA data = new MokhatabDATA();
             data.firstName = "همه مخاطبین";
@@ -604,7 +604,7 @@ namespace UI.usercontrol
         private void txtMobile_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Allows digits and backspace (char 8) only.
-            if (!char.IsDigit(e.KeyChar) && (!e.KeyChar.Equals((char)8)))
+            if (!char.IsDigit(e.KeyChar) && (!e.KeyChar.Equals((char)Keys.Back)))
                 e.Handled = true;
         }
 
@@ -662,9 +662,9 @@ namespace UI.usercontrol
         /// Single throws when no contact, or more than one, has this mobile. Detail turns either
         /// case into the unknown label.
         /// </summary>
-        private MokhatabDATA GetByContactID(string contactID)
+        private MokhatabDATA GetByMobile(string mobile)
         {
-            return DAL.MokhatabDAL.GetAllMokhatab().Where(w => w.mobile1.Equals(contactID)).Single();
+            return DAL.MokhatabDAL.GetAllMokhatab().Where(w => w.mobile1.Equals(mobile)).Single();
         }
         /// <summary>
         /// The fields are filled before the contact lookup, so they still show the message if it
@@ -678,7 +678,7 @@ namespace UI.usercontrol
             txtTimeDetail.Text = recievesms.dtRecieve;
             try
             {
-                MokhatabDATA mokhatab = GetByContactID(recievesms.Mobile);
+                MokhatabDATA mokhatab = GetByMobile(recievesms.Mobile);
                 txtRecieverDetail.Text = mokhatab.fullName;
             }
             catch
