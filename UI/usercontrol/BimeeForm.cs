@@ -115,7 +115,7 @@ namespace UI.usercontrol
 
         private void txtMoneyCost_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsDigit(e.KeyChar) && !((int)e.KeyChar == 8))
+            if (!char.IsDigit(e.KeyChar) && !(e.KeyChar == (char)Keys.Back))
                 e.Handled = true;
         }
     }
