@@ -121,7 +121,7 @@ namespace UI.usercontrol
 
         private void txtMobile_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsDigit(e.KeyChar) && !((int)e.KeyChar == 8))
+            if (!char.IsDigit(e.KeyChar) && !(e.KeyChar == (char)Keys.Back))
                 e.Handled = true;
         }
 
