@@ -61,7 +61,7 @@ namespace UI.usercontrol
             this.flowLayoutPanel6 = new System.Windows.Forms.FlowLayoutPanel();
             this.tbReminder = new Telerik.WinControls.UI.RadPageViewPage();
             this.flowLayoutPanel7 = new System.Windows.Forms.FlowLayoutPanel();
-            this.gbTimerNow = new Telerik.WinControls.UI.RadGroupBox();
+            this.gbContact = new Telerik.WinControls.UI.RadGroupBox();
             this.radLabel3 = new Telerik.WinControls.UI.RadLabel();
             this.rbShowContact = new Telerik.WinControls.UI.RadRadioButton();
             this.rbUpdateContact = new Telerik.WinControls.UI.RadRadioButton();
@@ -434,7 +434,7 @@ namespace UI.usercontrol
             // 
             // flowLayoutPanel3
             // 
-            this.flowLayoutPanel3.Controls.Add(this.gbTimerNow);
+            this.flowLayoutPanel3.Controls.Add(this.gbContact);
             this.flowLayoutPanel3.Controls.Add(this.radGroupBox1);
             this.flowLayoutPanel3.AutoScroll = true;
             this.flowLayoutPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -510,16 +510,16 @@ namespace UI.usercontrol
                         this.flowLayoutPanel7.Name = "flowLayoutPanel7";
             this.flowLayoutPanel7.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             // 
-            // gbTimerNow
+            // gbContact
             // 
             // Show and Update are the two choices of one row, so each pair has its own box.
-            this.gbTimerNow.Controls.Add(this.rbUpdateContact);
-            this.gbTimerNow.Controls.Add(this.rbShowContact);
-            this.gbTimerNow.Controls.Add(this.radLabel3);
-            this.gbTimerNow.HeaderText = "";
-            this.gbTimerNow.Name = "gbTimerNow";
-            this.gbTimerNow.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.gbTimerNow.Size = new System.Drawing.Size(400, 50);
+            this.gbContact.Controls.Add(this.rbUpdateContact);
+            this.gbContact.Controls.Add(this.rbShowContact);
+            this.gbContact.Controls.Add(this.radLabel3);
+            this.gbContact.HeaderText = "";
+            this.gbContact.Name = "gbContact";
+            this.gbContact.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.gbContact.Size = new System.Drawing.Size(400, 50);
             // 
             // radLabel3
             // 
@@ -1153,7 +1153,7 @@ namespace UI.usercontrol
         private Telerik.WinControls.UI.RadPageViewPage tbSetting;
         private Telerik.WinControls.UI.RadPageViewPage tbReminder;
         private Telerik.WinControls.UI.RadLabel radLabel3;
-        private Telerik.WinControls.UI.RadGroupBox gbTimerNow;
+        private Telerik.WinControls.UI.RadGroupBox gbContact;
         private Telerik.WinControls.UI.RadGroupBox radGroupBox1;
         private Telerik.WinControls.UI.RadLabel radLabel4;
         private Telerik.WinControls.UI.RadGroupBox radGroupBox3;
