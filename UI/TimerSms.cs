@@ -122,12 +122,12 @@ namespace UI
         {
             // Each item pairs a message's SmsID with a repeat description built from EverytimeSend
             // and the type title. Choosing an item filters down to that single message.
-            List<c<int, string>> listz = (from a in TypeSendDAL.GetAllTypeSend()
+            List<IdTitlePair<int, string>> listz = (from a in TypeSendDAL.GetAllTypeSend()
                                           join b in DALSms.GetAllSms()
                                           on a.TypeSendID equals b.TypeSendID
-                                          select new { ID = b.SmsID, Title = b.EverytimeSend + " " + a.Titletype + " یکبار" }).Select(s => new c<int, string>(s.ID, s.Title)).ToList();
+                                          select new { ID = b.SmsID, Title = b.EverytimeSend + " " + a.Titletype + " یکبار" }).Select(s => new IdTitlePair<int, string>(s.ID, s.Title)).ToList();
             // ID 0 is the "all" item, and Search treats 0 as no filter.
-            listz.Add(new c<int, string>(0, "همه موارد"));
+            listz.Add(new IdTitlePair<int, string>(0, "همه موارد"));
             cboState.DataSource = listz.Distinct().ToList();
             cboState.DisplayMember = "Title";
             cboState.ValueMember = "ID";
@@ -231,10 +231,10 @@ namespace UI
             // Every call reloads the types and all messages from the DAL, so each row click or
             // selection change queries again.
             TypeSendDATA today = GetByTypeSendID(timer.TypeSendID);
-            IEnumerable<c<int, string>> listz = (from a in TypeSendDAL.GetAllTypeSend()
+            IEnumerable<IdTitlePair<int, string>> listz = (from a in TypeSendDAL.GetAllTypeSend()
                                                  join b in DALSms.GetAllSms()
                                                  on a.TypeSendID equals b.TypeSendID
-                                                 select new { ID = b.SmsID, Title = b.EverytimeSend + " " + a.Titletype + " یکبار" }).Select(s => new c<int, string>(s.ID, s.Title));
+                                                 select new { ID = b.SmsID, Title = b.EverytimeSend + " " + a.Titletype + " یکبار" }).Select(s => new IdTitlePair<int, string>(s.ID, s.Title));
             txtCommandDetail.Text = timer.Comment;
             txtRegisterDetail.Text = timer.dtr.Substring(0, 10);
             txtSmsIDDetail.Text = timer.SmsID.ToString();

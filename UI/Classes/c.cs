@@ -5,9 +5,9 @@ namespace UI
     /// <summary>
     /// یک جفت شناسه و عنوان برای پر کردن کمبوباکس
     /// </summary>
-    public class c<T1, T2>
+    public class IdTitlePair<T1, T2>
     {
-        public c(T1 id, T2 title)
+        public IdTitlePair(T1 id, T2 title)
         {
             ID = id;
             Title = title;
@@ -18,7 +18,7 @@ namespace UI
 
         public override bool Equals(object obj)
         {
-            c<T1, T2> other = obj as c<T1, T2>;
+            IdTitlePair<T1, T2> other = obj as IdTitlePair<T1, T2>;
             if (other == null) return false;
             return EqualityComparer<T1>.Default.Equals(ID, other.ID) && EqualityComparer<T2>.Default.Equals(Title, other.Title);
         }
