@@ -89,7 +89,7 @@ namespace UI.form
         /// با این متد پیامک مناسبتی انتخاب شده ویرایش می شود
         /// </summary>
         /// <param name="editSmsDefault"></param>
-        public void Editmokhatab(SmsDefaultDATA editSmsDefault)
+        public void EditSmsDefault(SmsDefaultDATA editSmsDefault)
         {
             // A selected row is needed here. The selected row's bound object is changed in place
             // with copy, so the grid shows the edit after ResetBindings without a new item in the

@@ -47,7 +47,7 @@ namespace UI.form
                     SmsDefaultDATA editSms = new SmsDefaultDATA(smsDefault.SmsID, txtTitle.Text.Trim(),
                         txtMessage.Text.Trim(), txtComment.Text.Trim());
                     SmsDefaultBIZ.EditsmsDefault(editSms);
-                    contex.Editmokhatab(editSms);
+                    contex.EditSmsDefault(editSms);
                     GlobalClass.statusBar.SetSuccessfulMessage(string.Format("پیامک شماره '{0}' با عنوان '{1}' با موفقیت ویرایش شد.", editSms.SmsID, editSms.Title));
                 }
                 Close();
