@@ -283,7 +283,7 @@ namespace UI.form
         {
             // Only digits and backspace (char 8) are let through, which keeps the ID filter
             // numeric.
-            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != 8)
+            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back)
                 e.Handled = true;
         }
 
