@@ -307,7 +307,7 @@ namespace UI
         {
             // Only digits and backspace (code 8) get through. char.IsDigit accepts any Unicode
             // decimal digit, not just 0–9.
-            if (!char.IsDigit(e.KeyChar) && !((int)e.KeyChar == 8))
+            if (!char.IsDigit(e.KeyChar) && !(e.KeyChar == (char)Keys.Back))
                 e.Handled = true;
         }
 
