@@ -54,7 +54,7 @@ namespace UI.form
         {
             try
             {
-                if (IsValidConncetionString(CreateConnectionString().ToString()))
+                if (IsValidConncetionString(CreateConnectionString()))
                 {
                     GlobalClass.statusBar.SetSuccessfulMessage("اتصال به پایگاه داده با موفقیت انجام شد.");
                 }
@@ -113,7 +113,7 @@ namespace UI.form
             try
             {
                 // This saves what the boxes hold now, whether or not it was tested.
-                global::DAL.SetAccessDAL.Default.cnnstring = CreateConnectionString().ToString();
+                global::DAL.SetAccessDAL.Default.cnnstring = CreateConnectionString();
                 global::DAL.SetAccessDAL.Default.Save();
 
                 GlobalClass.statusBar.SetSuccessfulMessage("تنظیمات سرور با موفقیت ذخیره شد.");
@@ -175,8 +175,7 @@ namespace UI.form
             // Cancelling the folder dialog does nothing and shows no message.
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                string strPath = dlg.SelectedPath.ToString();
-                fname1 = System.IO.Path.Combine(@strPath, fname1);
+                fname1 = System.IO.Path.Combine(dlg.SelectedPath, fname1);
                 try
                 {
                     // A file of the same name in the chosen folder is overwritten.
