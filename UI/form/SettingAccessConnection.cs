@@ -169,17 +169,17 @@ namespace UI.form
             string fname = System.IO.Path.Combine(Environment.CurrentDirectory, dbFile);
 
             //مسیر فایل ایجاد یا ذخیره شده در نقظه تعیین شده
-            string fname1 = System.IO.Path.GetFileName(dbFile);
+            string backupFile = System.IO.Path.GetFileName(dbFile);
 
             using (FolderBrowserDialog dlg = new FolderBrowserDialog())
             // Cancelling the folder dialog does nothing and shows no message.
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                fname1 = System.IO.Path.Combine(dlg.SelectedPath, fname1);
+                backupFile = System.IO.Path.Combine(dlg.SelectedPath, backupFile);
                 try
                 {
                     // A file of the same name in the chosen folder is overwritten.
-                    System.IO.File.Copy(fname, fname1, true);
+                    System.IO.File.Copy(fname, backupFile, true);
                 }
                 catch (System.IO.DirectoryNotFoundException)
                 {
