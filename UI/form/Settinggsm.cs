@@ -172,8 +172,7 @@ namespace UI.form
 
         private string decoder(string value)
         {
-            string newValue = FromHex(value);
-            return newValue;
+            return FromHex(value);
         }
 
         /// <summary>
