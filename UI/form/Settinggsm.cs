@@ -191,12 +191,12 @@ namespace UI.form
                 }
                 catch { }
             }
-            string newHex = "";
-            foreach (short arr1 in arr)
+            string text = "";
+            foreach (short charCode in arr)
             {
-                newHex = newHex + (char)arr1;
+                text = text + (char)charCode;
             }
-            return newHex;
+            return text;
         }
 
         private void btnUssd_Click(object sender, EventArgs e)
