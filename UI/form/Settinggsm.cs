@@ -108,7 +108,7 @@ namespace UI.form
             {
                 comm = new GsmCommMain(Setting.Default.Port1);
                 comm.Open();
-                string returnValue = "";
+                string reply = "";
                 IProtocol p;
                 p = comm.GetProtocol();
                 request = request.Replace("\\", "");
@@ -118,7 +118,7 @@ namespace UI.form
                 request = "AT+CUSD=1,%s\"" + request + "%s\",15\n";
                 request = request.Replace("%s", string.Empty);
                 string buffer = p.ExecAndReceiveMultiple(request);
-                returnValue = buffer;
+                reply = buffer;
                 int i = 0;
                 // Unless the first reply already holds the "\r\n+CUSD: 2" marker, reads continue
                 // until Receive returns false, and each chunk is appended.
@@ -128,13 +128,13 @@ namespace UI.form
                     do
                     {
                         result = p.Receive(out buffer);
-                        returnValue += buffer;
+                        reply += buffer;
                         i++;
                     } while (result);
                 }
-                returnValue = returnValue.Replace("\r\n", "");
-                returnValue = returnValue.Replace("+CUSD: 2,", "");
-                returnValue = returnValue.Replace(",15", "");
+                reply = reply.Replace("\r\n", "");
+                reply = reply.Replace("+CUSD: 2,", "");
+                reply = reply.Replace(",15", "");
                 bool isNumeric = false;
                 // The reply is decoded as hex if any of its first ten characters is a digit; the
                 // quotes around it are dropped first so that the hex groups line up. A reply
@@ -142,18 +142,18 @@ namespace UI.form
                 // status bar.
                 for (int j = 0; j < 10; j++)
                 {
-                    if (char.IsDigit(returnValue[j]))
+                    if (char.IsDigit(reply[j]))
                         isNumeric = true;
                 }
                 if (isNumeric)
                 {
-                    returnValue = decoder(returnValue.Replace("\"", ""));
-                    string retval = returnValue.Replace("\0", "");
-                    retval = retval.Replace("%s\"", "");
-                    txtResultUssd.Text = retval;
+                    reply = decoder(reply.Replace("\"", ""));
+                    string cleanedReply = reply.Replace("\0", "");
+                    cleanedReply = cleanedReply.Replace("%s\"", "");
+                    txtResultUssd.Text = cleanedReply;
                 }
                 else
-                    txtResultUssd.Text = returnValue;
+                    txtResultUssd.Text = reply;
             }
             catch (Exception ex)
             {
