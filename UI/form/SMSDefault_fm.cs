@@ -89,7 +89,7 @@ namespace UI.form
         /// با این متد پیامک مناسبتی انتخاب شده ویرایش می شود
         /// </summary>
         /// <param name="editSmsDefault"></param>
-        public void Editmokhatab(SmsDefaultDATA editSmsDefault)
+        public void EditSmsDefault(SmsDefaultDATA editSmsDefault)
         {
             // A selected row is needed here. The selected row's bound object is changed in place
             // with copy, so the grid shows the edit after ResetBindings without a new item in the
@@ -283,7 +283,7 @@ namespace UI.form
         {
             // Only digits and backspace (char 8) are let through, which keeps the ID filter
             // numeric.
-            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != 8)
+            if (!Char.IsDigit(e.KeyChar) && e.KeyChar != (char)Keys.Back)
                 e.Handled = true;
         }
 
