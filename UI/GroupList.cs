@@ -390,7 +390,7 @@ namespace UI
         /// Only the two grouping-panel texts are translated. Every other ID returns an empty
         /// string.
         /// </summary>
-        public class grideview1 : RadGridLocalizationProvider
+        public class PersianGridLocalizationProvider : RadGridLocalizationProvider
         {
             public override string GetLocalizedString(string id)
             {

@@ -608,7 +608,7 @@ namespace UI
         /// <summary>
         /// Only the two grouping-panel strings are given. Every other id returns an empty string.
         /// </summary>
-        public class grideview1 : RadGridLocalizationProvider
+        public class PersianGridLocalizationProvider : RadGridLocalizationProvider
         {
             public override string GetLocalizedString(string id)
             {

@@ -128,7 +128,7 @@ namespace UI.usercontrol
             }
 
         } 
-        public class grideview1 : Telerik.WinControls.UI.Localization.RadGridLocalizationProvider
+        public class PersianGridLocalizationProvider : Telerik.WinControls.UI.Localization.RadGridLocalizationProvider
         {
             // translate   
             public override string GetLocalizedString(string id)

@@ -638,7 +638,7 @@ namespace UI.usercontrol
 
         #region load
 
-        public class grideview1 : RadGridLocalizationProvider
+        public class PersianGridLocalizationProvider : RadGridLocalizationProvider
         {
             public override string GetLocalizedString(string id)
             {

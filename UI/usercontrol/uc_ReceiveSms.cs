@@ -112,7 +112,7 @@ namespace UI.usercontrol
         /// <summary>
         /// Only the two grouping-panel ids get text; every other id returns an empty string.
         /// </summary>
-        public class grideview1 : Telerik.WinControls.UI.Localization.RadGridLocalizationProvider
+        public class PersianGridLocalizationProvider : Telerik.WinControls.UI.Localization.RadGridLocalizationProvider
         {
             public override string GetLocalizedString(string id)
             {

@@ -856,7 +856,7 @@ namespace insurance_UI.Forms
             }
         }
 
-        public class grideview1 : RadGridLocalizationProvider
+        public class PersianGridLocalizationProvider : RadGridLocalizationProvider
         {
             public override string GetLocalizedString(string id)
             {
