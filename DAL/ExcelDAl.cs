@@ -35,7 +35,7 @@ namespace DAL
 
             // HDR=NO makes the header row an ordinary data row so its captions can be matched;
             // IMEX=1 with TypeGuessRows=0 reads mixed columns as text.
-            using (OleDbConnection oleDbConnection = new OleDbConnection(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + filePath + ";" + "Extended Properties=\"Excel 12.0;IMEX=1;HDR=NO;TypeGuessRows=0;ImportMixedType" + " s=Text\""))
+            using (OleDbConnection oleDbConnection = new OleDbConnection(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + filePath + ";" + "Extended Properties=\"Excel 12.0;IMEX=1;HDR=NO;TypeGuessRows=0;ImportMixedTypes=Text\""))
             {
                 try
                 {
