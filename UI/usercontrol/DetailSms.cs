@@ -49,7 +49,7 @@ namespace UI.usercontrol
         private System.Windows.Forms.ComboBox cboTypeSend;
         private System.Windows.Forms.Panel panel14;
         private Telerik.WinControls.UI.RadCheckBox checkSelectColor;
-        public System.Collections.Generic.List<DATA.SmallTimerDATA> smallTimeres = new System.Collections.Generic.List<DATA.SmallTimerDATA>();
+        public System.Collections.Generic.List<DATA.SmallTimerDATA> sendRows = new System.Collections.Generic.List<DATA.SmallTimerDATA>();
         private System.Windows.Forms.BindingSource smalltimerSource = new System.Windows.Forms.BindingSource();
         private System.Windows.Forms.SplitContainer splitContainer1;
         private Telerik.WinControls.UI.RadPageView radPageView1;
@@ -83,7 +83,7 @@ namespace UI.usercontrol
         public void DeleteSmalltimer(DATA.SmallTimerDATA smallTimer)
         {
             DAL.SmallTimerDAL.DeleteSmallTimer(smallTimer.SmsID, smallTimer.MokhatabID,smallTimer.DateTimeTimerSend);
-            smallTimeres.Remove(smallTimer);
+            sendRows.Remove(smallTimer);
             smalltimerSource.ResetBindings(false);
         }
         private void SetComboboxTitle()
@@ -158,7 +158,7 @@ namespace UI.usercontrol
                 colState.ValueMember = "StateSendSmsID";
                 try
                 {
-                    smallTimeres = DAL.SmallTimerDAL.GetAllSmallTimer().OrderByDescending(o => o.StateSendID.ToString()).ToList();
+                    sendRows = DAL.SmallTimerDAL.GetAllSmallTimer().OrderByDescending(o => o.StateSendID.ToString()).ToList();
                 }
                 catch (Exception)
                 {
@@ -176,8 +176,8 @@ namespace UI.usercontrol
 
                 SetComboboxTypeSend();
 
-                smalltimerSource.DataSource = smallTimeres;
-                gvMokhatabSmsTimer1.DataSource = new SortableBindingList.MySortableBindingList<DATA.SmallTimerDATA>(smallTimeres);
+                smalltimerSource.DataSource = sendRows;
+                gvMokhatabSmsTimer1.DataSource = new SortableBindingList.MySortableBindingList<DATA.SmallTimerDATA>(sendRows);
                 btnCleanSmstimer_Click(null, null);
                 gvMokhatabSmsTimer1_Click(null, null);
                 Search();
@@ -194,7 +194,7 @@ namespace UI.usercontrol
                             failedsmss[i].TitleSms, failedsmss[i].TypeSend, failedsmss[i].stopSms,
                             failedsmss[i].SmsDelay);
                         DAL.SmallTimerDAL.EditSendSmall(s);
-                        foreach (var shown in smallTimeres.Where(w => w.SmsID == s.SmsID && w.MokhatabID == s.MokhatabID && w.DateTimeTimerSend == s.DateTimeTimerSend))
+                        foreach (var shown in sendRows.Where(w => w.SmsID == s.SmsID && w.MokhatabID == s.MokhatabID && w.DateTimeTimerSend == s.DateTimeTimerSend))
                             shown.StateSendID = 3;
                     }
                 }
@@ -212,7 +212,7 @@ namespace UI.usercontrol
         {
             try
             {
-                IEnumerable<DATA.SmallTimerDATA> findresult = smallTimeres.Where(
+                IEnumerable<DATA.SmallTimerDATA> findresult = sendRows.Where(
               w => w.SmsID.ToString().StartsWith(this.txtSmsID.Text));
                 if (!String.IsNullOrEmpty(this.txtText.Text))
                     findresult = findresult.Where
@@ -474,7 +474,7 @@ namespace UI.usercontrol
                   DATA.SmallTimerDATA s=new DATA.SmallTimerDATA(smallTimer.SmsID,smallTimer.MokhatabID,smallTimer.FirstName,smallTimer.LastName,
                     smallTimer.Mobile, smallTimer.TextSms,dateTime, null, "",1, smallTimer.TitleSms, "ارسال مجدد",false,smallTimer.SmsDelay);
                   DAL.SmallTimerDAL.AddSmallTimer(s);
-                  smallTimeres.Add(s);
+                  sendRows.Add(s);
                 smalltimerSource.ResetBindings(false);
                 Search();
                 GlobalClass.statusBar.SetSuccessfulMessage(string.Format("پیامک گیرنده '{0}' با شماره '{1}' مجدداً ارسال خواهد شد.", smallTimer.FullName, smallTimer.SmsID));

@@ -104,7 +104,7 @@ namespace UI.usercontrol
         /// <summary>
         /// Built inside AutoSend and cleared after each transaction.
         /// </summary>
-        List<SmallTimerDATA> smallTimeres = new List<SmallTimerDATA>();
+        List<SmallTimerDATA> sendRows = new List<SmallTimerDATA>();
         #endregion
 
         private System.ComponentModel.IContainer components = null;
@@ -443,7 +443,7 @@ namespace UI.usercontrol
                 List<int> list = listContact.Select(s => s.Value).ToList();
 
                 // Timers left by a call that threw are built again below.
-                smallTimeres.Clear();
+                sendRows.Clear();
                 foreach (KeyValuePair<string, int> item in listContact)
                 {
                     // Single throws when no contact, or more than one, has this id. That aborts
@@ -460,14 +460,14 @@ namespace UI.usercontrol
                                                                            "ارسال پیامک خودکار", "برنامه ریزی شده", false,
                                                                            "3");
 
-                        smallTimeres.Add(smallTimer);
+                        sendRows.Add(smallTimer);
                     }
                 }
                 // Both collections are cleared only after transactionAdd returns. If it throws,
                 // the pending senders stay for the next call, which builds their timers anew.
-                BIZ.Classes.TransactionSmsBIZ.transactionAdd(smsData, list, smallTimeres);
+                BIZ.Classes.TransactionSmsBIZ.transactionAdd(smsData, list, sendRows);
                 listContact.Clear();
-                smallTimeres.Clear();
+                sendRows.Clear();
             }
 
 
